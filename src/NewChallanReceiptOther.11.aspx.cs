@@ -133,15 +133,6 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
     protected HtmlGenericControl contentDiv;
     #endregion
     protected HtmlGenericControl divSchemeSettings;
-    #region Field Declaration
-
-    string usercode = "", collegecode1 = "", collegecode = "", lastRecptNo = "";
-    DAccess2 d2 = new DAccess2();
-    static string collegecodestat = "";
-    DataSet ds = new DataSet();
-    static byte BalanceType = 0;
-    static int isHeaderwise = 0;
-    #endregion
     protected bool getPaidDetails(string dtrcpt, string time, string receiptno, string memtype, string appnoNew, string ledgerfk, string headerfk, string feecat, string credit, double paidAmt, string PayMode, string checkDDno, string dtchkdd, string newbankcode, string branch, string TransType, string IsInstallmentPay, string InstallmentNo, string remark, string PayAt, string PayThrough, string IsArrearCollect, string ArearFinYearFK, string usercode, string finYearid, string rcptType, string iscollected, string collecteddate, string iscollecteds, string collecteddates, string isFine, string actualFinYearFk, double schoolORclg, string isHeaderwise, string lastRecptNo, string collegecode, string rcptUpdate, string hdrSetPK, double exgridamt, double schlamt, ref bool boolAdvanceAmt)
     {
         bool flag = false;

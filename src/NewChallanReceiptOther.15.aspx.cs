@@ -45,6 +45,14 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
 
     DAccess2 d2 = new DAccess2();
     static DAccess2 d22 = new DAccess2();
+    DAccess2 dataAccess = new DAccess2();
+    static DAccess2 staticDataAccess = new DAccess2();
+    DataSet dataSet = new DataSet();
+    int i = 0;
+    int row = 0;
+    double excessAmt = 0;
+    bool excessOk = false;
+    bool checkFromPopper = false;
     ReuasableMethods reUse = new ReuasableMethods();
     DataSet ds = new DataSet();
     DataSet ds1 = new DataSet();

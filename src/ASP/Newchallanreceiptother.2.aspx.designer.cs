@@ -31,15 +31,6 @@ namespace ASP {
         global::System.Web.UI.WebControls.Button btnclearScheme;
         
         /// <summary>
-        /// tddet control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        global::System.Web.UI.HtmlControls.HtmlTableCell tddet;
-        
-        /// <summary>
         /// maindiv control.
         /// </summary>
         /// <remarks>
@@ -47,24 +38,6 @@ namespace ASP {
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
         global::System.Web.UI.HtmlControls.HtmlGenericControl maindiv;
-        
-        /// <summary>
-        /// lbl_addgroupScheme control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        global::System.Web.UI.WebControls.Label lbl_addgroupScheme;
-        
-        /// <summary>
-        /// txt_addgroupScheme control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        global::System.Web.UI.WebControls.TextBox txt_addgroupScheme;
         
         /// <summary>
         /// btn_addgroup1Scheme control.
@@ -85,60 +58,6 @@ namespace ASP {
         global::System.Web.UI.WebControls.Button btn_exitgroup1Scheme;
         
         /// <summary>
-        /// lblerrSchemeor control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        global::System.Web.UI.WebControls.Label lblerrSchemeor;
-        
-        /// <summary>
-        /// panel_addgroupScheme control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        global::System.Web.UI.HtmlControls.HtmlGenericControl panel_addgroupScheme;
-        
-        /// <summary>
-        /// plusdivScheme control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        global::System.Web.UI.HtmlControls.HtmlGenericControl plusdivScheme;
-        
-        /// <summary>
-        /// lbl_delScheme control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        global::System.Web.UI.WebControls.Label lbl_delScheme;
-        
-        /// <summary>
-        /// btn_delScheme control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        global::System.Web.UI.WebControls.Button btn_delScheme;
-        
-        /// <summary>
-        /// btn_okScheme control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        global::System.Web.UI.WebControls.Button btn_okScheme;
-        
-        /// <summary>
         /// alertdelSchemeete control.
         /// </summary>
         /// <remarks>
@@ -146,24 +65,6 @@ namespace ASP {
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
         global::System.Web.UI.HtmlControls.HtmlGenericControl alertdelSchemeete;
-        
-        /// <summary>
-        /// alertdelScheme control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        global::System.Web.UI.HtmlControls.HtmlGenericControl alertdelScheme;
-        
-        /// <summary>
-        /// lbl_alertScheme control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        global::System.Web.UI.WebControls.Label lbl_alertScheme;
         
         /// <summary>
         /// btn_errorcloseScheme control.
@@ -182,24 +83,6 @@ namespace ASP {
         /// To modify move field declaration from designer file to code-behind file.
         /// </remarks>
         global::System.Web.UI.HtmlControls.HtmlGenericControl pnl2Scheme;
-        
-        /// <summary>
-        /// imgdiv2Scheme control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        global::System.Web.UI.HtmlControls.HtmlGenericControl imgdiv2Scheme;
-        
-        /// <summary>
-        /// divSchemeSettings control.
-        /// </summary>
-        /// <remarks>
-        /// Auto-generated field.
-        /// To modify move field declaration from designer file to code-behind file.
-        /// </remarks>
-        global::System.Web.UI.HtmlControls.HtmlGenericControl divSchemeSettings;
         
         private global::AjaxControlToolkit.CalendarExtender __BuildControlCalendarExtender4() {
             global::AjaxControlToolkit.CalendarExtender calendar = new global::AjaxControlToolkit.CalendarExtender();

@@ -85,9 +85,6 @@ namespace ASP {
         protected System.Web.UI.HtmlControls.HtmlGenericControl Div7;
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
-        protected System.Web.UI.HtmlControls.HtmlGenericControl Div4;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
         protected System.Web.UI.WebControls.Button btnSaveInv;
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
