@@ -54,8 +54,11 @@ public partial class NewChallanReceiptOther
     protected global::AjaxControlToolkit.CalendarExtender CalendarExtender1;
     protected global::AjaxControlToolkit.CalendarExtender CalendarExtender2;
     protected global::AjaxControlToolkit.CalendarExtender CalendarExtender3;
+    protected global::System.Web.UI.WebControls.CheckBox cb_branch2;
+    protected global::System.Web.UI.WebControls.CheckBox cb_degree2;
     protected global::System.Web.UI.WebControls.CheckBox cb_HeaderPop;
     protected global::System.Web.UI.WebControls.CheckBox cb_ledgerpop;
+    protected global::System.Web.UI.WebControls.CheckBox cb_sec2;
     protected global::System.Web.UI.WebControls.CheckBox cb_selcthd;
     protected global::System.Web.UI.WebControls.CheckBox cb_sem;
     protected global::System.Web.UI.WebControls.CheckBox cb_semAddFee;
@@ -68,8 +71,11 @@ public partial class NewChallanReceiptOther
     protected global::System.Web.UI.WebControls.CheckBox cbItemHcInv;
     protected global::System.Web.UI.WebControls.CheckBox cbItemNmInv;
     protected global::System.Web.UI.WebControls.CheckBox cbItemSHcInv;
+    protected global::System.Web.UI.WebControls.CheckBoxList cbl_branch2;
+    protected global::System.Web.UI.WebControls.CheckBoxList cbl_degree2;
     protected global::System.Web.UI.WebControls.CheckBoxList cbl_HeaderPop;
     protected global::System.Web.UI.WebControls.CheckBoxList cbl_ledgerpop;
+    protected global::System.Web.UI.WebControls.CheckBoxList cbl_sec2;
     protected global::System.Web.UI.WebControls.CheckBoxList cbl_sem;
     protected global::System.Web.UI.WebControls.CheckBoxList cbl_semAddFee;
     protected global::System.Web.UI.WebControls.CheckBoxList cblItemCdInv;
@@ -88,6 +94,7 @@ public partial class NewChallanReceiptOther
     protected global::System.Web.UI.WebControls.CheckBox chkfyear;
     protected global::System.Web.UI.WebControls.CheckBox chkGridSelectAll;
     protected global::System.Web.UI.WebControls.CheckBoxList chklsfyear;
+    protected global::System.Web.UI.WebControls.DropDownList ddl_batch1;
     protected global::System.Web.UI.WebControls.DropDownList ddl_bkname;
     protected global::System.Web.UI.WebControls.DropDownList ddl_college;
     protected global::System.Web.UI.WebControls.DropDownList ddl_ledgeSearch;
@@ -214,6 +221,7 @@ public partial class NewChallanReceiptOther
     protected global::System.Web.UI.WebControls.Panel Pfyear;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl plusdivScheme;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl pnl2;
+    protected global::System.Web.UI.WebControls.Panel pnlCommonLedger;
     protected global::System.Web.UI.WebControls.Panel pnlInventLedger;
     protected global::System.Web.UI.WebControls.Panel pnlItemCdInv;
     protected global::System.Web.UI.WebControls.Panel pnlItemNmInv;
@@ -254,12 +262,14 @@ public partial class NewChallanReceiptOther
     protected global::System.Web.UI.WebControls.TextBox txt_Addfeesem;
     protected global::System.Web.UI.WebControls.TextBox txt_addgroupScheme;
     protected global::System.Web.UI.WebControls.TextBox txt_branch;
+    protected global::System.Web.UI.WebControls.TextBox txt_branch2;
     protected global::System.Web.UI.WebControls.TextBox txt_chqno;
     protected global::System.Web.UI.WebControls.TextBox txt_date;
     protected global::System.Web.UI.WebControls.TextBox txt_date1;
     protected global::System.Web.UI.WebControls.TextBox txt_datemd;
     protected global::System.Web.UI.WebControls.TextBox txt_ddnar;
     protected global::System.Web.UI.WebControls.TextBox txt_ddno;
+    protected global::System.Web.UI.WebControls.TextBox txt_degree2;
     protected global::System.Web.UI.WebControls.TextBox txt_dept;
     protected global::System.Web.UI.WebControls.TextBox txt_description11;
     protected global::System.Web.UI.WebControls.TextBox txt_FatherName;
@@ -278,6 +288,7 @@ public partial class NewChallanReceiptOther
     protected global::System.Web.UI.WebControls.TextBox txt_rollno3;
     protected global::System.Web.UI.WebControls.TextBox txt_schmdate;
     protected global::System.Web.UI.WebControls.TextBox txt_SeatType;
+    protected global::System.Web.UI.WebControls.TextBox txt_sec2;
     protected global::System.Web.UI.WebControls.TextBox txt_sem;
     protected global::System.Web.UI.WebControls.TextBox txt_Smartno;
     protected global::System.Web.UI.WebControls.TextBox txt_tostudentsrcpt;

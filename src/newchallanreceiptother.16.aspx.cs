@@ -33,7 +33,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         }
     }
 
-    private Panel CreateCheckListPanel(string id, CheckBox selectAll, CheckBoxList list)
+    protected Panel CreateCheckListPanel(string id, CheckBox selectAll, CheckBoxList list)
     {
         Panel panel = new Panel();
         panel.ID = id;
@@ -45,7 +45,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         return panel;
     }
 
-    private PopupControlExtender CreatePopupExtender(string id, string target, string popup)
+    protected PopupControlExtender CreatePopupExtender(string id, string target, string popup)
     {
         PopupControlExtender extender = new PopupControlExtender();
         extender.ID = id;
@@ -69,7 +69,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         container.Controls.Add(pceItemCdInv);
     }
 
-    private UpdatePanel CreateItemCodeUpdatePanel()
+    protected UpdatePanel CreateItemCodeUpdatePanel()
     {
         updItemCdInv = new UpdatePanel();
         updItemCdInv.ID = "updItemCdInv";
@@ -111,7 +111,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         container.Controls.Add(pceItemNmInv);
     }
 
-    private UpdatePanel CreateItemNameUpdatePanel()
+    protected UpdatePanel CreateItemNameUpdatePanel()
     {
         upItemNmInv = new UpdatePanel();
         upItemNmInv.ID = "upItemNmInv";
@@ -119,7 +119,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         return upItemNmInv;
     }
 
-    private Button CreateItemSearchButton()
+    protected Button CreateItemSearchButton()
     {
         btnItemInvSearch = new Button();
         btnItemInvSearch.ID = "btnItemInvSearch";
@@ -132,7 +132,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         return btnItemInvSearch;
     }
 
-    private DropDownList CreateSearchHeaderList()
+    protected DropDownList CreateSearchHeaderList()
     {
         ddlInvSearchHdr = new DropDownList();
         ddlInvSearchHdr.ID = "ddlInvSearchHdr";
@@ -170,7 +170,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         return extender;
     }
 
-    private FilteredTextBoxExtender CreateSearchFilter(string id, string target)
+    protected FilteredTextBoxExtender CreateSearchFilter(string id, string target)
     {
         FilteredTextBoxExtender extender = new FilteredTextBoxExtender();
         extender.ID = id;
@@ -181,7 +181,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         return extender;
     }
 
-    private void AddItemCodeSearch(Control container)
+    protected void AddItemCodeSearch(Control container)
     {
         txtInvSrchCode = new TextBox();
         txtInvSrchCode.ID = "txtInvSrchCode";
@@ -194,7 +194,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         container.Controls.Add(FilteredTextBoxExtender5);
     }
 
-    private void AddItemNameSearch(Control container)
+    protected void AddItemNameSearch(Control container)
     {
         txtInvSrchName = new TextBox();
         txtInvSrchName.ID = "txtInvSrchName";
@@ -237,7 +237,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         return label;
     }
 
-    private TemplateField CreateSerialNoField()
+    protected TemplateField CreateSerialNoField()
     {
         return CreateTemplateField("S.No", HorizontalAlign.Center, container =>
         {
@@ -256,7 +256,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         });
     }
 
-    private TemplateField CreateSelectField()
+    protected TemplateField CreateSelectField()
     {
         return CreateTemplateField("Select", HorizontalAlign.Center, container =>
         {
@@ -266,7 +266,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         });
     }
 
-    private TemplateField CreateLedgerField()
+    protected TemplateField CreateLedgerField()
     {
         return CreateTemplateField("Ledger", HorizontalAlign.Left, container =>
         {
@@ -277,7 +277,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         });
     }
 
-    private TemplateField CreateDepartmentField()
+    protected TemplateField CreateDepartmentField()
     {
         return CreateTemplateField("Department", HorizontalAlign.Left, container =>
         {
@@ -286,7 +286,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         });
     }
 
-    private void AddItemHeaderLabels(Control container)
+    protected void AddItemHeaderLabels(Control container)
     {
         container.Controls.Add(CreateBoundLabel("lbl_itemhcidInv", "ItemhcId", false));
         container.Controls.Add(CreateBoundLabel("lbl_itemhcInv", "Itemhc", true));

@@ -22,6 +22,7 @@ public partial class NewChallanReceiptOther
     protected void cbl_semAddFee_SelectedIndexChanged(object sender, EventArgs e) { throw new NotImplementedException(); }
     protected void cblsemadd_SelectedIndexChanged(object sender, EventArgs e) { throw new NotImplementedException(); }
     protected void cbsemadd_CheckedChanged(object sender, EventArgs e) { throw new NotImplementedException(); }
+    protected void btn_go_Click(object sender, EventArgs e) { throw new NotImplementedException(); }
     protected void bindType() { throw new NotImplementedException(); }
     protected void bindbatch1() { throw new NotImplementedException(); }
     protected void bindbranch1() { throw new NotImplementedException(); }
