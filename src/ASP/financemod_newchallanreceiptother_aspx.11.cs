@@ -2,7 +2,6 @@ namespace ASP {
     using System;
     using System.Globalization;
     using System.Web.UI;
-    using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
     using AjaxControlToolkit;
     
