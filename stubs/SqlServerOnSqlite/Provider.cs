@@ -281,7 +281,7 @@ namespace SqlServerOnSqlite
                     if (clr == null)
                     {
                         var kinds = column.Where(v => v != null).Select(v => v.GetType()).Distinct().ToList();
-                        clr = kinds.Count == 1 ? kinds[0] : kinds.All(k => k == typeof(long) || k == typeof(double)) && kinds.Count > 0 ? typeof(double) : typeof(object);
+                        clr = kinds.Count == 0 ? typeof(string) : kinds.Count == 1 ? kinds[0] : kinds.All(k => k == typeof(long) || k == typeof(double)) ? typeof(double) : typeof(object);
                         column = column.Select(v => v == null || clr == typeof(object) ? v : Convert.ChangeType(v, clr, CultureInfo.InvariantCulture)).ToList();
                     }
                     string name = r.GetName(i);

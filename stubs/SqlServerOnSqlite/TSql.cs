@@ -191,13 +191,13 @@ namespace SqlServerOnSqlite
         }
 
         // Tokens up to a ')' (left in place), the end, or the END of a CASE. onlyType: the type when the
-        // run is one expression.
+        // run is one expression, or a subquery's first column.
         string Seq(bool top, bool inCase, out string onlyType)
         {
             var sb = new StringBuilder();
-            string limit = null, type = null;
+            string limit = null, type = null, first = null;
             int exprs = 0, others = 0;
-            bool selectList = false, item = false;
+            bool selectList = false, item = false, subquery = p < t.Count && t[p].Is("select"), firstItem = false;
             while (p < t.Count && !t[p].Is(")") && !(inCase && t[p].Is("end")))
             {
                 Tok k = t[p];
@@ -213,6 +213,7 @@ namespace SqlServerOnSqlite
                         if (paren) p++;
                     }
                     selectList = item = top && items != null;
+                    firstItem = first == null;
                     others++;
                     continue;
                 }
@@ -221,6 +222,7 @@ namespace SqlServerOnSqlite
                 {
                     string e = Expr(out type);
                     if (item) { items.Add(type); item = false; }
+                    if (firstItem) { first = type; firstItem = false; }
                     sb.Append(e).Append(' ');
                     exprs++;
                     continue;
@@ -232,7 +234,7 @@ namespace SqlServerOnSqlite
                 p++;
             }
             if (limit != null) sb.Append("LIMIT ").Append(limit);
-            onlyType = exprs == 1 && others == 0 ? type : null;
+            onlyType = subquery ? first : exprs == 1 && others == 0 ? type : null;
             return sb.ToString().TrimEnd();
         }
 
