@@ -50,8 +50,9 @@ namespace SqlServerOnSqlite
         public override void Open()
         {
             var settings = new DbConnectionStringBuilder { ConnectionString = ConnectionString };
+            string source = (string)settings["Data Source"];
             string dataDirectory = AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? AppDomain.CurrentDomain.BaseDirectory;
-            path = Path.GetFullPath(Path.Combine(dataDirectory, ((string)settings["Data Source"]).Replace("|DataDirectory|", "")));
+            path = Path.GetFullPath(source.StartsWith("|DataDirectory|") ? Path.Combine(dataDirectory, source.Substring(15).TrimStart('/', '\\')) : source);
             if (!File.Exists(path) && settings.ContainsKey("Create From")) Create((string)settings["Create From"]);
             inner = new SqliteConnection("Data Source=" + path);
             inner.Open();
@@ -62,7 +63,7 @@ namespace SqlServerOnSqlite
             lock (creating)
             {
                 if (File.Exists(path)) return;
-                string temp = path + ".new";
+                string temp = Path.ChangeExtension(path, ".new.db");
                 File.Delete(temp);
                 using (var con = new SqliteConnection("Data Source=" + temp))
                 {
@@ -152,20 +153,24 @@ namespace SqlServerOnSqlite
             List<Tok> toks;
             if (type == CommandType.StoredProcedure)
             {
-                var find = Command("SELECT definition FROM sys_procedures WHERE name = @name", false);
-                find.Parameters.Add(new SqliteParameter("@name", text));
-                toks = TSql.Tokenize(Convert.ToString(find.ExecuteScalar()));
+                using (var find = Command("SELECT definition FROM sys_procedures WHERE name = @name", false))
+                {
+                    find.Parameters.Add(new SqliteParameter("@name", text));
+                    toks = TSql.Tokenize(Convert.ToString(find.ExecuteScalar()));
+                }
                 if (toks.Count == 0) throw new InvalidOperationException("Could not find stored procedure '" + text + "'.");
                 toks = Declare(toks);
             }
             else toks = TSql.Tokenize(text);
             if (toks.Count > 2 && toks[0].Is("create") && (toks[1].Is("procedure") || toks[1].Is("proc")))
             {
-                Command("CREATE TABLE IF NOT EXISTS sys_procedures (name TEXT PRIMARY KEY COLLATE NOCASE, definition TEXT)", false).ExecuteNonQuery();
-                var save = Command("INSERT OR REPLACE INTO sys_procedures (name, definition) VALUES (@name, @definition)", false);
-                save.Parameters.Add(new SqliteParameter("@name", toks[2].Text));
-                save.Parameters.Add(new SqliteParameter("@definition", text));
-                save.ExecuteNonQuery();
+                using (var save = Command("CREATE TABLE IF NOT EXISTS sys_procedures (name TEXT PRIMARY KEY COLLATE NOCASE, definition TEXT);"
+                    + "INSERT OR REPLACE INTO sys_procedures (name, definition) VALUES (@name, @definition)", false))
+                {
+                    save.Parameters.Add(new SqliteParameter("@name", toks[2].Text));
+                    save.Parameters.Add(new SqliteParameter("@definition", text));
+                    save.ExecuteNonQuery();
+                }
                 return;
             }
             foreach (Stmt s in TSql.Parse(toks)) Run(s);
@@ -222,7 +227,8 @@ namespace SqlServerOnSqlite
                 Dictionary<string, string> columns;
                 if (schemas.TryGetValue(path, out columns)) return columns;
                 columns = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-                using (var r = Command("SELECT m.name, c.name, lower(c.type) FROM sqlite_master m JOIN pragma_table_info(m.name) c WHERE m.type = 'table'", false).ExecuteReader())
+                using (var cmd = Command("SELECT m.name, c.name, lower(c.type) FROM sqlite_master m JOIN pragma_table_info(m.name) c WHERE m.type = 'table'", false))
+                using (var r = cmd.ExecuteReader())
                     while (r.Read())
                     {
                         string type = r.GetString(2) == "integer" ? "bigint" : r.GetString(2);
@@ -240,8 +246,9 @@ namespace SqlServerOnSqlite
             if (block != null) foreach (Stmt b in block.Body) Run(b);
             else if (test != null)
             {
-                string sql = new Translator(test.Cond, Columns(), types).Condition();
-                Stmt next = Convert.ToInt64(Command(sql).ExecuteScalar()) == 1 ? test.Then : test.Else;
+                Stmt next;
+                using (var cmd = Command(new Translator(test.Cond, Columns(), types).Condition()))
+                    next = Convert.ToInt64(cmd.ExecuteScalar()) == 1 ? test.Then : test.Else;
                 if (next != null) Run(next);
             }
             else
@@ -250,9 +257,9 @@ namespace SqlServerOnSqlite
                 List<string> itemTypes;
                 string sql = new Translator(toks, Columns(), types).Statement(out itemTypes);
                 if (toks[0].Is("select")) Tables.Add(Query(Command(sql), itemTypes));
-                else
+                else using (var cmd = Command(sql))
                 {
-                    int n = Command(sql).ExecuteNonQuery();
+                    int n = cmd.ExecuteNonQuery();
                     if (toks[0].Is("create")) lock (schemas) schemas.Remove(path);
                     else Affected += n;
                 }

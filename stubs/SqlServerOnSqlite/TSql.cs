@@ -1,8 +1,7 @@
-// Stand-in for SQL Server: reads the T-SQL forms the page uses and rewrites each statement for SQLite
-// with SQL Server's meaning (see Provider.cs for the list). Any other form is left as it is and fails.
+// Stand-in for SQL Server: reads the T-SQL forms the page uses (see Provider.cs for the list) and
+// rewrites each statement for SQLite with SQL Server's meaning. Other forms are passed on as written.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Text;
 
 namespace SqlServerOnSqlite
