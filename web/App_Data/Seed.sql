@@ -97,7 +97,7 @@ insert into IM_ItemMaster (ItemCode, ItemName, ItemAcr, ItemHeaderCode, ItemHead
 insert into IM_ItemDeptMaster (ItemFK, ItemDeptFK) values (1, 10), (2, 10)
 insert into IT_StockDeptDetail (DeptFK, ItemFK, IssuedQty, UsedQty, IssuedRPU) values (10, 1, 100, 20, 45), (10, 2, 50, 5, 350)
 
--- Allotments, FeeAllotPK 1-12 (FeeCategory = the FEECA TextCode of the semester; 0 for staff and vendors).
+-- Allotments, FeeAllotPK 1-13 (FeeCategory = the FEECA TextCode of the semester; 0 for staff and vendors).
 insert into FT_FeeAllot (AllotDate, MemType, PayMode, App_No, HeaderFK, LedgerFK, FeeCategory, FinYearFK, FeeAmount,
     DeductAmout, DeductReason, TotalAmount, PaidAmount, BalAmount, ChlTaken, FromGovtAmt, RefundAmount, RefundAdjAmount) values
     ('06/01/2026', 1, 1, 1001, 1, 1, 5, 2, 25000, 0, 0, 25000, 10000, 15000, 0, 0, 0, 0),
@@ -111,7 +111,8 @@ insert into FT_FeeAllot (AllotDate, MemType, PayMode, App_No, HeaderFK, LedgerFK
     ('06/01/2026', 1, 1, 1003, 1, 1, 3, 2, 20000, 0, 0, 20000, 5000, 15000, 0, 0, 0, 0),
     ('06/01/2026', 1, 1, 1003, 2, 4, 3, 2, 1200, 0, 0, 1200, 0, 1200, 0, 0, 0, 0),
     ('07/01/2026', 2, 1, 501, 3, 6, 0, 2, 4000, 0, 0, 4000, 0, 4000, 0, 0, 0, 0),
-    ('07/01/2026', 3, 1, 1, 4, 9, 0, 2, 1000, 0, 0, 1000, 0, 1000, 0, 0, 0, 0)
+    ('07/01/2026', 3, 1, 1, 4, 9, 0, 2, 1000, 0, 0, 1000, 0, 1000, 0, 0, 0, 0),
+    ('12/01/2026', 1, 1, 1004, 1, 1, 1, 2, 15000, 0, 0, 15000, 0, 15000, 0, 0, 0, 0)
 -- The receipts behind the paid amounts above.
 insert into FT_FinDailyTransaction (TransDate, TransTime, TransCode, MemType, App_No, LedgerFK, HeaderFK, FeeCategory,
     Credit, Debit, PayMode, TransType, EntryUserCode, FinYearFK, ActualFinYearFK, IsCollected, IsDeposited, IsCanceled) values
