@@ -165,6 +165,7 @@ namespace ASP
             // The close button posts back only when hideDiv returns true. A false return keeps the
             // click on the client.
             control.OnClientClick = "return hideDiv();";
+            control.Click += new ImageClickEventHandler(this.imagebtnpopHistclose_Click);
             return control;
         }
 

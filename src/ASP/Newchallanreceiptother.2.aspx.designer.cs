@@ -120,6 +120,7 @@ namespace ASP {
             button.Font.Names = new string[] { "Book Antiqua" };
             button.CssClass = "textbox btn2";
             button.OnClientClick = "return clearScheme();";
+            button.Click += new global::System.EventHandler(btnclearScheme_Click);
             return button;
         }
         

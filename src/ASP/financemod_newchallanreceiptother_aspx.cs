@@ -517,6 +517,7 @@ namespace ASP {
             @__ctrl.Visible = false;
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "font-family: \'Book Antiqua\'; font-weight: bold; font-size: 16px;" +
                     "\r\n                                                                color: Green; background-color: white; padding: 2px;");
+            @__ctrl.Click += new System.EventHandler(this.lnkOpenSchemeSettings_OnClick);
             return @__ctrl;
         }
         
