@@ -37,11 +37,9 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             rbl_rollno.Items.Add(new ListItem("Smartcard No", "4"));
             LoadYearSemester(string.Empty);
             loadfinanceyear();
-            bank();
-            cardType();
-            txt_rcptno.Text = generateReceiptNo();
-            getEditableReceipt();
             headerSlecetionChanged();
+            getEditableReceipt();
+            rdo_receipt_CheckedChanged(sender, e);
             rbl_rollnoNew_OnSelectedIndexChanged(sender, e);
             showSchemeSettings(collegecode1, usercode);
         }

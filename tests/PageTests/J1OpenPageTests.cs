@@ -1,6 +1,8 @@
-// J1: open the page signed in: college, date, receipt number, modes, headers, terms and finance
-// years load as the seed says.
+// J1: open the page signed in: college, date, receipt number, modes, terms, banks and card types
+// load as the seed says.
 using System;
+using System.Data;
+using System.Linq;
 using Xunit;
 
 namespace PageTests
@@ -10,13 +12,35 @@ namespace PageTests
         readonly PageHost host;
         public J1OpenPageTests(PageHost host) { this.host = host; }
 
+        string[] Seeded(string sql) { return host.Query(sql).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray(); }
+
         [Fact]
         public void SignedInPageShowsWhatTheSeedSays()
         {
             var page = host.NewBrowser().Get("/");
             Assert.Equal(200, page.Status);
             Assert.EndsWith("/FinanceMod/NewChallanReceiptOther.aspx", page.Url);
+
+            Assert.Equal(Seeded("select collname from collinfo where college_code = 13"), page.Items("ddl_college"));
+            Assert.Equal("13", page.Value("ddl_college"));
             Assert.Equal(DateTime.Now.ToString("dd/MM/yyyy"), page.Value("txt_date"));
+            Assert.Equal("RCPT0003", page.Value("txt_rcptno"));
+
+            Assert.True(page.Checked("rdo_receipt"));
+            Assert.True(page.Checked("rb_cash"));
+            Assert.True(page.Has("rb_cheque") && page.Has("rb_dd") && page.Has("rb_card"));
+            Assert.Equal(new[] { "Roll No", "Reg No", "Admin No", "App No", "Smartcard No" }, page.Items("rbl_rollno"));
+
+            var terms = Seeded("select TextVal from textvaltable where TextCriteria = 'FEECA' and TextVal like '% Semester' order by TextCode");
+            Assert.Equal(terms, page.Items("cbl_sem"));
+            Assert.Equal(terms, page.Items("cbl_sem", true));
+            Assert.Equal("Semester(" + terms.Length + ")", page.Value("txt_sem"));
+
+            var banks = Seeded("select TextVal from textvaltable where TextCriteria = 'BName' order by TextCode");
+            Assert.Equal(new[] { "Select" }.Concat(banks).Concat(new[] { "Others" }), page.Items("ddl_bkname"));
+            var cards = Seeded("select TextVal from textvaltable where TextCriteria = 'cardT' order by TextCode");
+            Assert.Equal(new[] { "Select" }.Concat(cards).Concat(new[] { "Others" }), page.Items("ddlCardType"));
+            Assert.Equal("0", page.Text("lblcollect"));
         }
     }
 }
