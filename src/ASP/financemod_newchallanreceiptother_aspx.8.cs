@@ -155,6 +155,8 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void FrameworkInitialize() {
             base.FrameworkInitialize();
+            // The <pages enableEventValidation="false"> of web.config, which the compiler writes into the class.
+            this.EnableEventValidation = false;
             this.SetStringResourcePointer(financemod_newchallanreceiptother_aspx.@__stringResource, 0);
             this.@__BuildControlTree(this);
             this.AddWrappedFileDependencies(financemod_newchallanreceiptother_aspx.@__fileDependencies);
