@@ -330,9 +330,7 @@ namespace ASP {
             __w.Write("\');\r\n            divid.style.display = \"none\";\r\n            return false;\r\n        }\r\n\r\n        function addFeesDiv() {\r\n            var modeName = \"\";\r\n            var mode = document.getElementById(\'");
 
             // The payer type is taken from the selected item of rbl_rollnoNew. It is compared
-            // against the literal strings "Student", "Venodr" and "Others" exactly as written. The
-            // list item text must match these spellings, or none of the branches runs and roll,
-            // name and dept stay empty.
+            // against the list item texts "Student", "Staff", "Vendor" and "Others".
             __w.Write(rbl_rollnoNew.ClientID);
 
     this.WriteUTF8ResourceString(__w, 47521, 279, true);
@@ -374,7 +372,7 @@ namespace ASP {
 
             __w.Write(txtDept_staff.ClientID);
 
-            __w.Write("\').value;\r\n                boolflYr = true;\r\n            }\r\n            else if (modeName == \"Venodr\") {\r\n                var roll = document.getElementById(\'");
+            __w.Write("\').value;\r\n                boolflYr = true;\r\n            }\r\n            else if (modeName == \"Vendor\") {\r\n                var roll = document.getElementById(\'");
 
             __w.Write(txtroll_vendor.ClientID);
 
