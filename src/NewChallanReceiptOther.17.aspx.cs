@@ -43,5 +43,6 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             rbl_rollnoNew_OnSelectedIndexChanged(sender, e);
             showSchemeSettings(collegecode1, usercode);
         }
+        maintainPaymedeState();
     }
 }

@@ -29,6 +29,8 @@ namespace PageTests
             Assert.True(page.Checked("rdo_receipt"));
             Assert.True(page.Checked("rb_cash"));
             Assert.True(page.Has("rb_cheque") && page.Has("rb_dd") && page.Has("rb_card"));
+            Assert.Contains("display:none", page.Attr("div_cheque", "style"));
+            Assert.Contains("display:none", page.Attr("div_card", "style"));
             Assert.Equal(new[] { "Roll No", "Reg No", "Admin No", "App No", "Smartcard No" }, page.Items("rbl_rollno"));
 
             var terms = Seeded("select TextVal from textvaltable where TextCriteria = 'FEECA' and TextVal like '% Semester' order by TextCode");
