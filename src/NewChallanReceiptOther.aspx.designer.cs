@@ -22,6 +22,7 @@ public partial class NewChallanReceiptOther
     protected global::System.Web.UI.WebControls.Button btn_alertclose;
     protected global::System.Web.UI.WebControls.Button btn_delScheme;
     protected global::System.Web.UI.WebControls.Button btn_exitdesc1;
+    protected global::System.Web.UI.WebControls.Button btn_exitstaff;
     protected global::System.Web.UI.WebControls.Button btn_exitstud;
     protected global::System.Web.UI.WebControls.LinkButton btn_History;
     protected global::System.Web.UI.WebControls.Button btn_ledgerExit;
@@ -33,11 +34,13 @@ public partial class NewChallanReceiptOther
     protected global::System.Web.UI.WebControls.Button btn_roll;
     protected global::System.Web.UI.WebControls.Button btn_save;
     protected global::System.Web.UI.WebControls.Button btn_staffLook;
+    protected global::System.Web.UI.WebControls.Button btn_staffOK;
     protected global::System.Web.UI.WebControls.Button btn_studOK;
     protected global::System.Web.UI.WebControls.Button btn_vendorLook;
     protected global::System.Web.UI.WebControls.LinkButton btnAddFee;
     protected global::System.Web.UI.WebControls.Button btnAddNewRow;
     protected global::System.Web.UI.WebControls.Button btnDenOk;
+    protected global::System.Web.UI.WebControls.Button btnExit_vendor;
     protected global::System.Web.UI.WebControls.Button btnGO_other;
     protected global::System.Web.UI.WebControls.Button btnGO_staff;
     protected global::System.Web.UI.WebControls.Button btnGO_vendor;
@@ -50,6 +53,7 @@ public partial class NewChallanReceiptOther
     protected global::System.Web.UI.WebControls.Button btnplus1;
     protected global::System.Web.UI.WebControls.Button btnrcptRoll;
     protected global::System.Web.UI.WebControls.Button btnSearch;
+    protected global::System.Web.UI.WebControls.Button btnvendor_ok;
     protected global::System.Web.UI.WebControls.Button Button2;
     protected global::AjaxControlToolkit.CalendarExtender CalendarExtender1;
     protected global::AjaxControlToolkit.CalendarExtender CalendarExtender2;
@@ -102,6 +106,7 @@ public partial class NewChallanReceiptOther
     protected global::System.Web.UI.WebControls.DropDownList ddlInvSearchHdr;
     protected global::System.Web.UI.WebControls.DropDownList ddlLedgerInv;
     protected global::System.Web.UI.WebControls.DropDownList ddlsearch1;
+    protected global::System.Web.UI.WebControls.DropDownList ddlsearch2;
     protected global::System.Web.UI.WebControls.DropDownList ddlSem_other;
     protected global::System.Web.UI.WebControls.DropDownList ddlSem_staff;
     protected global::System.Web.UI.WebControls.DropDownList ddlSem_vendor;
@@ -119,6 +124,8 @@ public partial class NewChallanReceiptOther
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_History;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_multich;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_rcpt;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_staffLook;
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_vendorLook;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl divcash;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl divGridInv;
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl divImageLoading;
@@ -142,6 +149,8 @@ public partial class NewChallanReceiptOther
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtenderrem;
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtenderroll;
     protected global::FarPoint.Web.Spread.FpSpread Fpspread1;
+    protected global::FarPoint.Web.Spread.FpSpread Fpspread2;
+    protected global::FarPoint.Web.Spread.FpSpread Fpspread3;
     protected global::AjaxControlToolkit.FilteredTextBoxExtender ftTxt;
     protected global::System.Web.UI.WebControls.GridView grid_Cash;
     protected global::System.Web.UI.WebControls.GridView grid_HeaderLedger;
@@ -166,6 +175,8 @@ public partial class NewChallanReceiptOther
     protected global::System.Web.UI.WebControls.Label lbl_ddno;
     protected global::System.Web.UI.WebControls.Label lbl_delScheme;
     protected global::System.Web.UI.WebControls.Label lbl_errormsg;
+    protected global::System.Web.UI.WebControls.Label lbl_errormsgstaff;
+    protected global::System.Web.UI.WebControls.Label lbl_errormsgvendor;
     protected global::System.Web.UI.WebControls.Label lbl_paidamt;
     protected global::System.Web.UI.WebControls.Label lbl_reasScheme;
     protected global::System.Web.UI.WebControls.Label lbl_remark;
@@ -304,6 +315,9 @@ public partial class NewChallanReceiptOther
     protected global::System.Web.UI.WebControls.TextBox txtroll_other;
     protected global::System.Web.UI.WebControls.TextBox txtroll_vendor;
     protected global::System.Web.UI.WebControls.TextBox txtsearch1;
+    protected global::System.Web.UI.WebControls.TextBox txtsearch1c;
+    protected global::System.Web.UI.WebControls.TextBox txtsearch2;
+    protected global::System.Web.UI.WebControls.TextBox txtsearch2c;
     protected global::System.Web.UI.WebControls.TextBox txtsec;
     protected global::System.Web.UI.WebControls.TextBox txtSem_other;
     protected global::System.Web.UI.WebControls.TextBox txtSem_vendor;

@@ -7,31 +7,13 @@ namespace ASP {
         protected AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender6;
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
-        protected System.Web.UI.WebControls.TextBox txtsearch1c;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
         protected AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender7;
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
         protected System.Web.UI.WebControls.Button btn_go2Staff;
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
-        protected System.Web.UI.WebControls.Label lbl_errormsgstaff;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
-        protected FarPoint.Web.Spread.FpSpread Fpspread2;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
         protected FarPoint.Web.Spread.SheetView SheetView21;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
-        protected System.Web.UI.WebControls.Button btn_staffOK;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
-        protected System.Web.UI.WebControls.Button btn_exitstaff;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
-        protected System.Web.UI.HtmlControls.HtmlGenericControl div_staffLook;
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
         protected System.Web.UI.WebControls.ImageButton ImageButton6;
@@ -40,16 +22,7 @@ namespace ASP {
         protected System.Web.UI.WebControls.Label Label2;
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
-        protected System.Web.UI.WebControls.DropDownList ddlsearch2;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
-        protected System.Web.UI.WebControls.TextBox txtsearch2;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
         protected AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender10;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
-        protected System.Web.UI.WebControls.TextBox txtsearch2c;
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
         protected AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender11;
@@ -58,22 +31,7 @@ namespace ASP {
         protected System.Web.UI.WebControls.Button btn_goVendor;
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
-        protected System.Web.UI.WebControls.Label lbl_errormsgvendor;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
-        protected FarPoint.Web.Spread.FpSpread Fpspread3;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
         protected FarPoint.Web.Spread.SheetView SheetView31;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
-        protected System.Web.UI.WebControls.Button btnvendor_ok;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
-        protected System.Web.UI.WebControls.Button btnExit_vendor;
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
-        protected System.Web.UI.HtmlControls.HtmlGenericControl div_vendorLook;
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Web.HtmlDesignerSupportBuilder", "11.0.0.0")]
         protected System.Web.UI.WebControls.Button Button1;

@@ -47,6 +47,11 @@ namespace FarPoint.Web.Spread
         }
     }
 
+    public class ColumnHeader
+    {
+        public Cells Cells { get; } = new Cells();
+    }
+
     public class SheetView
     {
         public string SheetName { get; set; }
@@ -55,6 +60,7 @@ namespace FarPoint.Web.Spread
         public int RowCount { get; set; }
         public int ColumnCount { get; set; }
         public Cells Cells { get; } = new Cells();
+        public ColumnHeader ColumnHeader { get; } = new ColumnHeader();
         public int ActiveRow { get; set; } = -1;
         public int ActiveColumn { get; set; } = -1;
     }
