@@ -91,11 +91,6 @@ namespace FarPoint.Web.Spread
         public Cells Cells { get; } = new Cells();
     }
 
-    public class ColumnHeader
-    {
-        public Cells Cells { get; } = new Cells();
-    }
-
     public class SheetView
     {
         public string SheetName { get; set; }
