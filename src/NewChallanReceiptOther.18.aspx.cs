@@ -99,7 +99,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
             {
                 qy = qy + " and fm_ledgermaster.ledgerpk in(" + selectedFilter + ")";
             }
-            qy = qy + ") left join ft_feeallot f on fm_ledgermaster.ledgerpk=f.ledgerfk and h.headerpk=f.headerfk and fm_ledgermaster.ledgermode='0' and fm_ledgermaster.headerfk=hp.headerfk and hp.headerfk=f.headerfk and MemType=@memtype and f.App_No=@appno and finyearfk=@finyear and isnull(BalAmount,0)>0";
+            qy = qy + ") inner join ft_feeallot f on fm_ledgermaster.ledgerpk=f.ledgerfk and h.headerpk=f.headerfk and fm_ledgermaster.ledgermode='0' and fm_ledgermaster.headerfk=hp.headerfk and hp.headerfk=f.headerfk and MemType=@memtype and f.App_No=@appno and finyearfk=@finyear and isnull(BalAmount,0)>0";
             if (cb_selcthd.Checked == true && rbl_headerselect.SelectedIndex == 0)
             {
                 qy = " SELECT A.HeaderFK as HeaderPK,HeaderName,A.LedgerFK as LedgerPK,LedgerName,Priority,isnull(FeeAmount,0) as FeeAmount,isnull(DeductAmout,0) as DeductAmount,isnull(TotalAmount,0) as TotalAmount,isnull(ChlTaken,0) as ChlTakAmt,isnull(PaidAmount,0) as PaidAmount,isnull(TotalAmount,0)-isnull(PaidAmount,0) as BalAmount FROM FT_FeeAllot A,FM_HeaderMaster H,FS_ChlGroupHeaderSettings S,FM_LedgerMaster L WHERE A.HeaderFK=H.HeaderPK and a.headerfk=s.headerfk and l.headerfk=s.headerfk AND A.LedgerFK=L.LedgerPK AND H.HeaderPK=L.HeaderFK and l.LedgerMode=0 and MemType=@memtype and ChlGroupHeader in(" + selectedFilter + ") AND A.App_No=@appno";
