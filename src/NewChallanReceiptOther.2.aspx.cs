@@ -43,12 +43,12 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             rno = txt_rollno.Text.Trim();
             string batch = string.Empty;
 
+            string finYearPkk = d2.getCurrentFinanceYear(usercode, collegecode1);
+            string bacth = finYearPkk;
             if (chklsfyear.Items.Count > 0)
             {
-                string bacth = Convert.ToString(getCblSelectedValue(chklsfyear));
+                bacth = Convert.ToString(getCblSelectedValue(chklsfyear));
             }
-            string finYearPkk = d2.getCurrentFinanceYear(usercode, collegecode1);
-            string finyear = Convert.ToString(d2.GetFunction(" select (convert(varchar(10),datepart(year,finyearstart))+'-'+convert(varchar(10),datepart(year,finyearend))) as finyearfk from fm_finyearmaster where collegecode='" + collegecode1 + "' and finyearpk='" + finYearPkk + "'"));
             app = GetSelectedItemsValueAsString(cbl_sem);
             string semtertext = getCblSelectedText(cbl_sem);
 
@@ -150,7 +150,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                 selquery = selquery + "   and f.LedgerFK  in ('" + headeri + "')";
             }
 
-            selquery = selquery + "   AND f.App_No = " + degano + " and f.finyearfk in('" + finYearPkk + "') and f.feecategory in('" + app + "') and isnull(BalAmount,0)>0";
+            selquery = selquery + "   AND f.App_No = " + degano + " and f.finyearfk in('" + bacth + "') and f.feecategory in('" + app + "') and isnull(BalAmount,0)>0";
 
             string getfine_Fee = " select Count(distinct(ChallanNo)) from FT_ChallanDet where App_No=" + degano + " and FeeCategory in ('" + app + "')";
 
@@ -225,6 +225,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                         {
                             semtertext = Convert.ToString(cbl_sem.Items[cek].Text);
                             app = Convert.ToString(cbl_sem.Items[cek].Value);
+                            if (Convert.ToString(FinePaidDegree.Tables[0].Rows[i]["TextCode"]) != app)
+                                continue;
                             DataRow dr = SelStudents.NewRow();
                             long feeallotpk = 0;
                             long.TryParse(Convert.ToString(FinePaidDegree.Tables[0].Rows[i]["feeallotpk"]), out feeallotpk);
@@ -267,7 +269,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                             dr["PaidAmt"] = paidamt;
                             dr["BalAmt"] = balamt;
                             dr["finyearfk"] = finyearpk;
-                            dr["finyear"] = finyear;
+                            dr["finyear"] = finyeartext;
                             if (feeallotpk > 0)
                             {
                                 string imp_narr = " select isnull(AllotAmount,0) as AllotAmt,isnull(PaidAmount,0) as PaidAmount,isnull(AllotAmount,0)-isnull(PaidAmount,0) as BalAmount,AllotMonth,AllotYear,( select (convert(varchar(10),datepart(year,finyearstart))+'-'+convert(varchar(10),datepart(year,finyearend))) as finyearfk from fm_finyearmaster fm where a.finyearfk=fm.finyearpk )as finyear,a.finyearfk  from FT_FeeallotMonthly a where FeeAllotPK=" + feeallotpk + "";
