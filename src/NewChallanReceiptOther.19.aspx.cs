@@ -21,14 +21,13 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
     }
 
     /// <summary>
-    /// terms of the student: the current term where the fee categories are terms of the year, else the fee categories the student owes
+    /// where the fee categories are terms (LoadYearSemester's name), the term of the current month; semesters and years stay as chosen
     /// </summary>
     protected void getCurrentSemester(string appNo, string collegecode, string cursem)
     {
-        getmicelTerm(appNo, collegecode);
-        if (cbl_sem.Items.Count == 0)
+        if (Convert.ToString(this.ViewState["name"]) == "Term")
         {
-            getloadfeecat(appNo);
+            getmicelTerm(appNo, collegecode);
         }
     }
 
