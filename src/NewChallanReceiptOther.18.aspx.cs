@@ -604,21 +604,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
 
     private static List<string> getNameList(string query, string prefixText)
     {
-        List<string> names = new List<string>();
-        try
-        {
-            Hashtable hat = new Hashtable();
-            hat.Add("@prefix", Convert.ToString(prefixText) + "%");
-            DataSet dsNames = d22.select_method(query, hat, "Text");
-            foreach (DataRow dr in dsNames.Tables[0].Rows)
-            {
-                names.Add(Convert.ToString(dr[0]));
-            }
-        }
-        catch
-        {
-        }
-        return names;
+        return getNameList(query, prefixText, new Hashtable());
     }
 
     #endregion
