@@ -369,9 +369,16 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         bool isPrint = false;
         bool savebool = false;
         GeneralAndMCCChallan GeneralAndMCCChal = new GeneralAndMCCChallan();
-
+        savebool = challanSave(GeneralAndMCCChal);
 
         imgAlert.Visible = isPrint;
+        #region for new pdf
+        if (savebool)
+        {
+            contentDiv.Visible = true;
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "InvokeButton", "PrintDiv();", true);
+        }
+        #endregion
         try
         {
 
@@ -398,6 +405,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         bool savebool = false;
         contentDiv.InnerHtml = string.Empty;
         GeneralAndNECChallan GeneralAndMCCChal = new GeneralAndNECChallan();
+        savebool = challanSave(GeneralAndMCCChal);
 
         imgAlert.Visible = isPrint;
         #region for new pdf
@@ -422,6 +430,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         bool savebool = false;
         contentDiv.InnerHtml = string.Empty;
         NewCollegeChallan GeneralAndMCCChal = new NewCollegeChallan();
+        savebool = challanSave(GeneralAndMCCChal);
 
         imgAlert.Visible = isPrint;
         #region for new pdf
@@ -445,8 +454,16 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         bool isPrint = false;
         bool savebool = false;
         UITChallan UITClllan = new UITChallan();
+        savebool = challanSave(UITClllan);
 
         imgAlert.Visible = isPrint;
+        #region for new pdf
+        if (savebool)
+        {
+            contentDiv.Visible = true;
+            ScriptManager.RegisterStartupScript(this, this.GetType(), "InvokeButton", "PrintDiv();", true);
+        }
+        #endregion
         try
         {
 

@@ -122,7 +122,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                         foreach (GridViewRow gvrow in grid_Details.Rows)
                         {
                             CheckBox cb_newLedger = (CheckBox)gvrow.FindControl("cb_selectLedger");
-                            if (cb_newLedger.Checked)
+                            if (cb_newLedger.Checked && ((HiddenField)gvrow.FindControl("hf_fee_amt")).Value == "0")
                             {
                                 Label lblheadercode = (Label)gvrow.FindControl("lbl_hdrid");
                                 Label lblledgercode = (Label)gvrow.FindControl("lbl_feecode");
@@ -180,7 +180,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                         foreach (GridViewRow gvrow in grid_Details.Rows)
                         {
                             CheckBox cb_newLedger = (CheckBox)gvrow.FindControl("cb_selectLedger");
-                            if (cb_newLedger.Checked)
+                            if (cb_newLedger.Checked && ((HiddenField)gvrow.FindControl("hf_fee_amt")).Value == "0")
                             {
                                 Label lblheadercode = (Label)gvrow.FindControl("lbl_hdrid");
                                 Label lblledgercode = (Label)gvrow.FindControl("lbl_feecode");
@@ -247,7 +247,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                     foreach (GridViewRow gvrow in grid_Details.Rows)
                     {
                         CheckBox cb_newLedger = (CheckBox)gvrow.FindControl("cb_selectLedger");
-                        if (cb_newLedger.Checked)
+                        if (cb_newLedger.Checked && ((HiddenField)gvrow.FindControl("hf_fee_amt")).Value == "0")
                         {
                             Label lblheadercode = (Label)gvrow.FindControl("lbl_hdrid");
                             Label lblledgercode = (Label)gvrow.FindControl("lbl_feecode");
@@ -319,7 +319,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                         foreach (GridViewRow gvrow in grid_Details.Rows)
                         {
                             CheckBox cb_newLedger = (CheckBox)gvrow.FindControl("cb_selectLedger");
-                            if (cb_newLedger.Checked)
+                            if (cb_newLedger.Checked && ((HiddenField)gvrow.FindControl("hf_fee_amt")).Value == "0")
                             {
                                 Label lblheadercode = (Label)gvrow.FindControl("lbl_hdrid");
                                 Label lblledgercode = (Label)gvrow.FindControl("lbl_feecode");
