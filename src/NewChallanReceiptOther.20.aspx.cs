@@ -47,9 +47,10 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
             else
             {
                 string mode = rb_cheque.Checked ? "2" : rb_dd.Checked ? "3" : rb_Challan.Checked ? "4" : rb_NEFT.Checked ? "5" : rb_card.Checked ? "6" : "1";
-                string[] md = new string[] { mode, "", txt_date1.Text, "", "", "" };
+                string[] md = new string[] { mode, "", "", "", "", "" };
                 if (mode == "2" || mode == "3")
                 {
+                    md[2] = txt_date1.Text;
                     md[1] = mode == "2" ? txt_chqno.Text.Trim() : txt_ddno.Text.Trim();
                     md[5] = ddl_bkname.SelectedItem.Text.ToUpper() == "OTHERS" ? txt_other.Text.Trim() : ddl_bkname.SelectedIndex > 0 ? ddl_bkname.SelectedItem.Text : "";
                     md[3] = md[5] == "" ? "" : ddl_bkname.SelectedItem.Text.ToUpper() == "OTHERS" ? subjectcode("BName", md[5]) : ddl_bkname.SelectedValue;
