@@ -644,6 +644,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                     grid_Details.DataBind();
                     grid_Details.Visible = true;
                     divgrid.Visible = true;
+                    btn_print.Visible = true;
                     if (rdo_receipt.Checked)
                     {
                         btn_print.Visible = false;

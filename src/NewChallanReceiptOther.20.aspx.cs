@@ -98,7 +98,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
                 TextBox txtScholar = (TextBox)row.FindControl("txt_scholar_amt");
                 if (txtExcess != null) double.TryParse(txtExcess.Text, out exgridamt);
                 if (txtScholar != null) double.TryParse(txtScholar.Text, out schlamt);
-                lines.Rows.Add(((Label)row.FindControl("lbl_hdrName")).Text + " - " + ((Label)row.FindControl("lbl_feetype")).Text + " (" + ((Label)row.FindControl("lbl_textval")).Text + ")", paidAmt);
+                lines.Rows.Add(((Label)row.FindControl("lbl_hdrName")).Text + " - " + ((Label)row.FindControl("lbl_feetype")).Text + (rbl_rollnoNew.SelectedIndex == 0 ? " (" + ((Label)row.FindControl("lbl_textval")).Text + ")" : ""), paidAmt);
                 total += paidAmt;
                 while (paidAmt > 0 && m < modes.Count)
                 {
@@ -123,7 +123,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
                 string footer = "<p>Towards : " + recptHeader(receiptno) + "</p>";
                 for (int i = 0; i < modes.Count; i++)
                 {
-                    footer += "<p>Paid by " + modeName[Convert.ToInt32(modes[i][0])] + (modes[i][1] != "" ? " No : " + modes[i][1] + " " + modes[i][5] + " " + modes[i][4] + " Date : " + modes[i][2] : "") + (chk_rcptMulmode.Checked ? " Rs." + ((TextBox)gridMultimode.Rows[i].FindControl("txt_mdAmtpop")).Text : "") + "</p>";
+                    footer += "<p>Paid by " + modeName[Convert.ToInt32(modes[i][0])] + (modes[i][1] != "" ? " No : " + modes[i][1] + " " + modes[i][5] + " " + modes[i][4] + (modes[i][2] != "" ? " Date : " + modes[i][2] : "") : "") + (chk_rcptMulmode.Checked ? " Rs." + ((TextBox)gridMultimode.Rows[i].FindControl("txt_mdAmtpop")).Text : "") + "</p>";
                 }
                 contentDiv.InnerHtml = printHtml(new GeneralAndMCCChallan(), "Receipt", receiptno, lines, total, footer);
                 contentDiv.Visible = true;
