@@ -21,14 +21,11 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
     }
 
     /// <summary>
-    /// where the fee categories are terms (LoadYearSemester's name), the term of the current month; semesters and years stay as chosen
+    /// the student's terms, all chosen, as a staff member's are loaded (textRoll clears them for an empty number)
     /// </summary>
     protected void getCurrentSemester(string appNo, string collegecode, string cursem)
     {
-        if (Convert.ToString(this.ViewState["name"]) == "Term")
-        {
-            getmicelTerm(appNo, collegecode);
-        }
+        LoadYearSemester(string.Empty);
     }
 
     /// <summary>

@@ -173,7 +173,10 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                 }
             }
 
-            ShowBalOnly();
+            if (ShowBalOnly())
+            {
+                selquery += " and isnull(BalAmount,0)>0 ";
+            }
             selquery = selquery + "   order by case when priority is null then 1 else 0 end, priority,TotalAmount desc";
             double ChlTakenAmt = 0;
             DataSet FinePaidDegree = new DataSet();
@@ -181,6 +184,14 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             try
             {
                 FinePaidDegree = d2.select_method_wo_parameter(selquery, "Text");
+                DataColumnCollection grpColumns = FinePaidDegree.Tables[0].Columns;
+                if (!grpColumns.Contains("LedgerpK"))
+                {
+                    grpColumns["HeaderFK"].ColumnName = "HeaderPK";
+                    grpColumns["LedgerFK"].ColumnName = "LedgerPK";
+                    grpColumns.Add("finyearfk");
+                    grpColumns.Add("finyear");
+                }
             }
             catch
             {

@@ -140,8 +140,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                 btnSearch.Visible = true;
                 lnkOpenSchemeSettings.Visible = false;
                 tdstudsem.Visible = true;
-                lblfyear.Visible = false;
-                tdfyear.Visible = false;
+                lblfyear.Visible = true;
+                tdfyear.Visible = true;
             }
             else if (rbl_rollnoNew.SelectedIndex == 1)
             {

@@ -10,7 +10,7 @@ create table applyn (app_no bigint, app_formno varchar(50), stud_name varchar(10
 create table Registration (App_No bigint, Roll_No varchar(50), Reg_No varchar(50), Roll_Admit varchar(50),
     smart_serial_no varchar(50), Stud_Name varchar(100), Batch_Year int, degree_code int, college_code int,
     Current_Semester int, sections varchar(10), CC int, DelFlag int, Exam_Flag varchar(20), RollNo_Flag int, mode int,
-    Adm_Date datetime, IsSchemeAdmission int, IsSchemeCode int, IsSchemeAmount decimal(18,2), SchemeDate datetime)
+    Adm_Date datetime, IsSchemeAdmission bit, IsSchemeCode int, IsSchemeAmount decimal(18,2), SchemeDate datetime)
 create table Degree (Degree_Code int, Course_Id int, Dept_Code int, college_code int)
 create table Course (Course_Id int, Course_Name varchar(100), type varchar(50), college_code int)
 create table Department (Dept_Code int, Dept_Name varchar(100), college_code int)
