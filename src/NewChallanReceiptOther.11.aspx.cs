@@ -502,6 +502,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
             img_stud.Visible = true;
             string deg_code = string.Empty;
             LoadYearSemester(deg_code);
+            studHistroy();
+            btn_History.Visible = true;
             loadGridStaff();
             divSchemeSettings.Attributes.Add("Style", "display:none;");
             lnkOpenSchemeSettings.Visible = false;

@@ -258,6 +258,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
                 txtname_vendor.Text = dr["VendorName"] + "-" + dr["VendorCode"] + "-" + dr["VendorPK"];
             }
             LoadYearSemester("");
+            studHistroy();
+            btn_History.Visible = true;
             loadGridVendor();
             divSchemeSettings.Attributes.Add("Style", "display:none;");
             lnkOpenSchemeSettings.Visible = false;
@@ -314,6 +316,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
                 }
             }
             LoadYearSemester("");
+            studHistroy();
+            btn_History.Visible = true;
             loadGridOthers();
             divSchemeSettings.Attributes.Add("Style", "display:none;");
             lnkOpenSchemeSettings.Visible = false;
