@@ -35,12 +35,12 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             rbl_rollno.Items.Add(new ListItem("Admin No", "2"));
             rbl_rollno.Items.Add(new ListItem("App No", "3"));
             rbl_rollno.Items.Add(new ListItem("Smartcard No", "4"));
-            LoadYearSemester(string.Empty);
             loadfinanceyear();
             headerSlecetionChanged();
             getEditableReceipt();
             rdo_receipt_CheckedChanged(sender, e);
             rbl_rollnoNew_OnSelectedIndexChanged(sender, e);
+            LoadYearSemester(string.Empty);
             showSchemeSettings(collegecode1, usercode);
         }
         maintainPaymedeState();

@@ -11,13 +11,13 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
 
     protected void ddl_college_OnSelectedIndexchange(object sender, EventArgs e)
     {
-        LoadYearSemester(string.Empty);
         loadfinanceyear();
         bank();
         txt_rcptno.Text = generateReceiptNo();
         getEditableReceipt();
         headerSlecetionChanged();
         rbl_rollnoNew_OnSelectedIndexChanged(sender, e);
+        LoadYearSemester(string.Empty);
     }
 
     /// <summary>
