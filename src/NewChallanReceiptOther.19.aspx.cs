@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Collections;
 using System.Collections.Generic;
-using System.Web.UI;
 using System.Web.UI.WebControls;
 
 public partial class NewChallanReceiptOther : System.Web.UI.Page
@@ -62,33 +61,17 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
 
     public void headerbind()
     {
-        try
-        {
-            Hashtable hat = new Hashtable();
-            hat.Add("@usercode", usercode);
-            hat.Add("@collegecode", collegecode1);
-            bindPopupList(cbl_HeaderPop, cb_HeaderPop, txt_HeaderPop, "Header", d2.select_method("SELECT distinct HeaderPK,HeaderName FROM FM_HeaderMaster H,FS_HeaderPrivilage P WHERE H.HeaderPK = P.HeaderFK AND P.CollegeCode = H.CollegeCode AND P.UserCode = @usercode AND H.CollegeCode = @collegecode and hd_Miscellaneous='1'", hat, "Text"), "HeaderName", "HeaderPK");
-        }
-        catch (Exception ex)
-        {
-            d2.sendErrorMail(ex, collegecode1, "ChallanReceipt");
-        }
+        Hashtable hat = new Hashtable();
+        hat.Add("@usercode", usercode);
+        bindPopupList(cbl_HeaderPop, cb_HeaderPop, txt_HeaderPop, "Header", "SELECT distinct HeaderPK,HeaderName FROM FM_HeaderMaster H,FS_HeaderPrivilage P WHERE H.HeaderPK = P.HeaderFK AND P.CollegeCode = H.CollegeCode AND P.UserCode = @usercode AND H.CollegeCode = @collegecode and hd_Miscellaneous='1'", hat, "HeaderName", "HeaderPK");
     }
 
     public void ledgerbind()
     {
-        try
-        {
-            Hashtable hat = new Hashtable();
-            hat.Add("@usercode", usercode);
-            hat.Add("@collegecode", collegecode1);
-            string headers = sqlInList(GetSelectedItemsValueList(cbl_HeaderPop), hat);
-            bindPopupList(cbl_ledgerpop, cb_ledgerpop, txt_Ledgerpop, "Ledger", d2.select_method("SELECT LedgerPK,LedgerName FROM FM_LedgerMaster L,FS_LedgerPrivilage P WHERE L.LedgerPK = P.LedgerFK AND P.CollegeCode = L.CollegeCode and L.LedgerMode=0 AND P.UserCode = @usercode AND L.CollegeCode = @collegecode and L.HeaderFK in (" + headers + ") order by case when L.Priority is null then 1 else 0 end, L.Priority", hat, "Text"), "LedgerName", "LedgerPK");
-        }
-        catch (Exception ex)
-        {
-            d2.sendErrorMail(ex, collegecode1, "ChallanReceipt");
-        }
+        Hashtable hat = new Hashtable();
+        hat.Add("@usercode", usercode);
+        string headers = sqlInList(GetSelectedItemsValueList(cbl_HeaderPop), hat);
+        bindPopupList(cbl_ledgerpop, cb_ledgerpop, txt_Ledgerpop, "Ledger", "SELECT LedgerPK,LedgerName FROM FM_LedgerMaster L,FS_LedgerPrivilage P WHERE L.LedgerPK = P.LedgerFK AND P.CollegeCode = L.CollegeCode and L.LedgerMode=0 AND P.UserCode = @usercode AND L.CollegeCode = @collegecode and L.HeaderFK in (" + headers + ") order by case when L.Priority is null then 1 else 0 end, L.Priority", hat, "LedgerName", "LedgerPK");
     }
 
     protected void cb_HeaderPop_ChekedChange(object sender, EventArgs e)
@@ -260,44 +243,17 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
 
     protected void binddegree2()
     {
-        try
-        {
-            Hashtable hat = new Hashtable();
-            hat.Add("@collegecode", collegecode1);
-            bindPopupList(cbl_degree2, cb_degree2, txt_degree2, "Degree", d2.select_method("select distinct c.Course_Id,c.Course_Name from Degree d,Course c where d.Course_Id=c.Course_Id and d.college_code=@collegecode", hat, "Text"), "Course_Name", "Course_Id");
-        }
-        catch (Exception ex)
-        {
-            d2.sendErrorMail(ex, collegecode1, "ChallanReceipt");
-        }
+        bindPopupList(cbl_degree2, cb_degree2, txt_degree2, "Degree", "select distinct c.Course_Id,c.Course_Name from Degree d,Course c where d.Course_Id=c.Course_Id and d.college_code=@collegecode", new Hashtable(), "Course_Name", "Course_Id");
     }
 
     protected void bindbranch1()
     {
-        try
-        {
-            Hashtable hat = new Hashtable();
-            hat.Add("@collegecode", collegecode1);
-            bindPopupList(cbl_branch2, cb_branch2, txt_branch2, "Branch", d2.select_method("select d.Degree_Code,dt.Dept_Name from Degree d,Department dt where d.Dept_Code=dt.Dept_Code and d.college_code=@collegecode", hat, "Text"), "Dept_Name", "Degree_Code");
-        }
-        catch (Exception ex)
-        {
-            d2.sendErrorMail(ex, collegecode1, "ChallanReceipt");
-        }
+        bindPopupList(cbl_branch2, cb_branch2, txt_branch2, "Branch", "select d.Degree_Code,dt.Dept_Name from Degree d,Department dt where d.Dept_Code=dt.Dept_Code and d.college_code=@collegecode", new Hashtable(), "Dept_Name", "Degree_Code");
     }
 
     protected void bindsec2()
     {
-        try
-        {
-            Hashtable hat = new Hashtable();
-            hat.Add("@collegecode", collegecode1);
-            bindPopupList(cbl_sec2, cb_sec2, txt_sec2, "Section", d2.select_method("select distinct sections from Registration where college_code=@collegecode and isnull(sections,'')<>''", hat, "Text"), "sections", "sections");
-        }
-        catch (Exception ex)
-        {
-            d2.sendErrorMail(ex, collegecode1, "ChallanReceipt");
-        }
+        bindPopupList(cbl_sec2, cb_sec2, txt_sec2, "Section", "select distinct sections from Registration where college_code=@collegecode and isnull(sections,'')<>''", new Hashtable(), "sections", "sections");
     }
 
     /// <summary>
@@ -371,20 +327,29 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
     #region helpers
 
     /// <summary>
-    /// binds a check list picker, all selected, and shows the count in its text box
+    /// binds a check list picker with the college's rows of sql (@collegecode), all selected, and shows the count in its text box
     /// </summary>
-    private void bindPopupList(CheckBoxList cbl, CheckBox cb, TextBox tb, string dispString, DataSet dsList, string textField, string valueField)
+    private void bindPopupList(CheckBoxList cbl, CheckBox cb, TextBox tb, string dispString, string sql, Hashtable hat, string textField, string valueField)
     {
-        cbl.Items.Clear();
-        if (dsList.Tables.Count > 0)
+        try
         {
-            cbl.DataSource = dsList;
-            cbl.DataTextField = textField;
-            cbl.DataValueField = valueField;
-            cbl.DataBind();
+            cbl.Items.Clear();
+            hat.Add("@collegecode", collegecode1);
+            DataSet dsList = d2.select_method(sql, hat, "Text");
+            if (dsList.Tables.Count > 0)
+            {
+                cbl.DataSource = dsList;
+                cbl.DataTextField = textField;
+                cbl.DataValueField = valueField;
+                cbl.DataBind();
+            }
+            cb.Checked = true;
+            CallCheckBoxChangedEvent(cbl, cb, tb, dispString);
         }
-        cb.Checked = true;
-        CallCheckBoxChangedEvent(cbl, cb, tb, dispString);
+        catch (Exception ex)
+        {
+            d2.sendErrorMail(ex, collegecode1, "ChallanReceipt");
+        }
     }
 
     /// <summary>
