@@ -24,7 +24,9 @@ namespace SqlServerOnSqlite
             string s = value as string;
             if (s == null) return value;
             if (s.Trim() == "") return "1900-01-01 00:00:00";
-            return DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out date) ? date.ToString(DateFormat, CultureInfo.InvariantCulture) : value;
+            if (!DateTime.TryParse(s, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out date))
+                throw new FormatException("Conversion failed when converting date and/or time from character string.");
+            return date.ToString(DateFormat, CultureInfo.InvariantCulture);
         }
 
         [SqliteFunction(Name = "todate", Arguments = 1, FuncType = FunctionType.Scalar)]

@@ -375,6 +375,8 @@ namespace SqlServerOnSqlite
                     string type, e = Expr(out type);
                     values.Add(Wrap(e, type, Type(table + "." + cols[values.Count])));
                 }
+                if (!t[p - 1].Is(")"))
+                    throw new InvalidOperationException("There are fewer columns in the INSERT statement than values specified in the VALUES clause.");
                 rows.Add("(" + string.Join(", ", values) + ")");
                 if (p < t.Count && t[p].Is(",")) p++;
             }
