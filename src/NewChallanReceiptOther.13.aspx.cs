@@ -930,7 +930,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
     {
         if (dataAccess.GetFunction("select LinkValue from New_InsSettings where LinkName='ShowSchemeSettings' and user_code ='" + usercode + "' -- and college_code ='" + collegecode + "'").Trim() == "1")
         {
-            lnkOpenSchemeSettings.Visible = false;
+            lnkOpenSchemeSettings.Visible = true;
         }
         else
         {

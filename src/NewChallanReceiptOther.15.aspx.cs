@@ -112,12 +112,12 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                     lbstudnameScheme.Text = Convert.ToString(ds.Tables[0].Rows[0]["stud_name"]);
                     lbappnoScheme.Text = Convert.ToString(ds.Tables[0].Rows[0]["app_no"]);
                     lbscltypeScheme.Text = Convert.ToString(ds.Tables[0].Rows[0]["Course_Name"]);
-                    lblstandScheme.Text = Convert.ToString(ds.Tables[0].Rows[0]["Dept_Name"]);
+                    lbstandScheme.Text = Convert.ToString(ds.Tables[0].Rows[0]["Dept_Name"]);
                     lbldegreeScheme.Text = Convert.ToString(ds.Tables[0].Rows[0]["degree_code"]);
                     lbyearScheme.Text = Convert.ToString(ds.Tables[0].Rows[0]["batch_year"]);
-                    string batchyr = Convert.ToString(ds.Tables[0].Rows[0]["batch_year"]);
+                    btyrScheme = Convert.ToString(ds.Tables[0].Rows[0]["batch_year"]);
                     lblclgSchemecode.Text = Convert.ToString(ds.Tables[0].Rows[0]["college_code"]);
-                    collegecode1 = Convert.ToString(ds.Tables[0].Rows[0]["college_code"]);
+                    clgcodeScheme = Convert.ToString(ds.Tables[0].Rows[0]["college_code"]);
                     txtamountScheme.Text = string.Empty;
 
                     if (radAdmNo.Checked == true)

@@ -18,10 +18,15 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
         if (!IsPostBack)
         {
             reUse.bindCollegeToDropDown(usercode, ddl_college);
+            bindcollegeScheme();
         }
         if (ddl_college.Items.Count > 0)
         {
             collegecode1 = Convert.ToString(ddl_college.SelectedValue);
+        }
+        if (ddlcollegeScheme.Items.Count > 0)
+        {
+            collegecode1Scheme = Convert.ToString(ddlcollegeScheme.SelectedValue);
         }
         collegecode = collegecode1;
         usercodestat = usercode;

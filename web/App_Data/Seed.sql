@@ -40,7 +40,7 @@ insert into Registration (App_No, Roll_No, Reg_No, Roll_Admit, smart_serial_no, 
     (1002, '24CS002', '24UCS002', '24002', 'SC1002', 'Priya Devi', 2024, 1, 13, 5, 'A', 0, 0, 'OK', 1, 1, '06/10/2024', 0),
     (1003, '25CM001', '25UCM001', '25001', 'SC1003', 'Mohamed Irfan', 2025, 2, 13, 3, 'B', 0, 0, 'OK', 1, 1, '06/12/2025', 0)
 insert into code_generation (appcode, app_startwith, app_serial, batch_year, college_code, degree_code, app_code_flag, iscollege) values
-    ('26', '26001', 1, 2026, 13, 2, 1, 0)
+    ('26', '001', 3, 2026, 13, 2, 1, 0)
 
 -- FinYearPK 1 = 2025-2026, 2 = 2026-2027.
 insert into FM_FinYearMaster (FinYearStart, FinYearEnd, CollegeCode) values
@@ -141,8 +141,8 @@ insert into New_InsSettings (LinkName, LinkValue, user_code, college_code) value
     ('AutomaticallyClearCheque', '0', 1, 13),
     ('CollegewiseAdmissionNoRights', '0', 1, 13),
     ('AdmissionNoGenerateOnReceipt', '0', 1, 13),
-    ('ShowSchemeSettings', '0', 1, 13)
+    ('ShowSchemeSettings', '1', 1, 13)
 insert into Master_Settings (settings, value, usercode) values
     ('schoolorcollege', '0', 1),
-    ('Admission No Rights', '0', 1),
+    ('Admission No Rights', '1', 1),
     ('Finance Include User Based Report Settings', '0', 1)
