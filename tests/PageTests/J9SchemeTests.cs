@@ -26,7 +26,7 @@ namespace PageTests
             page = b.Click(page, "btnadmitScheme", "ddl_reasonScheme", scheme, "txtamountScheme", "5000");
             Assert.Equal("Admitted Successfully. Your Admission No: 26001", page.Text("lbl_alertScheme"));
 
-            var reg = host.Query("select Roll_Admit, Roll_No, Batch_Year, degree_code, IsSchemeAdmission, IsSchemeCode, IsSchemeAmount, SchemeDate from Registration where App_No = 1004");
+            var reg = host.Query("select Roll_Admit, Roll_No, Batch_Year, degree_code, cast(IsSchemeAdmission as int), IsSchemeCode, IsSchemeAmount, SchemeDate from Registration where App_No = 1004");
             Assert.Equal(1, reg.Rows.Count);
             Assert.Equal("26001 APP1004 2026 2 1 " + scheme + " 5000", string.Join(" ", reg.Rows[0].ItemArray.Take(6)) + " " + Convert.ToDecimal(reg.Rows[0][6]));
             Assert.Equal(DateTime.Today, Convert.ToDateTime(reg.Rows[0][7]));
