@@ -1,6 +1,6 @@
 -- Saves one receipt line, by @queryAction:
 --   1 writes the line into FT_FinDailyTransaction and moves the receipt number settings on past
---     @lastRecptNo (header-wise when @isHeaderwise = 1, else the common numbering);
+--     @lastRecptNo (header-wise when @isHeaderwise = 1, else the common numbering of @ActualFinYearFK);
 --   2 returns the allotment's TotalAmount, PaidAmount and BalAmount;
 --   3 adds @UpdateAmt to the allotment's PaidAmount and sets its BalAmount to @AlotBalAmt.
 create procedure USP_RECEIPT_SAVE
@@ -30,8 +30,8 @@ begin
             update FM_HeaderFinCodeSettings set RcptStNo = @lastRecptNo + 1 where HeaderSettingPK = @hdrSetPK
         if @lastRecptNo > 0 and @isHeaderwise <> 1
             update FM_FinCodeSettings set RcptStNo = @lastRecptNo + 1
-            where IsHeader = 0 and FinYearFK = @FinYearFK and CollegeCode = @collegecode
-                and FromDate = (select max(FromDate) from FM_FinCodeSettings where IsHeader = 0 and FinYearFK = @FinYearFK and CollegeCode = @collegecode)
+            where IsHeader = 0 and FinYearFK = @ActualFinYearFK and CollegeCode = @collegecode
+                and FromDate = (select max(FromDate) from FM_FinCodeSettings where IsHeader = 0 and FinYearFK = @ActualFinYearFK and CollegeCode = @collegecode)
     end
     if @queryAction = 2
         select TotalAmount, PaidAmount, BalAmount from FT_FeeAllot
