@@ -1,5 +1,5 @@
 // J13: an advance (the Advance box ticked at save) is recorded as excess for the payer: the receipt line
-// is written, the excess and its ledger share grow by the amount, and the dues keep their balance.
+// is written, the excess and its ledger share hold the amount as balance, and the dues keep their balance.
 using Xunit;
 
 namespace PageTests
@@ -22,8 +22,9 @@ namespace PageTests
             Assert.Equal("3000", host.Scalar("select cast(Debit as int) from FT_FinDailyTransaction where TransCode = 'RCPT0003' and App_No = 1002 and LedgerFK = 1"));
             var excess = host.Query("select ExcessAmt, BalanceAmt from FT_ExcessDet where App_No = 1002 and ExcessType = 1").Rows;
             Assert.Equal(1, excess.Count);
-            Assert.Equal(5000m, excess[0]["BalanceAmt"]);
-            Assert.Equal("5000", host.Scalar("select cast(BalanceAmt as int) from FT_ExcessLedgerDet where ExcessDetFK = 1 and LedgerFK = 1"));
+            Assert.Equal(3000m, excess[0]["ExcessAmt"]);
+            Assert.Equal(3000m, excess[0]["BalanceAmt"]);
+            Assert.Equal("3000", host.Scalar("select cast(BalanceAmt as int) from FT_ExcessLedgerDet where ExcessDetFK = 1 and LedgerFK = 1"));
             Assert.Equal("3000", host.Scalar("select cast(amount as int) from ft_excessReceiptdet where app_no = 1002 and receiptno = 'RCPT0003'"));
             Assert.Equal("25000", host.Scalar("select cast(BalAmount as int) from FT_FeeAllot where App_No = 1002 and LedgerFK = 1"));
             Assert.Equal("25000", page.Value("grid_Details_ctl02_txt_bal_amt"));

@@ -146,11 +146,3 @@ insert into Master_Settings (settings, value, usercode) values
     ('schoolorcollege', '0', 1),
     ('Admission No Rights', '1', 1),
     ('Finance Include User Based Report Settings', '0', 1)
-
--- An excess (advance) balance of 2000 for student 1002, entered by journal on the 5th semester's Tuition Fee
--- (ExcessDetPK 1); an advance paid on the page adds to it.
-insert into FT_ExcessDet (ExcessTransDate, DailyTransCode, TransTime, MemType, App_No, ExcessType, ExcessAmt, AdjAmt,
-    BalanceAmt, FinYearFK, FeeCategory, Ex_JournalEntry) values
-    ('05/20/2026', '', '10:00:00 AM', 1, 1002, 1, 2000, 0, 2000, 2, 5, 1)
-insert into FT_ExcessLedgerDet (ExcessDetFK, HeaderFK, LedgerFK, ExcessAmt, AdjAmt, BalanceAmt, FinYearFK, FeeCategory) values
-    (1, 1, 1, 2000, 0, 2000, 2, 5)
