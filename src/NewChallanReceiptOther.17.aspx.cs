@@ -47,6 +47,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             rbl_rollnoNew_OnSelectedIndexChanged(sender, e);
             LoadYearSemester(string.Empty);
             showSchemeSettings(collegecode1, usercode);
+            headerbind();
+            ledgerbind();
         }
         maintainPaymedeState();
     }

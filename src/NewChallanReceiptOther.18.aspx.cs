@@ -176,6 +176,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
                 divgrid.Visible = true;
                 lnkOpenSchemeSettings.Visible = false;
                 headerandsemload();
+                btn_print.Visible = true;
                 if (rdo_receipt.Checked == true)
                 {
                     btn_print.Visible = false;

@@ -213,8 +213,6 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem @__BuildControl__control51() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            // Group Header is the first choice, as grpHdrLdr starts at 0 for the header search.
-            @__ctrl.Selected = true;
             @__ctrl.Text = "Group Header";
             return @__ctrl;
         }
@@ -223,6 +221,9 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem @__BuildControl__control52() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
+            // Header is the first choice: the other payer's dues (loadGridOthers) are always
+            // filtered on the chosen header PKs of cbl_grpheader.
+            @__ctrl.Selected = true;
             @__ctrl.Text = "Header";
             return @__ctrl;
         }

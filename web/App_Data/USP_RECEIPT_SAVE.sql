@@ -34,7 +34,7 @@ begin
                 and FromDate = (select max(FromDate) from FM_FinCodeSettings where IsHeader = 0 and FinYearFK = @ActualFinYearFK and CollegeCode = @collegecode)
     end
     if @queryAction = 2
-        select TotalAmount, PaidAmount, BalAmount from FT_FeeAllot
+        select TotalAmount, isnull(PaidAmount, 0) as PaidAmount, BalAmount from FT_FeeAllot
         where App_No = @App_no and HeaderFK = @Headerfk and LedgerFK = @Ledgerfk and FeeCategory = @Feecategory and FinYearFK = @FinYearFK
     if @queryAction = 3
         update FT_FeeAllot set PaidAmount = isnull(PaidAmount, 0) + @UpdateAmt, BalAmount = @AlotBalAmt
