@@ -164,6 +164,11 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                     DataSet ds2 = new DataSet();
                     ds2.Clear();
                     ds2 = d2.select_method_wo_parameter(qy, "Text");
+                    if (ds2.Tables.Count > 0 && !ds2.Tables[0].Columns.Contains("LedgerpK"))
+                    {
+                        ds2.Tables[0].Columns["HeaderFK"].ColumnName = "HeaderPK";
+                        ds2.Tables[0].Columns["LedgerFK"].ColumnName = "LedgerPK";
+                    }
 
                     if (ds2.Tables.Count > 0)
                     {

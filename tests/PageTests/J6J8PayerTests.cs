@@ -1,0 +1,102 @@
+// J6-J8: staff, vendor and other payers: find or enter the payer, choose a ledger and amount, save;
+// the receipt and the rows written carry the payer's member type (2 staff, 3 vendor, 4 other).
+using System.Linq;
+using Xunit;
+
+namespace PageTests
+{
+    public class J6J8PayerTests : IClassFixture<PageHost>
+    {
+        readonly PageHost host;
+        public J6J8PayerTests(PageHost host) { this.host = host; }
+
+        static Page Payer(Browser b, string kind) { return b.PostBack(b.Get("/"), "ctl00$MainContent$rbl_rollnoNew$" + "Student,Staff,Vendor,Others".Split(',').ToList().IndexOf(kind), "rbl_rollnoNew", kind); }
+
+        // The grid row (ctlNN) of a ledger in grid_Details or grid_HeaderLedger.
+        static string Row(Page page, string label, string ledger) { return Enumerable.Range(2, 20).Select(i => "ctl" + i.ToString("00")).First(r => page.Text(r + "_" + label) == ledger); }
+
+        // Chooses the ledger row with the amount, saves and confirms (Div4 "yes").
+        static Page Pay(Browser b, Page page, string ledger, string amount)
+        {
+            string row = Row(page, "lbl_feetype", ledger);
+            page = b.Click(page, "btn_save", page.Name(row + "$cb_selectLedger"), "on", page.Name(row + "$txt_tobepaid_amt"), amount, "Txt_amt", amount);
+            Assert.True(page.Has("Div4"));
+            return b.Click(page, "Button1");
+        }
+
+        string Line(string receiptNo) { return host.Scalar("select group_concat(MemType || '|' || App_No || '|' || HeaderFK || '|' || LedgerFK || '|' || FeeCategory || '|' || Debit, ';') from FT_FinDailyTransaction where TransCode = @p0", receiptNo); }
+
+        string Allot(int memType, int appNo, int ledger) { return host.Scalar("select TotalAmount || '|' || PaidAmount || '|' || BalAmount from FT_FeeAllot where MemType = @p0 and App_No = @p1 and LedgerFK = @p2", memType, appNo, ledger); }
+
+        [Fact]
+        public void J6StaffFoundInTheLookupPaysPartOfALedger()
+        {
+            var b = host.NewBrowser();
+            var page = b.Click(Payer(b, "Staff"), "btn_staffLook");
+            page = b.Click(page, "btn_go2Staff", "txtsearch1", "Lak");
+            Assert.Equal("S.No Staff Code Staff Name Department 1 STF001 Lakshmi Narayanan Computer Science", page.Text("Fpspread2"));
+            page = b.PostBack(page, "Fpspread2", "__EVENTARGUMENT", "0,1");
+            Assert.Equal("Lakshmi Narayanan", page.Value("txtname_staff"));
+            string receiptNo = page.Value("txt_rcptno");
+
+            page = Pay(b, page, "Hostel Rent", "1500");
+
+            Assert.Contains("Name : Lakshmi Narayanan Staff Code : STF001 Computer Science", page.Text("contentDiv"));
+            Assert.Contains("Hostel Fees - Hostel Rent 1500.00", page.Text("contentDiv"));
+            Assert.Equal("2|501|3|6|0|1500", Line(receiptNo));
+            Assert.Equal("4000|1500|2500", Allot(2, 501, 6));
+            Assert.Equal("2500", page.Value(Row(page, "lbl_feetype", "Hostel Rent") + "_txt_bal_amt"));
+        }
+
+        [Fact]
+        public void J7VendorFoundByNamePaysALedger()
+        {
+            var b = host.NewBrowser();
+            var page = b.PostBack(Payer(b, "Vendor"), "txtname_vendor", "txtname_vendor", "Sri Ganesh Stationers-VEN0001-1");
+            string receiptNo = page.Value("txt_rcptno");
+
+            page = Pay(b, page, "Stationery Sales", "1000");
+
+            Assert.Contains("Name : Sri Ganesh Stationers Vendor : VEN0001", page.Text("contentDiv"));
+            Assert.Equal("3|1|4|9|0|1000", Line(receiptNo));
+            Assert.Equal("1000|1000|0", Allot(3, 1, 9));
+        }
+
+        [Fact]
+        public void J8OtherPayerIsKeptAllottedAndPays()
+        {
+            var b = host.NewBrowser();
+            var page = b.PostBack(Payer(b, "Others"), "txtroll_other", "txtroll_other", "Ravi Shankar");
+            page = b.Click(page, "btnGO_other", "txt_otherMobile", "9000011111",
+                "txtAdd1_Other", "4 Gandhi Road", "txtAdd2_Other", "Madurai", "txtname_other", "Ravi Traders");
+            Assert.Equal("VEN0002|Ravi Shankar|9000011111|4 Gandhi Road|Madurai|Ravi Traders|-5",
+                host.Scalar("select VendorCode || '|' || VendorName || '|' || VendorMobileNo || '|' || VendorAddress || '|' || VendorCity || '|' || VendorCompName || '|' || VendorType from CO_VendorMaster where VendorPK = 2"));
+
+            // the add-fee popup allots Mess Fee 2500 to the other payer (MemType 4)
+            page = b.Click(page, "btn_ledgesearch");
+            page = b.Click(page, "btn_ledgersave", page.Name(Row(page, "lbl_legerpop", "Mess Fee") + "$txt_NewLedger"), "2500");
+            string receiptNo = page.Value("txt_rcptno");
+
+            page = Pay(b, page, "Mess Fee", "1000");
+
+            Assert.Contains("Name : Ravi Shankar Mobile : 9000011111 Ravi Traders", page.Text("contentDiv"));
+            Assert.Equal("4|2|3|7|0|1000", Line(receiptNo));
+            Assert.Equal("2500|1000|1500", Allot(4, 2, 7));
+        }
+
+        [Fact]
+        public void StaffChallanIsPrintedFromTheStaffsDues()
+        {
+            var b = host.NewBrowser();
+            var page = b.PostBack(b.Get("/"), "ctl00$MainContent$rdo_challan", "ctl00$MainContent$same", "rdo_challan");
+            page = b.PostBack(b.PostBack(page, "ctl00$MainContent$rbl_rollnoNew$1", "rbl_rollnoNew", "Staff"), "txtroll_staff", "txtroll_staff", "STF001");
+            string row = Row(page, "lbl_feetype", "Hostel Rent");
+
+            page = b.Click(page, "btn_print", page.Name(row + "$cb_selectLedger"), "on", page.Name(row + "$txt_tobepaid_amt"), "1000");
+
+            Assert.Contains("Challan No : CHL0001", page.Text("contentDiv"));
+            Assert.Equal("CHL0001|501|6", host.Scalar("select ChallanNo || '|' || App_No || '|' || LedgerFK from FT_ChallanDet"));
+            Assert.Equal("1000", host.Scalar("select ChlTaken from FT_FeeAllot where MemType = 2 and App_No = 501"));
+        }
+    }
+}
