@@ -241,6 +241,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
     {
 
         CallCheckboxListChange(chkfyear, chklsfyear, txtfyear, "Finance Year", "--Select--");
+        loadGridStudent();
 
 
     }
@@ -249,6 +250,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
     {
 
         CallCheckboxChange(chkfyear, chklsfyear, txtfyear, "Finance Year", "--Select--");
+        loadGridStudent();
 
 
     }

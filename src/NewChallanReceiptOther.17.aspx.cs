@@ -40,6 +40,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             rbl_rollno.Items.Add(new ListItem("Admin No", "2"));
             rbl_rollno.Items.Add(new ListItem("App No", "3"));
             rbl_rollno.Items.Add(new ListItem("Smartcard No", "4"));
+            chosedmode = 0;
             loadfinanceyear();
             headerSlecetionChanged();
             getEditableReceipt();

@@ -256,6 +256,36 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         bindPopupList(cbl_sec2, cb_sec2, txt_sec2, "Section", "select distinct sections from Registration where college_code=@collegecode and isnull(sections,'')<>''", new Hashtable(), "sections", "sections");
     }
 
+    protected void cb_degree2_CheckedChanged(object sender, EventArgs e)
+    {
+        CallCheckBoxChangedEvent(cbl_degree2, cb_degree2, txt_degree2, "Degree");
+    }
+
+    protected void cbl_degree2_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        CallCheckBoxListChangedEvent(cbl_degree2, cb_degree2, txt_degree2, "Degree");
+    }
+
+    protected void cb_branch2_CheckedChanged(object sender, EventArgs e)
+    {
+        CallCheckBoxChangedEvent(cbl_branch2, cb_branch2, txt_branch2, "Branch");
+    }
+
+    protected void cbl_branch2_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        CallCheckBoxListChangedEvent(cbl_branch2, cb_branch2, txt_branch2, "Branch");
+    }
+
+    protected void cb_sec2_CheckedChanged(object sender, EventArgs e)
+    {
+        CallCheckBoxChangedEvent(cbl_sec2, cb_sec2, txt_sec2, "Section");
+    }
+
+    protected void cbl_sec2_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        CallCheckBoxListChangedEvent(cbl_sec2, cb_sec2, txt_sec2, "Section");
+    }
+
     /// <summary>
     /// the students of the chosen batch, stream, degrees, branches and sections (and number) in Fpspread1: row 0 selects all;
     /// S.No (app no), select, the admission no (the application no when App No is chosen), roll, reg and smart card no, name, degree (app no)

@@ -603,12 +603,14 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
     {
         string headercodeval = Convert.ToString(this.ViewState["name"]);
         CallCheckBoxChangedEvent(cbl_sem, cb_sem, txt_sem, headercodeval);
+        loadGridStudent();
     }
 
     protected void cbl_sem_SelectedIndexChanged(object sender, EventArgs e)
     {
         string headercodeval = Convert.ToString(this.ViewState["name"]);
         CallCheckBoxListChangedEvent(cbl_sem, cb_sem, txt_sem, headercodeval);
+        loadGridStudent();
     }
     protected void ddl_sem_OnSelectedIndexChanged(object sender, EventArgs e)
     {

@@ -89,7 +89,7 @@ namespace ASP {
         /// <summary>Template of UpdatePanel3: the degree picker filled by binddegree2.</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control144(Control @__ctrl) {
-            this.BuildPickerControls("_degree2", "Degree", null, null, out this.txt_degree2, out this.cb_degree2, out this.cbl_degree2);
+            this.BuildPickerControls("_degree2", "Degree", this.cb_degree2_CheckedChanged, this.cbl_degree2_SelectedIndexChanged, out this.txt_degree2, out this.cb_degree2, out this.cbl_degree2);
             this.AddPicker(@__ctrl, this.txt_degree2, this.cb_degree2, this.cbl_degree2, "panel_degree2", "popupce_degree2");
         }
         
@@ -111,7 +111,7 @@ namespace ASP {
         /// <summary>Template of UpdatePanel4: the branch picker filled by bindbranch1.</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control145(Control @__ctrl) {
-            this.BuildPickerControls("_branch2", "Branch", null, null, out this.txt_branch2, out this.cb_branch2, out this.cbl_branch2);
+            this.BuildPickerControls("_branch2", "Branch", this.cb_branch2_CheckedChanged, this.cbl_branch2_SelectedIndexChanged, out this.txt_branch2, out this.cb_branch2, out this.cbl_branch2);
             this.AddPicker(@__ctrl, this.txt_branch2, this.cb_branch2, this.cbl_branch2, "panel_branch2", "popupce_branch2");
         }
         
@@ -127,7 +127,7 @@ namespace ASP {
         /// <summary>Template of UpdatePanel8sec: the section picker filled by bindsec2.</summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control146(Control @__ctrl) {
-            this.BuildPickerControls("_sec2", "Section", null, null, out this.txt_sec2, out this.cb_sec2, out this.cbl_sec2);
+            this.BuildPickerControls("_sec2", "Section", this.cb_sec2_CheckedChanged, this.cbl_sec2_SelectedIndexChanged, out this.txt_sec2, out this.cb_sec2, out this.cbl_sec2);
             this.AddPicker(@__ctrl, this.txt_sec2, this.cb_sec2, this.cbl_sec2, "panel_sec2", "popupce_sec2");
         }
         
@@ -260,11 +260,6 @@ namespace ASP {
             list = new CheckBoxList();
             list.ApplyStyleSheetSkin(this);
             list.ID = "cbl" + name;
-            if (allChanged == null) {
-                all.Attributes["onchange"] = " selectAll(this);";
-                list.Attributes["onchange"] = " selectSingle(this);";
-                return;
-            }
             all.AutoPostBack = true;
             all.CheckedChanged += allChanged;
             list.AutoPostBack = true;

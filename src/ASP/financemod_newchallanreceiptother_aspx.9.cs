@@ -108,6 +108,8 @@ namespace ASP {
             this.UpdatePanel7 = @__ctrl;
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control48));
             @__ctrl.ID = "UpdatePanel7";
+            @__ctrl.Triggers.Add(new global::System.Web.UI.PostBackTrigger { ControlID = "chkfyear" });
+            @__ctrl.Triggers.Add(new global::System.Web.UI.PostBackTrigger { ControlID = "chklsfyear" });
             return @__ctrl;
         }
         

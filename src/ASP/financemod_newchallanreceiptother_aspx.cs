@@ -191,11 +191,11 @@ namespace ASP {
             #line default
             #line hidden
             @__ctrl.ApplyStyleSheetSkin(this);
-            // The popup scripts look this ID up, so renaming it breaks the client-side Select All.
             @__ctrl.ID = "cb_sem";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(100, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Text = "Select All";
-            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onchange", " selectAll(this);");
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.CheckedChanged += new System.EventHandler(this.cb_sem_CheckedChanged);
             return @__ctrl;
         }
         
@@ -212,7 +212,8 @@ namespace ASP {
             #line hidden
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "cbl_sem";
-            ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onchange", " selectSingle(this);");
+            @__ctrl.AutoPostBack = true;
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.cbl_sem_SelectedIndexChanged);
             return @__ctrl;
         }
         
@@ -326,8 +327,8 @@ namespace ASP {
         }
         
         /// <summary>
-        /// Putting the semester picker in an UpdatePanel lets it refresh through partial postbacks
-        /// without reloading the whole page.
+        /// The semester picker sits in an UpdatePanel; its boxes post back the whole page, so the
+        /// fee grid follows the chosen semesters.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -350,6 +351,8 @@ namespace ASP {
 
             @__ctrl.ContentTemplate = @__tb;
             @__ctrl.ID = "UPpanel_sem";
+            @__ctrl.Triggers.Add(new global::System.Web.UI.PostBackTrigger { ControlID = "cb_sem" });
+            @__ctrl.Triggers.Add(new global::System.Web.UI.PostBackTrigger { ControlID = "cbl_sem" });
             return @__ctrl;
         }
         
@@ -981,8 +984,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "chkfyear";
             @__ctrl.Text = "Select All";
-            // Unlike the semester Select All, this one posts back and runs chkfyear_changed on the
-            // server.
+            // This one posts back and runs chkfyear_changed on the server.
             @__ctrl.AutoPostBack = true;
             @__ctrl.CheckedChanged += new System.EventHandler(this.chkfyear_changed);
             return @__ctrl;
