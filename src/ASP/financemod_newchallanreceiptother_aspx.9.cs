@@ -289,6 +289,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "cb_selectHeadAll";
             @__ctrl.Text = "Select All";
+            @__ctrl.Attributes["onchange"] = "cb_selectHeadAllChange();";
             @__ctrl.AutoPostBack = true;
             @__ctrl.CheckedChanged += new System.EventHandler(this.cb_selectHeadAll_OnCheckedChanged);
             return @__ctrl;
