@@ -418,6 +418,7 @@ protected void ddlLedgerInv_Indexchange(object sender, EventArgs e)
     try
     {
         lblInvTotAmount.Text = "";
+        div_HeaderLed.Attributes.Add("Style", "display:block;");
     }
     catch
     {

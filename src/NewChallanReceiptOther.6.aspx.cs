@@ -157,6 +157,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             txtInvSrchCode.Visible = true;
         else
             txtInvSrchName.Visible = true;
+        div_HeaderLed.Attributes.Add("Style", "display:block;");
 
     }
     protected void gridInv_DataBound(object sender, EventArgs e)
@@ -208,6 +209,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
     #endregion
     protected void btnItemInvSearch_Click(object sender, EventArgs e)
     {
+        div_HeaderLed.Attributes.Add("Style", "display:block;");
         try
         {
 
@@ -372,6 +374,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
     }
     protected void btnInvDelete_Click(object sender, EventArgs e)
     {
+        div_HeaderLed.Attributes.Add("Style", "display:block;");
         try
         {
             DataTable dtItem = new DataTable();
@@ -466,10 +469,12 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
     protected void btnInvSave_Click(object sender, EventArgs e)
     {
         divInvConfirm.Visible = true;
+        div_HeaderLed.Attributes.Add("Style", "display:block;");
     }
     protected void btnSaveNoInv_Click(object sender, EventArgs e)
     {
         divInvConfirm.Visible = false;
+        div_HeaderLed.Attributes.Add("Style", "display:block;");
     }
 
     #endregion

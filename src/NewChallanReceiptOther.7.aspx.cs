@@ -428,7 +428,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
                 lbl_alert.Text = "Saved Sucessfully";
             else
                 lbl_alert.Text = "Not Saved";
-            div_HeaderLed.Visible = false;
+            div_HeaderLed.Attributes.Add("Style", "display:none;");
         }
         catch (Exception ex)
         {

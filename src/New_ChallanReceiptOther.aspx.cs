@@ -336,7 +336,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
         rb_card.Visible = true;
         div_multich.Visible = false;
         div_ch1.Visible = true;
-        btnAddFee.Visible = false;
+        btnAddFee.Visible = true;
         btn_History.Visible = true;
         lbl_remark.Visible = true;
         txt_remark.Visible = true;
