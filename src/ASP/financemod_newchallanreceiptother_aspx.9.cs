@@ -108,6 +108,8 @@ namespace ASP {
             this.UpdatePanel7 = @__ctrl;
             @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control48));
             @__ctrl.ID = "UpdatePanel7";
+            @__ctrl.Triggers.Add(new global::System.Web.UI.PostBackTrigger { ControlID = "chkfyear" });
+            @__ctrl.Triggers.Add(new global::System.Web.UI.PostBackTrigger { ControlID = "chklsfyear" });
             return @__ctrl;
         }
         
@@ -288,6 +290,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "cb_selectHeadAll";
             @__ctrl.Text = "Select All";
+            @__ctrl.Attributes["onchange"] = "cb_selectHeadAllChange();";
             @__ctrl.AutoPostBack = true;
             @__ctrl.CheckedChanged += new System.EventHandler(this.cb_selectHeadAll_OnCheckedChanged);
             return @__ctrl;
