@@ -216,86 +216,9 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                                 i++;
                             }
 
-                            double balamt = 0;
-                            try
-                            {
-                                for (int addoutamt = 0; addoutamt < dt.Rows.Count; addoutamt++)
-                                {
-                                    string getbalamt = Convert.ToString(dt.Rows[addoutamt]["BalAmt"]).Trim();
-                                    if (getbalamt != "")
-                                    {
-                                        balamt = balamt + Convert.ToDouble(getbalamt);
-                                    }
-                                }
-                            }
-                            catch
-                            {
-                                balamt = 0;
-                            }
-                            double finealmt = 0;
-                            double.TryParse(Convert.ToString(txtfine.Text), out finealmt);
-                            if (balamt > 0 && cbfine.Checked == true && finealmt != 0)
-                            {
-                                string fineledger = d2.GetFunction(" select Linkvalue from New_InsSettings where LinkName='FineLedgerValue' and user_code ='" + usercode + "' and college_code  in (" + collegecode1+")");
-                                if (fineledger != "0" && finealmt > 0)
-                                {
-                                    string fineheadpk = fineledger.Split(',')[0];
-                                    string fineledpk = fineledger.Split(',')[1];
-                                    string finehead = d2.GetFunction(" select headername from fm_headermaster where headerpk=" + fineheadpk + " and CollegeCode=" + collegecode1+"");
-                                    string fineledgname = d2.GetFunction("  select ledgername from fm_ledgermaster where ledgerpk=" + fineledpk + " and HeaderFK=" + fineheadpk + " and CollegeCode=" + collegecode1+"");
-                                    string textcode = Convert.ToString(ddlfinefee.SelectedItem.Value) + '$' + Convert.ToString(finealmt);
-                                    DataRow dr = dt.NewRow();
-
-                                    dr["Header_ID"] = fineheadpk;
-                                    dr["Header_Name"] = finehead;
-                                    dr["Fee_Code"] = fineledpk;
-                                    dr["Fee_Type"] = fineledgname;
-                                    dr["ChlTaken"] = "0";
-                                    dr["TextVal"] = "FINE";
-                                    dr["TextCode"] = textcode;
-                                    dr["Fee_Amount"] = Convert.ToString(finealmt);
-                                    dr["Deduct"] = "0";
-                                    dr["Total"] = Convert.ToString(finealmt);
-                                    dr["PaidAmt"] = "0";
-                                    dr["BalAmt"] = Convert.ToString(finealmt);
-                                    dr["ToBePaid"] = "0";
-                                    dr["Monthly"] = "0";
-                                    dr["Scholar"] = "0";
-                                    dr["CautionDep"] = "0";
-                                    dt.Rows.InsertAt(dr, 0);
-                                }
-                            }
-                            if (cbfine.Checked == true)
-                            {
-                                ddlfinefee.Attributes.Add("Style", "display:block;float: left;");
-                                txtfine.Attributes.Add("Style", "display:block;float: left;");
-                            }
+                            loadFineLedger(dt);
                         }
-                        if (dt.Rows.Count > 0)
-                        {
-                            grid_Details.DataSource = dt;
-                            grid_Details.DataBind();
-                            grid_Details.Visible = true;
-                            divgrid.Visible = true;
-                            lnkOpenSchemeSettings.Visible = false;
-                            headerandsemload();
-                            btn_print.Visible = true;
-                            if (rdo_receipt.Checked == true)
-                            {
-                                btn_print.Visible = false;
-                            }
-                            ScriptManager.RegisterStartupScript(Page, this.GetType(), "InvokeButton", " checkfeeamount();", true);
-                        }
-                        else
-                        {
-                            grid_Details.DataSource = null;
-                            grid_Details.DataBind();
-                            grid_Details.Visible = false;
-                            Txt_amt.Text = "0";
-                            imgAlert.Attributes.Add("Style", "height: 100em; z-index: 100000; width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top:0;left: 0px; display:block;");
-                            lbl_alert.Text = "Please Add Fees";
-                            btn_print.Visible = false;
-                        }
+                        bindGridDetails(dt);
                     }
                     else
                     {
@@ -334,6 +257,99 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             lbl_alert.Text = "Please Set Inventory Code Settings";
         }
 
+    }
+
+    /// <summary>
+    /// the fine ledger on top of the dues when Fine is ticked with an amount and the dues have a balance
+    /// </summary>
+    private void loadFineLedger(DataTable dt)
+    {
+        double balamt = 0;
+        try
+        {
+            for (int addoutamt = 0; addoutamt < dt.Rows.Count; addoutamt++)
+            {
+                string getbalamt = Convert.ToString(dt.Rows[addoutamt]["BalAmt"]).Trim();
+                if (getbalamt != "")
+                {
+                    balamt = balamt + Convert.ToDouble(getbalamt);
+                }
+            }
+        }
+        catch
+        {
+            balamt = 0;
+        }
+        double finealmt = 0;
+        double.TryParse(Convert.ToString(txtfine.Text), out finealmt);
+        if (balamt > 0 && cbfine.Checked == true && finealmt != 0)
+        {
+            string fineledger = d2.GetFunction(" select Linkvalue from New_InsSettings where LinkName='FineLedgerValue' and user_code ='" + usercode + "' and college_code  in (" + collegecode1+")");
+            if (fineledger != "0" && finealmt > 0)
+            {
+                string fineheadpk = fineledger.Split(',')[0];
+                string fineledpk = fineledger.Split(',')[1];
+                string finehead = d2.GetFunction(" select headername from fm_headermaster where headerpk=" + fineheadpk + " and CollegeCode=" + collegecode1+"");
+                string fineledgname = d2.GetFunction("  select ledgername from fm_ledgermaster where ledgerpk=" + fineledpk + " and HeaderFK=" + fineheadpk + " and CollegeCode=" + collegecode1+"");
+                string textcode = Convert.ToString(ddlfinefee.SelectedItem.Value) + '$' + Convert.ToString(finealmt);
+                DataRow dr = dt.NewRow();
+
+                dr["Header_ID"] = fineheadpk;
+                dr["Header_Name"] = finehead;
+                dr["Fee_Code"] = fineledpk;
+                dr["Fee_Type"] = fineledgname;
+                dr["ChlTaken"] = "0";
+                dr["TextVal"] = "FINE";
+                dr["TextCode"] = textcode;
+                dr["Fee_Amount"] = Convert.ToString(finealmt);
+                dr["Deduct"] = "0";
+                dr["Total"] = Convert.ToString(finealmt);
+                dr["PaidAmt"] = "0";
+                dr["BalAmt"] = Convert.ToString(finealmt);
+                dr["ToBePaid"] = "0";
+                dr["Monthly"] = "0";
+                dr["Scholar"] = "0";
+                dr["CautionDep"] = "0";
+                dt.Rows.InsertAt(dr, 0);
+            }
+        }
+        if (cbfine.Checked == true)
+        {
+            ddlfinefee.Attributes.Add("Style", "display:block;float: left;");
+            txtfine.Attributes.Add("Style", "display:block;float: left;");
+        }
+    }
+
+    /// <summary>
+    /// shows the dues in grid_Details, or "Please Add Fees" when there are none
+    /// </summary>
+    private void bindGridDetails(DataTable dt)
+    {
+        if (dt.Rows.Count > 0)
+        {
+            grid_Details.DataSource = dt;
+            grid_Details.DataBind();
+            grid_Details.Visible = true;
+            divgrid.Visible = true;
+            lnkOpenSchemeSettings.Visible = false;
+            headerandsemload();
+            btn_print.Visible = true;
+            if (rdo_receipt.Checked == true)
+            {
+                btn_print.Visible = false;
+            }
+            ScriptManager.RegisterStartupScript(Page, this.GetType(), "InvokeButton", " checkfeeamount();", true);
+        }
+        else
+        {
+            grid_Details.DataSource = null;
+            grid_Details.DataBind();
+            grid_Details.Visible = false;
+            Txt_amt.Text = "0";
+            imgAlert.Attributes.Add("Style", "height: 100em; z-index: 100000; width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top:0;left: 0px; display:block;");
+            lbl_alert.Text = "Please Add Fees";
+            btn_print.Visible = false;
+        }
     }
     #endregion
     #region UserDefind_Event

@@ -47,7 +47,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
     }
 
     /// <summary>
-    /// ledgers of a staff (MemType 2) or vendor (MemType 3) as loadGridOthers shows them for MemType 4
+    /// the allotted ledgers with a balance of a staff (MemType 2) or vendor (MemType 3), shown in the grid
+    /// with the fine ledger as loadGridOthers shows an other payer's (MemType 4)
     /// </summary>
     private void loadGridMember(string appPK, string memType)
     {
@@ -81,15 +82,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
             hat.Add("@memtype", memType);
             hat.Add("@appno", appPK);
             hat.Add("@finyear", curFinYearFK);
-            string selectedFilter = "''";
-            foreach (ListItem item in cbl_grpheader.Items)
-            {
-                if (item.Selected)
-                {
-                    selectedFilter += ",@sel" + hat.Count;
-                    hat.Add("@sel" + hat.Count, item.Value);
-                }
-            }
+            string selectedFilter = sqlInList(GetSelectedItemsValueList(cbl_grpheader), hat);
             string qy = " select HeaderPK,HeaderName,LedgerPK,LedgerName,Priority,isnull(FeeAmount,0) as FeeAmount,isnull(DeductAmout,0) as DeductAmount,isnull(TotalAmount,0) as TotalAmount,isnull(ChlTaken,0) as ChlTakAmt,isnull(PaidAmount,0) as PaidAmount,isnull(TotalAmount,0)-isnull(PaidAmount,0) as BalAmount from (fm_ledgermaster inner join (fm_headermaster h inner join FS_HeaderPrivilage hp on h.headerpk=hp.headerfk and hp.usercode=@usercode) on h.headerpk=fm_ledgermaster.headerfk";
             if (rbl_headerselect.SelectedIndex == 1)
             {
@@ -104,12 +97,10 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
             {
                 qy = " SELECT A.HeaderFK as HeaderPK,HeaderName,A.LedgerFK as LedgerPK,LedgerName,Priority,isnull(FeeAmount,0) as FeeAmount,isnull(DeductAmout,0) as DeductAmount,isnull(TotalAmount,0) as TotalAmount,isnull(ChlTaken,0) as ChlTakAmt,isnull(PaidAmount,0) as PaidAmount,isnull(TotalAmount,0)-isnull(PaidAmount,0) as BalAmount FROM FT_FeeAllot A,FM_HeaderMaster H,FS_ChlGroupHeaderSettings S,FM_LedgerMaster L WHERE A.HeaderFK=H.HeaderPK and a.headerfk=s.headerfk and l.headerfk=s.headerfk AND A.LedgerFK=L.LedgerPK AND H.HeaderPK=L.HeaderFK and l.LedgerMode=0 and MemType=@memtype and ChlGroupHeader in(" + selectedFilter + ") AND A.App_No=@appno";
             }
-            ShowBalOnly();
             qy = qy + " order by case when priority is null then 1 else 0 end, priority,totalamount desc";
             DataSet ds2 = d2.select_method(qy, hat, "Text");
             if (ds2.Tables.Count > 0 && ds2.Tables[0].Rows.Count > 0)
             {
-                double balamt = 0;
                 foreach (DataRow ledger in ds2.Tables[0].Rows)
                 {
                     DataRow dr = dt.NewRow();
@@ -129,70 +120,10 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
                     dr["finyearfk"] = curFinYearFK;
                     dr["finyear"] = curFinYearFK;
                     dt.Rows.Add(dr);
-                    balamt = balamt + Convert.ToDouble(ledger["BalAmount"]);
                 }
-                double finealmt = 0;
-                double.TryParse(Convert.ToString(txtfine.Text), out finealmt);
-                if (balamt > 0 && cbfine.Checked == true && finealmt > 0)
-                {
-                    DataSet dsFine = d2.select_method(" select Linkvalue from New_InsSettings where LinkName='FineLedgerValue' and user_code=@usercode and college_code=@collegecode", hat, "Text");
-                    string fineledger = dsFine.Tables.Count > 0 && dsFine.Tables[0].Rows.Count > 0 ? Convert.ToString(dsFine.Tables[0].Rows[0][0]) : "0";
-                    if (fineledger != "0")
-                    {
-                        hat.Add("@fineheader", fineledger.Split(',')[0]);
-                        hat.Add("@fineledger", fineledger.Split(',')[1]);
-                        dsFine = d2.select_method(" select headername,ledgername from fm_headermaster h,fm_ledgermaster l where h.headerpk=l.headerfk and h.headerpk=@fineheader and l.ledgerpk=@fineledger and h.CollegeCode=@collegecode", hat, "Text");
-                        DataRow dr = dt.NewRow();
-                        dr["Header_ID"] = fineledger.Split(',')[0];
-                        dr["Header_Name"] = dsFine.Tables[0].Rows.Count > 0 ? Convert.ToString(dsFine.Tables[0].Rows[0]["headername"]) : "";
-                        dr["Fee_Code"] = fineledger.Split(',')[1];
-                        dr["Fee_Type"] = dsFine.Tables[0].Rows.Count > 0 ? Convert.ToString(dsFine.Tables[0].Rows[0]["ledgername"]) : "";
-                        dr["ChlTaken"] = "0";
-                        dr["TextVal"] = "FINE";
-                        dr["TextCode"] = Convert.ToString(ddlfinefee.SelectedItem.Value) + '$' + Convert.ToString(finealmt);
-                        dr["Fee_Amount"] = Convert.ToString(finealmt);
-                        dr["Deduct"] = "0";
-                        dr["Total"] = Convert.ToString(finealmt);
-                        dr["PaidAmt"] = "0";
-                        dr["BalAmt"] = Convert.ToString(finealmt);
-                        dr["ToBePaid"] = "0";
-                        dr["Monthly"] = "0";
-                        dr["Scholar"] = "0";
-                        dr["CautionDep"] = "0";
-                        dt.Rows.InsertAt(dr, 0);
-                    }
-                }
-                if (cbfine.Checked == true)
-                {
-                    ddlfinefee.Attributes.Add("Style", "display:block;float: left;");
-                    txtfine.Attributes.Add("Style", "display:block;float: left;");
-                }
+                loadFineLedger(dt);
             }
-            if (dt.Rows.Count > 0)
-            {
-                grid_Details.DataSource = dt;
-                grid_Details.DataBind();
-                grid_Details.Visible = true;
-                divgrid.Visible = true;
-                lnkOpenSchemeSettings.Visible = false;
-                headerandsemload();
-                btn_print.Visible = true;
-                if (rdo_receipt.Checked == true)
-                {
-                    btn_print.Visible = false;
-                }
-                ScriptManager.RegisterStartupScript(Page, this.GetType(), "InvokeButton", " checkfeeamount();", true);
-            }
-            else
-            {
-                grid_Details.DataSource = null;
-                grid_Details.DataBind();
-                grid_Details.Visible = false;
-                Txt_amt.Text = "0";
-                imgAlert.Attributes.Add("Style", "height: 100em; z-index: 100000; width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top:0;left: 0px; display:block;");
-                lbl_alert.Text = "Please Add Fees";
-                btn_print.Visible = false;
-            }
+            bindGridDetails(dt);
             Session["appNo"] = appPK;
         }
         catch (Exception ex)
