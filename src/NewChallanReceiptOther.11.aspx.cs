@@ -510,24 +510,32 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         }
         else
         {
-            lnkOpenSchemeSettings.Visible = false;
-            txt_totamt.Text = "0";
-            txt_paidamt.Text = "0";
-            txt_balamt.Text = "0";
-            Txt_amt.Text = "0";
-            img_stud.Visible = false;
-            lblstaticrollno.Text = "";
-            txtroll_staff.Text = "";
-            txtname_staff.Text = "";
-            txtDept_staff.Text = "";
-            grid_Details.DataSource = null;
-            grid_Details.DataBind();
-            divgrid.Visible = false;
-            cbSem_staff.Checked = false;
-            cblSem_staff.Items.Clear();
-            txtSem_staff.Text = "";
-            img_stud.Visible = false;
+            clearPayer(cbSem_staff, cblSem_staff, txtSem_staff, txtroll_staff, txtname_staff, txtDept_staff);
         }
+    }
+
+    /// <summary>
+    /// an emptied payer number: no dues, the payer's boxes and terms cleared
+    /// </summary>
+    private void clearPayer(CheckBox cbSem, CheckBoxList cblSem, TextBox txtSem, params TextBox[] payer)
+    {
+        lnkOpenSchemeSettings.Visible = false;
+        txt_totamt.Text = "0";
+        txt_paidamt.Text = "0";
+        txt_balamt.Text = "0";
+        Txt_amt.Text = "0";
+        img_stud.Visible = false;
+        lblstaticrollno.Text = "";
+        foreach (TextBox box in payer)
+        {
+            box.Text = "";
+        }
+        grid_Details.DataSource = null;
+        grid_Details.DataBind();
+        divgrid.Visible = false;
+        cbSem.Checked = false;
+        cblSem.Items.Clear();
+        txtSem.Text = "";
     }
 
     protected void txtname_staff_Changed(object sender, EventArgs e)

@@ -198,21 +198,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         }
         else
         {
-            lnkOpenSchemeSettings.Visible = false;
-            txt_totamt.Text = "0";
-            txt_paidamt.Text = "0";
-            txt_balamt.Text = "0";
-            Txt_amt.Text = "0";
-            lblstaticrollno.Text = "";
-            txtroll_vendor.Text = "";
-            txtname_vendor.Text = "";
-            txtDept_vendor.Text = "";
-            grid_Details.DataSource = null;
-            grid_Details.DataBind();
-            divgrid.Visible = false;
-            cbSem_vendor.Checked = false;
-            cblSem_vendor.Items.Clear();
-            txtSem_vendor.Text = "";
+            clearPayer(cbSem_vendor, cblSem_vendor, txtSem_vendor, txtroll_vendor, txtname_vendor, txtDept_vendor);
         }
     }
 
@@ -256,22 +242,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         }
         else
         {
-            lnkOpenSchemeSettings.Visible = false;
-            txt_totamt.Text = "0";
-            txt_paidamt.Text = "0";
-            txt_balamt.Text = "0";
-            Txt_amt.Text = "0";
-            lblstaticrollno.Text = "";
-            txtname_other.Text = "";
-            txt_otherMobile.Text = "";
-            txtAdd1_Other.Text = "";
-            txtAdd2_Other.Text = "";
-            grid_Details.DataSource = null;
-            grid_Details.DataBind();
-            divgrid.Visible = false;
-            cbSem_other.Checked = false;
-            cblSem_other.Items.Clear();
-            txtSem_other.Text = "";
+            clearPayer(cbSem_other, cblSem_other, txtSem_other, txtname_other, txt_otherMobile, txtAdd1_Other, txtAdd2_Other);
         }
     }
 
