@@ -509,10 +509,5 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         return getNameList(" select distinct top 100 VendorName from co_vendormaster where VendorType=-5 and VendorName like @prefix order by VendorName asc", prefixText);
     }
 
-    private static List<string> getNameList(string query, string prefixText)
-    {
-        return getNameList(query, prefixText, new Hashtable());
-    }
-
     #endregion
 }

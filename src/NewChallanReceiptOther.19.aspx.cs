@@ -198,47 +198,15 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
 
     protected void bindType()
     {
-        try
+        if (bindCollegeList(ddl_strm, "select distinct type from Course where college_code=@collegecode and isnull(type,'')<>''", new Hashtable(), "type", "type"))
         {
-            ddl_strm.Items.Clear();
-            Hashtable hat = new Hashtable();
-            hat.Add("@collegecode", collegecode1);
-            DataSet dsType = d2.select_method("select distinct type from Course where college_code=@collegecode and isnull(type,'')<>''", hat, "Text");
-            if (dsType.Tables.Count > 0 && dsType.Tables[0].Rows.Count > 0)
-            {
-                ddl_strm.DataSource = dsType;
-                ddl_strm.DataTextField = "type";
-                ddl_strm.DataValueField = "type";
-                ddl_strm.DataBind();
-            }
             ddl_strm.Enabled = ddl_strm.Items.Count > 0;
-        }
-        catch (Exception ex)
-        {
-            d2.sendErrorMail(ex, collegecode1, "ChallanReceipt");
         }
     }
 
     protected void bindbatch1()
     {
-        try
-        {
-            ddl_batch1.Items.Clear();
-            Hashtable hat = new Hashtable();
-            hat.Add("@collegecode", collegecode1);
-            DataSet dsBatch = d2.select_method("select distinct Batch_Year from Registration where college_code=@collegecode order by Batch_Year desc", hat, "Text");
-            if (dsBatch.Tables.Count > 0 && dsBatch.Tables[0].Rows.Count > 0)
-            {
-                ddl_batch1.DataSource = dsBatch;
-                ddl_batch1.DataTextField = "Batch_Year";
-                ddl_batch1.DataValueField = "Batch_Year";
-                ddl_batch1.DataBind();
-            }
-        }
-        catch (Exception ex)
-        {
-            d2.sendErrorMail(ex, collegecode1, "ChallanReceipt");
-        }
+        bindCollegeList(ddl_batch1, "select distinct Batch_Year from Registration where college_code=@collegecode order by Batch_Year desc", new Hashtable(), "Batch_Year", "Batch_Year");
     }
 
     protected void binddegree2()
@@ -357,28 +325,40 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
     #region helpers
 
     /// <summary>
-    /// binds a check list picker with the college's rows of sql (@collegecode), all selected, and shows the count in its text box
+    /// binds a list with the college's rows of sql (@collegecode); false when the query failed
     /// </summary>
-    private void bindPopupList(CheckBoxList cbl, CheckBox cb, TextBox tb, string dispString, string sql, Hashtable hat, string textField, string valueField)
+    private bool bindCollegeList(ListControl list, string sql, Hashtable hat, string textField, string valueField)
     {
         try
         {
-            cbl.Items.Clear();
+            list.Items.Clear();
             hat.Add("@collegecode", collegecode1);
             DataSet dsList = d2.select_method(sql, hat, "Text");
             if (dsList.Tables.Count > 0)
             {
-                cbl.DataSource = dsList;
-                cbl.DataTextField = textField;
-                cbl.DataValueField = valueField;
-                cbl.DataBind();
+                list.DataSource = dsList;
+                list.DataTextField = textField;
+                list.DataValueField = valueField;
+                list.DataBind();
             }
-            cb.Checked = true;
-            CallCheckBoxChangedEvent(cbl, cb, tb, dispString);
+            return true;
         }
         catch (Exception ex)
         {
             d2.sendErrorMail(ex, collegecode1, "ChallanReceipt");
+            return false;
+        }
+    }
+
+    /// <summary>
+    /// binds a check list picker with the college's rows of sql, all selected, and shows the count in its text box
+    /// </summary>
+    private void bindPopupList(CheckBoxList cbl, CheckBox cb, TextBox tb, string dispString, string sql, Hashtable hat, string textField, string valueField)
+    {
+        if (bindCollegeList(cbl, sql, hat, textField, valueField))
+        {
+            cb.Checked = true;
+            CallCheckBoxChangedEvent(cbl, cb, tb, dispString);
         }
     }
 
@@ -424,16 +404,17 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         {
             hat.Add("@prefix", Convert.ToString(prefixText) + "%");
             hat.Add("@collegecode", collegecodestat);
-            DataSet dsNames = staticDataAccess.select_method(query, hat, "Text");
-            foreach (DataRow dr in dsNames.Tables[0].Rows)
-            {
-                names.Add(Convert.ToString(dr[0]));
-            }
+            names = new WebService().Getname(query, hat);
         }
         catch
         {
         }
         return names;
+    }
+
+    private static List<string> getNameList(string query, string prefixText)
+    {
+        return getNameList(query, prefixText, new Hashtable());
     }
 
     #endregion
@@ -452,21 +433,21 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
             byte shortlisted_admitted_record = statStudentAppliedShorlistAdmit();
             query = " select top 100 a.app_formno from applyn a where a.college_code=@collegecode and a.app_formno like @prefix" + (shortlisted_admitted_record < 3 ? shortlisted_admitted_query[shortlisted_admitted_record] : "") + " order by a.app_formno";
         }
-        return getNameList(query, prefixText, new Hashtable());
+        return getNameList(query, prefixText);
     }
 
     [System.Web.Services.WebMethod]
     [System.Web.Script.Services.ScriptMethod]
     public static List<string> GetName(string prefixText)
     {
-        return getNameList(" select top 100 r.Stud_Name+'-'+convert(varchar(10),r.Batch_Year)+'-'+c.Course_Name+'-'+dt.Dept_Name+'-'+r.Roll_No from Registration r,Degree d,Department dt,Course c where r.degree_code=d.Degree_Code and d.Dept_Code=dt.Dept_Code and d.Course_Id=c.Course_Id and r.college_code=@collegecode and r.Stud_Name like @prefix order by r.Stud_Name", prefixText, new Hashtable());
+        return getNameList(" select top 100 r.Stud_Name+'-'+convert(varchar(10),r.Batch_Year)+'-'+c.Course_Name+'-'+dt.Dept_Name+'-'+r.Roll_No from Registration r,Degree d,Department dt,Course c where r.degree_code=d.Degree_Code and d.Dept_Code=dt.Dept_Code and d.Course_Id=c.Course_Id and r.college_code=@collegecode and r.Stud_Name like @prefix order by r.Stud_Name", prefixText);
     }
 
     [System.Web.Services.WebMethod]
     [System.Web.Script.Services.ScriptMethod]
     public static List<string> GetMblno(string prefixText)
     {
-        return getNameList(" select top 100 a.parentF_Mobile+'-'+" + studentNoColumn() + " from applyn a" + (chosedmode == 3 ? " where" : ",Registration r where a.app_no=r.App_No and") + " a.college_code=@collegecode and a.parentF_Mobile like @prefix order by a.parentF_Mobile", prefixText, new Hashtable());
+        return getNameList(" select top 100 a.parentF_Mobile+'-'+" + studentNoColumn() + " from applyn a" + (chosedmode == 3 ? " where" : ",Registration r where a.app_no=r.App_No and") + " a.college_code=@collegecode and a.parentF_Mobile like @prefix order by a.parentF_Mobile", prefixText);
     }
 
     [System.Web.Services.WebMethod]

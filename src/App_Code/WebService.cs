@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 
@@ -7,11 +8,11 @@ using System.Data;
 /// </summary>
 public class WebService
 {
-    // The first column of every row of the query.
-    public List<string> Getname(string sqlQuery)
+    // The first column of every row of the query (with its @-parameters, if any).
+    public List<string> Getname(string sqlQuery, Hashtable parameters = null)
     {
         List<string> names = new List<string>();
-        DataSet ds = new DAccess2().select_method_wo_parameter(sqlQuery, "Text");
+        DataSet ds = new DAccess2().select_method(sqlQuery, parameters, "Text");
         if (ds.Tables.Count > 0)
         {
             foreach (DataRow dr in ds.Tables[0].Rows)
