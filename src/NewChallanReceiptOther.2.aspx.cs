@@ -43,12 +43,12 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             rno = txt_rollno.Text.Trim();
             string batch = string.Empty;
 
-            string finYearPkk = d2.getCurrentFinanceYear(usercode, collegecode1);
-            string bacth = finYearPkk;
             if (chklsfyear.Items.Count > 0)
             {
-                bacth = Convert.ToString(getCblSelectedValue(chklsfyear));
+                batch = Convert.ToString(getCblSelectedValue(chklsfyear));
             }
+            string finYearPkk = d2.getCurrentFinanceYear(usercode, collegecode1);
+            string finyear = Convert.ToString(d2.GetFunction(" select (convert(varchar(10),datepart(year,finyearstart))+'-'+convert(varchar(10),datepart(year,finyearend))) as finyearfk from fm_finyearmaster where collegecode='" + collegecode1 + "' and finyearpk='" + finYearPkk + "'"));
             app = GetSelectedItemsValueAsString(cbl_sem);
             string semtertext = getCblSelectedText(cbl_sem);
 
@@ -150,7 +150,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                 selquery = selquery + "   and f.LedgerFK  in ('" + headeri + "')";
             }
 
-            selquery = selquery + "   AND f.App_No = " + degano + " and f.finyearfk in('" + bacth + "') and f.feecategory in('" + app + "') and isnull(BalAmount,0)>0";
+            selquery = selquery + "   AND f.App_No = " + degano + " and f.finyearfk in('" + batch + "') and f.feecategory in('" + app + "') and isnull(BalAmount,0)>0";
 
             string getfine_Fee = " select Count(distinct(ChallanNo)) from FT_ChallanDet where App_No=" + degano + " and FeeCategory in ('" + app + "')";
 
