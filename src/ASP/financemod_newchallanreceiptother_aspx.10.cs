@@ -240,8 +240,7 @@ namespace ASP {
         
         /// <summary>
         /// The box, "Select All" and list of a check-list picker named txt/cb/cbl + name, as
-        /// AddItemNameSelector builds the item-name one. With handlers each tick posts back to them;
-        /// without, the ticks stay on the client as cb_sem/cbl_sem's do.
+        /// AddItemNameSelector builds the item-name one; each tick posts back to its handler.
         /// </summary>
         private void BuildPickerControls(string name, string text, EventHandler allChanged, EventHandler listChanged, out TextBox box, out CheckBox all, out CheckBoxList list) {
             box = new TextBox();

@@ -155,7 +155,8 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void FrameworkInitialize() {
             base.FrameworkInitialize();
-            // The <pages enableEventValidation="false"> of web.config, which the compiler writes into the class.
+            // Event validation off, as the compiler writes it for enableEventValidation="false": Mono's
+            // validation refuses postbacks of a RadioButton group with nothing checked.
             this.EnableEventValidation = false;
             this.SetStringResourcePointer(financemod_newchallanreceiptother_aspx.@__stringResource, 0);
             this.@__BuildControlTree(this);

@@ -114,8 +114,8 @@ namespace ASP {
         }
         
         /// <summary>
-        /// The finance year cell starts hidden together with its label lblfyear; server code only
-        /// ever hides the two.
+        /// The finance year cell starts hidden together with its label lblfyear; the payer type's
+        /// change (rbl_rollnoNew) shows the two for students only.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlTableCell @__BuildControltdfyear() {
