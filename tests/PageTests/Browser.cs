@@ -211,6 +211,12 @@ namespace PageTests
             return items;
         }
 
+        // The naming container (ctl02, ctl03, ...) of the grid row whose control labelId shows text.
+        public string GridRow(string labelId, string text)
+        {
+            return Enumerable.Range(2, 20).Select(i => "ctl" + i.ToString("00")).First(r => Text(r + "_" + labelId) == text);
+        }
+
         // The chosen item text(s) of a select or list.
         public string Selected(string id) { return string.Join(",", Items(id, true)); }
 

@@ -26,9 +26,7 @@ namespace PageTests
             var page = b.PostBack(b.Get("/"), "ctl00$MainContent$rbl_rollnoNew$1", "rbl_rollnoNew", "Staff");
             page = b.PostBack(page, "txtroll_staff", "txtroll_staff", "STF001");
             Assert.Empty(page.Rows("gridHist"));
-            string row = "ctl00$MainContent$grid_Details$ctl02$";
-            page = b.Click(page, "btn_save", row + "cb_selectLedger", "on", row + "txt_tobepaid_amt", "4000", "Txt_amt", "4000");
-            b.Click(page, "Button1");
+            J4ReceiptTests.Pay(b, page, "ctl02", "4000");
 
             b = host.NewBrowser();
             page = b.PostBack(b.Get("/"), "ctl00$MainContent$rbl_rollnoNew$1", "rbl_rollnoNew", "Staff");

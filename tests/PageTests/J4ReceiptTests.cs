@@ -14,12 +14,12 @@ namespace PageTests
         Page Student(Browser browser, string rollNo, string ledger, out string row)
         {
             var page = browser.PostBack(browser.Get("/"), "txt_rollno", "txt_rollno", rollNo);
-            row = Enumerable.Range(2, 20).Select(i => "ctl" + i.ToString("00")).First(r => page.Text(r + "_lbl_feetype") == ledger);
+            row = page.GridRow("lbl_feetype", ledger);
             return page;
         }
 
         // Chooses the ledger row with the amount, saves and confirms (Div4 "yes").
-        Page Pay(Browser browser, Page page, string row, string amount, params string[] mode)
+        internal static Page Pay(Browser browser, Page page, string row, string amount, params string[] mode)
         {
             var fields = new[] { page.Name(row + "$cb_selectLedger"), "on", page.Name(row + "$txt_tobepaid_amt"), amount, "Txt_amt", amount };
             var confirm = browser.Click(page, "btn_save", fields.Concat(mode).ToArray());

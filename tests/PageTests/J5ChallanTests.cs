@@ -1,7 +1,5 @@
 // J5: print a challan for chosen dues of a seeded student in the format of the ChallanPrintFormat
 // setting, with a new challan number.
-using System;
-using System.Linq;
 using Xunit;
 
 namespace PageTests
@@ -19,9 +17,8 @@ namespace PageTests
             string challanNo = page.Value("txt_rcptno");
             Assert.Equal("CHL0001", challanNo);
             page = browser.PostBack(page, "txt_rollno", "txt_rollno", "25CM001");
-            var rows = Enumerable.Range(2, 20).Select(i => "ctl" + i.ToString("00")).Where(r => page.Has(r + "_lbl_feetype")).ToList();
-            string tuition = rows.First(r => page.Text(r + "_lbl_feetype") == "Tuition Fee");
-            string exam = rows.First(r => page.Text(r + "_lbl_feetype") == "Semester Exam Fee");
+            string tuition = page.GridRow("lbl_feetype", "Tuition Fee");
+            string exam = page.GridRow("lbl_feetype", "Semester Exam Fee");
 
             page = browser.Click(page, "btn_print", page.Name(tuition + "$cb_selectLedger"), "on", page.Name(tuition + "$txt_tobepaid_amt"), "15000",
                 page.Name(exam + "$cb_selectLedger"), "on", page.Name(exam + "$txt_tobepaid_amt"), "1200");

@@ -12,17 +12,8 @@ namespace PageTests
 
         static Page Payer(Browser b, string kind) { return b.PostBack(b.Get("/"), "ctl00$MainContent$rbl_rollnoNew$" + "Student,Staff,Vendor,Others".Split(',').ToList().IndexOf(kind), "rbl_rollnoNew", kind); }
 
-        // The grid row (ctlNN) of a ledger in grid_Details or grid_HeaderLedger.
-        static string Row(Page page, string label, string ledger) { return Enumerable.Range(2, 20).Select(i => "ctl" + i.ToString("00")).First(r => page.Text(r + "_" + label) == ledger); }
-
-        // Chooses the ledger row with the amount, saves and confirms (Div4 "yes").
-        static Page Pay(Browser b, Page page, string ledger, string amount)
-        {
-            string row = Row(page, "lbl_feetype", ledger);
-            page = b.Click(page, "btn_save", page.Name(row + "$cb_selectLedger"), "on", page.Name(row + "$txt_tobepaid_amt"), amount, "Txt_amt", amount);
-            Assert.True(page.Has("Div4"));
-            return b.Click(page, "Button1");
-        }
+        // Pays the amount on the ledger as J4 does (choose, save, confirm).
+        static Page Pay(Browser b, Page page, string ledger, string amount) { return J4ReceiptTests.Pay(b, page, page.GridRow("lbl_feetype", ledger), amount); }
 
         string Line(string receiptNo) { return host.Scalar("select group_concat(MemType || '|' || App_No || '|' || HeaderFK || '|' || LedgerFK || '|' || FeeCategory || '|' || Debit, ';') from FT_FinDailyTransaction where TransCode = @p0", receiptNo); }
 
@@ -45,7 +36,7 @@ namespace PageTests
             Assert.Contains("Hostel Fees - Hostel Rent 1500.00", page.Text("contentDiv"));
             Assert.Equal("2|501|3|6|0|1500", Line(receiptNo));
             Assert.Equal("4000|1500|2500", Allot(2, 501, 6));
-            Assert.Equal("2500", page.Value(Row(page, "lbl_feetype", "Hostel Rent") + "_txt_bal_amt"));
+            Assert.Equal("2500", page.Value(page.GridRow("lbl_feetype", "Hostel Rent") + "_txt_bal_amt"));
         }
 
         [Fact]
@@ -74,7 +65,7 @@ namespace PageTests
 
             // the add-fee popup allots Mess Fee 2500 to the other payer (MemType 4)
             page = b.Click(page, "btn_ledgesearch");
-            page = b.Click(page, "btn_ledgersave", page.Name(Row(page, "lbl_legerpop", "Mess Fee") + "$txt_NewLedger"), "2500");
+            page = b.Click(page, "btn_ledgersave", page.Name(page.GridRow("lbl_legerpop", "Mess Fee") + "$txt_NewLedger"), "2500");
             string receiptNo = page.Value("txt_rcptno");
 
             page = Pay(b, page, "Mess Fee", "1000");
@@ -90,7 +81,7 @@ namespace PageTests
             var b = host.NewBrowser();
             var page = b.PostBack(b.Get("/"), "ctl00$MainContent$rdo_challan", "ctl00$MainContent$same", "rdo_challan");
             page = b.PostBack(b.PostBack(page, "ctl00$MainContent$rbl_rollnoNew$1", "rbl_rollnoNew", "Staff"), "txtroll_staff", "txtroll_staff", "STF001");
-            string row = Row(page, "lbl_feetype", "Hostel Rent");
+            string row = page.GridRow("lbl_feetype", "Hostel Rent");
 
             page = b.Click(page, "btn_print", page.Name(row + "$cb_selectLedger"), "on", page.Name(row + "$txt_tobepaid_amt"), "1000");
 
