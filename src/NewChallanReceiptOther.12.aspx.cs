@@ -218,18 +218,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
 
                             loadFineLedger(dt);
                         }
-                        bindGridDetails(dt);
                     }
-                    else
-                    {
-                        grid_Details.DataSource = null;
-                        grid_Details.DataBind();
-                        grid_Details.Visible = false;
-                        Txt_amt.Text = "0";
-                        imgAlert.Attributes.Add("Style", "height: 100em; z-index: 100000; width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top:0;left: 0px; display:block;");
-                        lbl_alert.Text = "Please Add Fees";
-                        btn_print.Visible = false;
-                    }
+                    bindGridDetails(dt);
                     Session["appNo"] = appPK;
                 }
                 else
@@ -242,13 +232,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             }
             catch (Exception ex)
             {
-                grid_Details.DataSource = null;
-                grid_Details.DataBind();
-                grid_Details.Visible = false;
-                imgAlert.Attributes.Add("Style", "height: 100em; z-index: 100000; width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top:0;left: 0px; display:block;");
-                lbl_alert.Text = "No Records Found";
-                btn_print.Visible = false;
-                Session["appNo"] = "";
+                showNoRecords();
             }
         }
         else
@@ -350,6 +334,20 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             lbl_alert.Text = "Please Add Fees";
             btn_print.Visible = false;
         }
+    }
+
+    /// <summary>
+    /// the dues could not be read: no grid, "No Records Found", no payer kept
+    /// </summary>
+    private void showNoRecords()
+    {
+        grid_Details.DataSource = null;
+        grid_Details.DataBind();
+        grid_Details.Visible = false;
+        imgAlert.Attributes.Add("Style", "height: 100em; z-index: 100000; width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top:0;left: 0px; display:block;");
+        lbl_alert.Text = "No Records Found";
+        btn_print.Visible = false;
+        Session["appNo"] = "";
     }
     #endregion
     #region UserDefind_Event

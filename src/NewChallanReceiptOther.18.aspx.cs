@@ -128,13 +128,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         }
         catch (Exception ex)
         {
-            grid_Details.DataSource = null;
-            grid_Details.DataBind();
-            grid_Details.Visible = false;
-            imgAlert.Attributes.Add("Style", "height: 100em; z-index: 100000; width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top:0;left: 0px; display:block;");
-            lbl_alert.Text = "No Records Found";
-            btn_print.Visible = false;
-            Session["appNo"] = "";
+            showNoRecords();
             d2.sendErrorMail(ex, collegecode1, "ChallanReceipt");
         }
     }
