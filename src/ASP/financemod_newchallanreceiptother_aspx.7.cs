@@ -431,8 +431,8 @@ namespace ASP {
 
     this.WriteUTF8ResourceString(__w, 50191, 1225, true);
 
-            // The amount being paid is compared against txt_balamt here, so the balance box must
-            // already hold the value computed by the grid handlers above.
+            // The amount being paid is spread over the grid's rows here, each up to its balance
+            // (spreadPayAmount); the rows' balances and totals then follow through checkpaidamount.
             __w.Write(Txt_amt.ClientID);
 
             __w.Write("\');\r\n            var txtpay = id.value;\r\n            var txtbal = document.getElementById(\'");
