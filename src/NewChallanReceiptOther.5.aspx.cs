@@ -27,6 +27,7 @@ protected void btnpopLedgersave_Click(object sender, EventArgs e)
                 if (!string.IsNullOrEmpty(Term))
                 {
                     string finYeare = Convert.ToString(GetSelectedItemsValue(chklsfyear));
+                    if (finYeare.Contains(",")) finYeare = finyear;
                     for (row = 0; row < grid_HeaderLedger.Rows.Count; row++)
                     {
                         Label lbl_gridheader = (Label)grid_HeaderLedger.Rows[row].FindControl("lbl_headeridpop");

@@ -114,8 +114,7 @@ namespace PageTests
         public void AddFeePopupAllotsTheLedgerAndListsItInTheDues()
         {
             var b = host.NewBrowser();
-            string earlier = "ctl00$MainContent$chklsfyear$0";
-            var page = b.PostBack(Student(b, "25CM001"), earlier, earlier, null);
+            var page = Student(b, "25CM001");
             Assert.True(page.Has("btnAddFee"));
             var onlyMess = Enumerable.Range(0, 9).SelectMany(i => new[] { "ctl00$MainContent$cbl_ledgerpop$" + i, i == 6 ? "7" : null });
             page = b.Click(page, "btn_ledgesearch", onlyMess.Concat(new[] { "ctl00$MainContent$cblsemadd$2", "3" }).ToArray());
