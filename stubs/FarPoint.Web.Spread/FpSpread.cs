@@ -221,7 +221,7 @@ namespace FarPoint.Web.Spread
                     if (cell.CellType is CheckBoxCellType)
                         writer.Write("<td><input type=\"checkbox\" name=\"" + UniqueID + "_" + row + "_" + column + "\""
                             + (Convert.ToInt32(cell.Value) == 1 ? " checked=\"checked\"" : "")
-                            + (row == 0 ? " onclick=\"" + click + "\"" : "") + " /></td>");
+                            + " onclick=\"" + click + "\" /></td>");
                     else
                         writer.Write("<td onclick=\"" + click + "\">" + HttpUtility.HtmlEncode(cell.Text) + "</td>");
                 }

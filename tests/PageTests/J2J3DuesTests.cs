@@ -1,6 +1,7 @@
 // J2: find a student (number types, name, mobile, lookup popup) and show the dues; J3: narrow them by
 // term, finance year and header, and add a ledger through the AddFee popup.
 using System.Linq;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace PageTests
@@ -70,7 +71,8 @@ namespace PageTests
             page = b.PostBack(page, "cb_degree2", "cb_degree2", "on");
             page = b.Click(page, "btn_go", "ddl_batch1", "2024", "txt_rollno3", "24CS");
             Assert.Equal("S.No Select Admission No Roll No Reg No Smart Card No Student Name Degree 1 24001 24CS001 24UCS001 SC1001 Arun Kumar B.Sc-Computer Science 2 24002 24CS002 24UCS002 SC1002 Priya Devi B.Sc-Computer Science", page.Text("Fpspread1"));
-            page = b.Click(b.PostBack(page, "Fpspread1", "__EVENTARGUMENT", "2,6"), "btn_studOK");
+            string box = page.Name("Fpspread1") + "_2_1", click = Regex.Match(page.Html, Regex.Escape(box) + "\"[^>]*onclick=\"[^\"]*&#39;(\\d+,\\d+)&#39;").Groups[1].Value;
+            page = b.Click(b.PostBack(page, "Fpspread1", box, "on", "__EVENTARGUMENT", click), "btn_studOK");
             Assert.Equal("Priya Devi", page.Value("txt_name"));
             Assert.Equal(new[] { "5 Semester|Tuition Fee|25000|0|25000", "5 Semester|Semester Exam Fee|1500|0|1500", "5 Semester|Lab Fee|3000|0|3000" }, Dues(page));
         }
