@@ -17,7 +17,16 @@ namespace PageTests
 
         string Line(string receiptNo) { return host.Scalar("select group_concat(MemType || '|' || App_No || '|' || HeaderFK || '|' || LedgerFK || '|' || FeeCategory || '|' || Debit, ';') from FT_FinDailyTransaction where TransCode = @p0", receiptNo); }
 
-        string Allot(int memType, int appNo, int ledger) { return host.Scalar("select TotalAmount || '|' || PaidAmount || '|' || BalAmount from FT_FeeAllot where MemType = @p0 and App_No = @p1 and LedgerFK = @p2", memType, appNo, ledger); }
+        string Allot(int memType, int appNo, int ledger) { return host.Scalar("select TotalAmount || '|' || PaidAmount || '|' || BalAmount from FT_FeeAllot where MemType = @p0 and App_No = @p1 and LedgerFK = @p2 and FinYearFK = 2", memType, appNo, ledger); }
+
+        // The payer's Mess Fee of the earlier finance year (1); the add-fee popup allots to the current one (2).
+        void LastYearMess(int memType, int appNo) { host.Query("insert into FT_FeeAllot (MemType, App_No, HeaderFK, LedgerFK, FeeCategory, FinYearFK, TotalAmount, BalAmount) values (@p0, @p1, 3, 7, 0, 1, 900, 900)", memType, appNo); }
+
+        static Page AddFee(Browser b, Page page, string ledger, string amount)
+        {
+            page = b.Click(page, "btn_ledgesearch");
+            return b.Click(page, "btn_ledgersave", page.Name(page.GridRow("lbl_legerpop", ledger) + "$txt_NewLedger"), amount);
+        }
 
         [Fact]
         public void J6StaffFoundInTheLookupPaysPartOfALedger()
@@ -28,6 +37,9 @@ namespace PageTests
             Assert.Equal("S.No Staff Code Staff Name Department 1 STF001 Lakshmi Narayanan Computer Science", page.Text("Fpspread2"));
             page = b.PostBack(page, "Fpspread2", "__EVENTARGUMENT", "0,1");
             Assert.Equal("Lakshmi Narayanan", page.Value("txtname_staff"));
+            LastYearMess(2, 501);
+            page = AddFee(b, page, "Mess Fee", "800");
+            Assert.Equal("800", page.Value(page.GridRow("lbl_feetype", "Mess Fee") + "_txt_bal_amt"));
             string receiptNo = page.Value("txt_rcptno");
 
             page = Pay(b, page, "Hostel Rent", "1500");
@@ -44,6 +56,9 @@ namespace PageTests
         {
             var b = host.NewBrowser();
             var page = b.PostBack(Payer(b, "Vendor"), "txtname_vendor", "txtname_vendor", "Sri Ganesh Stationers-VEN0001-1");
+            LastYearMess(3, 1);
+            page = AddFee(b, page, "Mess Fee", "600");
+            Assert.Equal("600", page.Value(page.GridRow("lbl_feetype", "Mess Fee") + "_txt_bal_amt"));
             string receiptNo = page.Value("txt_rcptno");
 
             page = Pay(b, page, "Stationery Sales", "1000");
@@ -63,9 +78,9 @@ namespace PageTests
             Assert.Equal("VEN0002|Ravi Shankar|9000011111|4 Gandhi Road|Madurai|Ravi Traders|-5",
                 host.Scalar("select VendorCode || '|' || VendorName || '|' || VendorMobileNo || '|' || VendorAddress || '|' || VendorCity || '|' || VendorCompName || '|' || VendorType from CO_VendorMaster where VendorPK = 2"));
 
-            // the add-fee popup allots Mess Fee 2500 to the other payer (MemType 4)
-            page = b.Click(page, "btn_ledgesearch");
-            page = b.Click(page, "btn_ledgersave", page.Name(page.GridRow("lbl_legerpop", "Mess Fee") + "$txt_NewLedger"), "2500");
+            // the add-fee popup allots Mess Fee 2500 to the other payer (MemType 4) in the current finance year
+            LastYearMess(4, 2);
+            page = AddFee(b, page, "Mess Fee", "2500");
             string receiptNo = page.Value("txt_rcptno");
 
             page = Pay(b, page, "Mess Fee", "1000");
