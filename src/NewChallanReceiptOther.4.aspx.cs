@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.Data;
 using System.Linq;
 using System.Web;
 using System.Web.Security;
@@ -45,13 +47,16 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                 if (AppNoList.Length > 0)
                 {
                     string headerfk = GetSelectedItemsValue(cbl_grpheader);
+                    Hashtable hat = new Hashtable();
+                    hat.Add("@feecategory", feecategory);
                     string stream = "";
                     if (ddl_strm.Enabled == true && ddl_strm.Items.Count > 0)
                     {
-                        stream = "  and s.stream in('" + ddl_strm.SelectedValue + "') ";
+                        hat.Add("@stream", ddl_strm.SelectedValue);
+                        stream = "  and s.stream in(@stream) ";
                     }
                     string totalquery = " select SUM(isnull(TotalAmount,0)-(isnull(paidamount,0)+isnull(chltaken,0))) from FT_FeeAllot f,FS_ChlGroupHeaderSettings s " +
-                    " where  f.HeaderFK =s.HeaderFK and f.app_no in (" + AppNoList + ") and f.FeeCategory in (" + feecategory + ") " + stream + "";
+                    " where  f.HeaderFK =s.HeaderFK and f.app_no in (" + AppNoList + ") and f.FeeCategory in (@feecategory) " + stream + "";
 
                     if (cb_selcthd.Checked == true)
                     {
@@ -63,15 +68,17 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                         else if (rbl_headerselect.SelectedIndex == 1)
                         {
                             totalquery = "select SUM(isnull(TotalAmount,0)-(isnull(paidamount,0)+isnull(chltaken,0))) as Total from FT_FeeAllot f " +
-                                              " where  App_No in (" + AppNoList + ") and FeeCategory in (" + feecategory + ") and HeaderFK in (" + headerfk + ") ";
+                                              " where  App_No in (" + AppNoList + ") and FeeCategory in (@feecategory) and HeaderFK in (" + headerfk + ") ";
                         }
                         else if (rbl_headerselect.SelectedIndex == 2)
                         {
                             totalquery = "select SUM(isnull(TotalAmount,0)-(isnull(paidamount,0)+isnull(chltaken,0))) as Total from FT_FeeAllot f " +
-                                               " where  App_No in (" + AppNoList + ") and FeeCategory in (" + feecategory + ") and LedgerFK in (" + headerfk + ")";
+                                               " where  App_No in (" + AppNoList + ") and FeeCategory in (@feecategory) and LedgerFK in (" + headerfk + ")";
                         }
                     }
-                    double.TryParse(d2.GetFunction(totalquery), out Total);
+                    DataSet dsTotal = d2.select_method(totalquery, hat, "Text");
+                    if (dsTotal.Tables.Count > 0 && dsTotal.Tables[0].Rows.Count > 0)
+                        double.TryParse(Convert.ToString(dsTotal.Tables[0].Rows[0][0]), out Total);
                 }
                 txtMultTotal.Text = Total.ToString();
 
@@ -92,13 +99,16 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
         {
             string feecategory = ddl_semrcpt.Items.Count > 0 ? ddl_semrcpt.SelectedValue : "0";
             string headerfk = GetSelectedItemsValue(cbl_grpheader);
+            Hashtable hat = new Hashtable();
+            hat.Add("@feecategory", feecategory);
             string stream = studentCollType(AppNo, false);
             if (stream != string.Empty)
             {
-                stream = "  and s.stream in('" + stream + "') ";
+                hat.Add("@stream", stream);
+                stream = "  and s.stream in(@stream) ";
             }
             string totalquery = " select SUM(isnull(TotalAmount,0)-(isnull(paidamount,0)+isnull(chltaken,0))) from FT_FeeAllot f,FS_ChlGroupHeaderSettings s " +
-                " where  f.HeaderFK =s.HeaderFK and f.app_no in (" + AppNo + ") and f.FeeCategory in (" + feecategory + ") " + stream + "";
+                " where  f.HeaderFK =s.HeaderFK and f.app_no in (" + AppNo + ") and f.FeeCategory in (@feecategory) " + stream + "";
 
             if (cb_selcthd.Checked == true)
             {
@@ -109,14 +119,16 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                 }
                 else if (rbl_headerselect.SelectedIndex == 1)
                 {
-                    totalquery = "select SUM(isnull(TotalAmount,0)-(isnull(paidamount,0)+isnull(chltaken,0))) as Total from FT_FeeAllot f,Degree d,course c where a.degree_code=d.degree_code and c.course_id=d.course_id and App_No in (" + AppNo + ") and FeeCategory in (" + feecategory + ") and HeaderFK in (" + headerfk + ") ";
+                    totalquery = "select SUM(isnull(TotalAmount,0)-(isnull(paidamount,0)+isnull(chltaken,0))) as Total from FT_FeeAllot f,applyn a,Degree d,course c where f.App_No=a.app_no and a.degree_code=d.degree_code and c.course_id=d.course_id and f.App_No in (" + AppNo + ") and FeeCategory in (@feecategory) and HeaderFK in (" + headerfk + ") ";
                 }
                 else if (rbl_headerselect.SelectedIndex == 2)
                 {
-                    totalquery = "select SUM(isnull(TotalAmount,0)-(isnull(paidamount,0)+isnull(chltaken,0))) as Total from FT_FeeAllot f,Degree d,course c where a.degree_code=d.degree_code and c.course_id=d.course_id and App_No in (" + AppNo + ") and FeeCategory in (" + feecategory + ") and LedgerFK in (" + headerfk + ")";
+                    totalquery = "select SUM(isnull(TotalAmount,0)-(isnull(paidamount,0)+isnull(chltaken,0))) as Total from FT_FeeAllot f,applyn a,Degree d,course c where f.App_No=a.app_no and a.degree_code=d.degree_code and c.course_id=d.course_id and f.App_No in (" + AppNo + ") and FeeCategory in (@feecategory) and LedgerFK in (" + headerfk + ")";
                 }
             }
-            double.TryParse(d2.GetFunction(totalquery), out Total);
+            DataSet dsTotal = d2.select_method(totalquery, hat, "Text");
+            if (dsTotal.Tables.Count > 0 && dsTotal.Tables[0].Rows.Count > 0)
+                double.TryParse(Convert.ToString(dsTotal.Tables[0].Rows[0][0]), out Total);
         }
         catch
         {
