@@ -83,6 +83,10 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                     {
                         tobepaid.Text = "0.00";
                     }
+                    else if (Convert.ToDouble(led_amt.Text) - (Convert.ToDouble(paid.Text) + tglexcesamt + tglscholar + tgldeposit) > 0)
+                    {
+                        tobepaid.Text = (Convert.ToDouble(led_amt.Text) - (Convert.ToDouble(paid.Text) + tglexcesamt + tglscholar + tgldeposit)).ToString();
+                    }
                     if (Convert.ToDouble(tobepaid.Text) <= (Convert.ToDouble(led_amt.Text) - (Convert.ToDouble(paid.Text) + tglexcesamt + tglscholar + tgldeposit)))
                     {
                         amt1 = amt1 + Convert.ToDouble(tobepaid.Text);

@@ -718,6 +718,10 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                     {
                         tobepaidrice.Text = "0.00";
                     }
+                    else if (Convert.ToDouble(totalrice.Text) - (Convert.ToDouble(paidrice.Text) + excess + schol + dep) > 0)
+                    {
+                        tobepaidrice.Text = (Convert.ToDouble(totalrice.Text) - (Convert.ToDouble(paidrice.Text) + excess + schol + dep)).ToString();
+                    }
 
                     if ((Convert.ToDouble(tobepaidrice.Text)) <= (Convert.ToDouble(totalrice.Text) - (Convert.ToDouble(paidrice.Text) + excess + schol + dep)))
                     {
