@@ -27,8 +27,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                     selecHeaderFK = GetSelectedItemsText(cbl_grpheader);
 
                     selectQuery = " SELECT A.HeaderFK,HeaderName,A.LedgerFK,LedgerName,priority,isnull(FeeAmount,0) as FeeAmount,isnull(DeductAmout,0)   as DeductAmount ,isnull(TotalAmount,0) as TotalAmount,isnull(ChlTaken,0) as ChlTakAmt,isnull(PaidAmount,0) as PaidAmount,isnull(TotalAmount,0)-isnull(PaidAmount,0)  as BalAmount,TextVal,TextCode,ChlGroupHeader,isnull(FromGovtAmt,0) as Govt,feeallotpk  FROM FT_FeeAllot A,FM_HeaderMaster H,FS_ChlGroupHeaderSettings S, FM_LedgerMaster L,TextValTable T WHERE A.HeaderFK = H.HeaderPK and a.headerfk = s.headerfk and l.headerfk = s.headerfk  AND A.LedgerFK = L.LedgerPK AND H.HeaderPK = L.HeaderFK AND A.FeeCategory = T.TextCode and h.headerpk = s.headerfk  and l.LedgerMode=0 and MemType=1   and ChlGroupHeader in('" + selecHeaderFK + "') and T.TextCode in('" + fedCat + "') ";
-                    if (rdo_receipt.Checked)
-                        selectQuery = selectQuery + " AND A.App_No = " + appnoNew + " ";
+                    selectQuery = selectQuery + " AND A.App_No = " + appnoNew + " ";
 
                     if (lbltype.Text != "")
                     {
@@ -142,8 +141,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                     selecHeaderFK = GetSelectedItemsText(cbl_grpheader);
 
                     selectQuery = " SELECT A.HeaderFK,HeaderName,A.LedgerFK,LedgerName,priority,isnull(FeeAmount,0) as FeeAmount,isnull(DeductAmout,0)   as DeductAmount ,isnull(TotalAmount,0) as TotalAmount,isnull(ChlTaken,0) as ChlTakAmt,isnull(PaidAmount,0) as PaidAmount,isnull(TotalAmount,0)-isnull(PaidAmount,0)  as BalAmount,TextVal,TextCode,ChlGroupHeader,isnull(FromGovtAmt,0) as Govt,feeallotpk  FROM FT_FeeAllot A,FM_HeaderMaster H,FS_ChlGroupHeaderSettings S, FM_LedgerMaster L,TextValTable T WHERE A.HeaderFK = H.HeaderPK and a.headerfk = s.headerfk and l.headerfk = s.headerfk  AND A.LedgerFK = L.LedgerPK AND H.HeaderPK = L.HeaderFK AND A.FeeCategory = T.TextCode and h.headerpk = s.headerfk  and l.LedgerMode=0 and MemType=1   and ChlGroupHeader in('" + selecHeaderFK + "') ";
-                    if (rdo_receipt.Checked)
-                        selectQuery = selectQuery + " AND A.App_No = " + appnoNew + " ";
+                    selectQuery = selectQuery + " AND A.App_No = " + appnoNew + " ";
 
                     if (lbltype.Text != "")
                     {
