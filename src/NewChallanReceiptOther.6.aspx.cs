@@ -179,8 +179,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
         {
             string hdrst = "";
             WebService ws = new WebService();
-            hdrst = " select distinct ItemCode,ItemPk  from IM_ItemDeptMaster ID ,IM_ItemMaster I where I.ItemPK =ID.ItemFK  order by ItemCode asc";
-            name = ws.Getname(hdrst);
+            hdrst = " select distinct ItemCode,ItemPk  from IM_ItemDeptMaster ID ,IM_ItemMaster I where I.ItemPK =ID.ItemFK and ItemCode like @prefix order by ItemCode asc";
+            name = ws.Getname(hdrst, new System.Collections.Hashtable { { "@prefix", prefixText + "%" } });
             return name;
         }
         catch
@@ -197,8 +197,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
         {
             string hdrst = "";
             WebService ws = new WebService();
-            hdrst = "select distinct ItemName,ItemPK  from IM_ItemDeptMaster ID ,IM_ItemMaster I where I.ItemPK =ID.ItemFK  order by ItemName asc";
-            name = ws.Getname(hdrst);
+            hdrst = "select distinct ItemName,ItemPK  from IM_ItemDeptMaster ID ,IM_ItemMaster I where I.ItemPK =ID.ItemFK and ItemName like @prefix order by ItemName asc";
+            name = ws.Getname(hdrst, new System.Collections.Hashtable { { "@prefix", prefixText + "%" } });
             return name;
         }
         catch

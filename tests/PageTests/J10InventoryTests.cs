@@ -1,6 +1,7 @@
 // J10: inventory sale: a student's AddFee popup, Inventory, store, ledger, Add, quantity, Save, yes;
 // the sale is allotted to the student's fees, recorded as an item issue and listed in the dues.
 using System.Linq;
+using System.Net;
 using Xunit;
 
 namespace PageTests
@@ -47,6 +48,24 @@ namespace PageTests
             var page = b.Click(Sell(b, "24CS002"), "btnInvDelete", "chkSel", "on");
             Assert.Equal(new[] { "Lab Coat" }, page.Rows("gridInv").Skip(1).Select(r => r[5]));
             Assert.Contains("display:block", page.Attr("div_HeaderLed", "style"));
+        }
+
+        // The search boxes' autocomplete page methods, as the extender calls them.
+        string Suggest(string method, string prefix)
+        {
+            using (var c = new WebClient())
+            {
+                c.Headers[HttpRequestHeader.ContentType] = "application/json; charset=utf-8";
+                return c.UploadString(host.BaseUrl + "/FinanceMod/NewChallanReceiptOther.aspx/" + method, "{\"prefixText\":\"" + prefix + "\",\"count\":10}");
+            }
+        }
+
+        [Fact]
+        public void ItemSearchSuggestsWhatStartsWithTheTypedText()
+        {
+            Assert.Equal("{\"d\":[\"ITM001\",\"ITM002\"]}", Suggest("GetItemCode", ""));
+            Assert.Equal("{\"d\":[\"ITM002\"]}", Suggest("GetItemCode", "ITM002"));
+            Assert.Equal("{\"d\":[\"Lab Coat\"]}", Suggest("GetItemName", "Lab"));
         }
     }
 }
