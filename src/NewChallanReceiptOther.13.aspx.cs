@@ -449,7 +449,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                 if (!File.Exists(studPhotoPath1))
                 {
                     MemoryStream memoryStream = new MemoryStream();
-                    byte[] file = (byte[])dslogo.Tables[0].Rows[0]["logo1"];
+                    byte[] file = dslogo.Tables[0].Rows[0]["logo1"] as byte[] ?? new byte[0];
                     memoryStream.Write(file, 0, file.Length);
                     if (file.Length > 0)
                     {
@@ -458,6 +458,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                         System.Drawing.Image Thumb1 = img.GetThumbnailImage(400, 400, null, System.IntPtr.Zero);
 
                         Thumb1.Save(studPhotoPath1, System.Drawing.Imaging.ImageFormat.Jpeg);
+                        Thumb1.Dispose();
+                        img.Dispose();
                     }
                     memoryStream.Dispose();
                     memoryStream.Close();
@@ -470,7 +472,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                 if (!File.Exists(studPhotoPath1))
                 {
                     MemoryStream memoryStream = new MemoryStream();
-                    byte[] file = (byte[])dslogo.Tables[0].Rows[0]["logo2"];
+                    byte[] file = dslogo.Tables[0].Rows[0]["logo2"] as byte[] ?? new byte[0];
                     memoryStream.Write(file, 0, file.Length);
                     if (file.Length > 0)
                     {
@@ -479,6 +481,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                         System.Drawing.Image Thumb1 = img.GetThumbnailImage(400, 400, null, System.IntPtr.Zero);
 
                         Thumb1.Save(studPhotoPath1, System.Drawing.Imaging.ImageFormat.Jpeg);
+                        Thumb1.Dispose();
+                        img.Dispose();
                     }
                     memoryStream.Dispose();
                     memoryStream.Close();
