@@ -5,6 +5,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data;
+using System.Globalization;
 using System.Data.SqlClient;
 using InsproDataAccess;
 using System.Web.UI.WebControls;
@@ -149,9 +150,9 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
         {
             admissionNo = Convert.ToString(txtadmnoScheme.Text);
         }
-        DateTime schemeDt = Convert.ToDateTime(this.txt_schmdate.Text.Split('/')[1] + "/" + this.txt_schmdate.Text.Split('/')[0] + "/" + this.txt_schmdate.Text.Split('/')[2]);
+        DateTime schemeDt;
 
-        if (validation(applno, degCode, Year, Scheme, Amount, admissionNo))
+        if (DateTime.TryParseExact(this.txt_schmdate.Text.Trim(), "d/M/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out schemeDt) && validation(applno, degCode, Year, Scheme, Amount, admissionNo))
         {
             sucess = admitToRegistration(appID, collegecode, degCode, Scheme, Amount, ref admissionNo, schemeDt);
             if (sucess)
@@ -194,7 +195,6 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                 studMode = "1";
             }
             string applyn_updateQuery = " update applyn set Admission_Status='1',selection_status='1',is_enroll='2',seattype='" + escapeQuotes(studSeatType) + "',AdmitedDate='" + DateTime.Now.ToString("MM/dd/yyyy") + "' where app_no ='" + appNoText + "'";
-            d2.update_method_wo_parameter(applyn_updateQuery, "text");
 
             if (!cbincadmisScheme.Checked)
             {
@@ -214,10 +214,16 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
 
             string regIns = "  if exists(select * from Registration where App_No='" + appNoText + "' and isnull(IsSchemeAdmission,'0')='1')  delete from Registration where App_No='" + appNoText + "' and isnull(IsSchemeAdmission,'0')='1' insert into Registration (App_No,Adm_Date,Roll_Admit,Roll_No,RollNo_Flag,Reg_No,Stud_Name,Batch_Year,degree_code,college_code,CC,DelFlag,Exam_Flag,Current_Semester,mode,IsSchemeAdmission,IsSchemeCode,IsSchemeAmount,SchemeDate)values('" + appNoText + "','" + DateTime.Now.ToString("yyy/MM/dd") + "','" + rolladmit.Replace("'", "''") + "','" + escapeQuotes(studApp) + "','1','" + escapeQuotes(studApp) + "','" + studName.Replace("'", "''") + "','" + escapeQuotes(studBatch) + "','" + escapeQuotes(degCode) + "','" + escapeQuotes(collegecode) + "','0','0','OK','" + escapeQuotes(currSem) + "','" + escapeQuotes(studMode) + "','1','" + escapeQuotes(Scheme) + "','" + Amount + "','" + schemeDt + "')";
             d2.update_method_wo_parameter(regIns, "Text");
+            // the applicant is marked admitted only once the registration is written
+            d2.update_method_wo_parameter(applyn_updateQuery, "text");
             deleteFeeData(appNo);
             sucess = true;
         }
-        catch { }
+        catch
+        {
+            imgdiv2Scheme.Visible = true;
+            lbl_alertScheme.Text = "Not Saved";
+        }
         return sucess;
     }
 
@@ -466,8 +472,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             }
             double Amount = 0;
             double.TryParse(Convert.ToString(txtamountScheme.Text), out Amount);
-            DateTime schemeDt = Convert.ToDateTime(this.txt_schmdate.Text.Split('/')[1] + "/" + this.txt_schmdate.Text.Split('/')[0] + "/" + this.txt_schmdate.Text.Split('/')[2]);
-            if (!string.IsNullOrEmpty(applno) && !string.IsNullOrEmpty(degCode) && !string.IsNullOrEmpty(Year) && !string.IsNullOrEmpty(Scheme) && Amount != 0)
+            DateTime schemeDt;
+            if (DateTime.TryParseExact(this.txt_schmdate.Text.Trim(), "d/M/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out schemeDt) && !string.IsNullOrEmpty(applno) && !string.IsNullOrEmpty(degCode) && !string.IsNullOrEmpty(Year) && !string.IsNullOrEmpty(Scheme) && Amount != 0)
             {
                 string updapplno = "update Registration set IsSchemeAdmission='1',IsSchemeCode='" + escapeQuotes(Scheme) + "',IsSchemeAmount='" + Amount + "',SchemeDate='" + schemeDt + "' where App_No='" + escapeQuotes(appID) + "' and Roll_Admit='" + applno.Replace("'", "''") + "' and college_code='" + escapeQuotes(collegecode) + "'";
                 int updval = d2.update_method_wo_parameter(updapplno, "Text");

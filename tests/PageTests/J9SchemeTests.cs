@@ -23,6 +23,7 @@ namespace PageTests
             Assert.Equal("Kavya Sri", page.Text("lbstudnameScheme"));
             Assert.Equal("Commerce", page.Text("lbstandScheme"));
             string scheme = host.Scalar("select TextCode from textvaltable where TextCriteria = 'Schm' and TextVal = @p0", "Sports Quota Scheme");
+            Assert.Equal("Please Fill The All Field", b.Click(page, "btnadmitScheme", "ddl_reasonScheme", scheme, "txtamountScheme", "5000", "txt_schmdate", "").Text("lbl_alertScheme"));
             page = b.Click(page, "btnadmitScheme", "ddl_reasonScheme", scheme, "txtamountScheme", "5000");
             Assert.Equal("Admitted Successfully. Your Admission No: 26001", page.Text("lbl_alertScheme"));
 
