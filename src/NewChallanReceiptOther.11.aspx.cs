@@ -592,7 +592,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         loadGridStaff();
     }
 
-    [System.Web.Services.WebMethod]
+    [System.Web.Services.WebMethod(EnableSession = true)]
     [System.Web.Script.Services.ScriptMethod]
     public static List<string> GetStaffno(string prefixText)
     {
@@ -611,7 +611,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         }
     }
 
-    [System.Web.Services.WebMethod]
+    [System.Web.Services.WebMethod(EnableSession = true)]
     [System.Web.Script.Services.ScriptMethod]
     public static List<string> GetStaffName(string prefixText)
     {

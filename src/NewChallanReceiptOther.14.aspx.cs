@@ -335,7 +335,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
         hdr.setLabels(columnfield, ref lbl, fields);
     }
 
-    [WebMethod]
+    [WebMethod(EnableSession = true)]
     public static string applicationNo(string applno)
     {
         string admiNo = "1";

@@ -20,8 +20,9 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
 {
     #region variable declaration
 
-    static string collegecodestat = string.Empty;
-    static string usercodestat = string.Empty;
+    // each user's values that the page methods read, kept in that user's session (a static field is shared by all users)
+    static string collegecodestat { get { return Convert.ToString(HttpContext.Current.Session["collegecodestat"]); } set { HttpContext.Current.Session["collegecodestat"] = value; } }
+    static string usercodestat { get { return Convert.ToString(HttpContext.Current.Session["usercodestat"]); } set { HttpContext.Current.Session["usercodestat"] = value; } }
 
     string usercode = string.Empty;
     string collegecode1 = string.Empty;
@@ -33,13 +34,13 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
 
     static ArrayList ItemList = new ArrayList();
     static ArrayList Itemindex = new ArrayList();
-    static int chosedmode = 0;
+    static int chosedmode { get { return Convert.ToInt32(HttpContext.Current.Session["chosedmode"]); } set { HttpContext.Current.Session["chosedmode"] = value; } }
     static int personmode = 0;
     static byte BalanceType = 0;
-    static int ledgerorheader = 0;
-    static int grpHdrLdr = 0;
+    static int ledgerorheader { get { return Convert.ToInt32(HttpContext.Current.Session["ledgerorheader"]); } set { HttpContext.Current.Session["ledgerorheader"] = value; } }
+    static int grpHdrLdr { get { return Convert.ToInt32(HttpContext.Current.Session["grpHdrLdr"]); } set { HttpContext.Current.Session["grpHdrLdr"] = value; } }
     static string vencontcode = "-1";
-    static int isHeaderwise = 0;
+    static int isHeaderwise { get { return Convert.ToInt32(HttpContext.Current.Session["isHeaderwise"]); } set { HttpContext.Current.Session["isHeaderwise"] = value; } }
 
     string selectQuery = "";
 
@@ -57,7 +58,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
     DataSet ds = new DataSet();
     DataSet ds1 = new DataSet();
 
-    static string srchSelHead = string.Empty;
+    static string srchSelHead { get { return Convert.ToString(HttpContext.Current.Session["srchSelHead"]); } set { HttpContext.Current.Session["srchSelHead"] = value; } }
 
     string accidRecpt = string.Empty;
     bool fromScript = true;
@@ -67,8 +68,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
     string linkName = string.Empty;
 
     string schemeadmission = string.Empty;
-    static string clgcodeScheme = string.Empty;
-    static string btyrScheme = string.Empty;
+    static string clgcodeScheme { get { return Convert.ToString(HttpContext.Current.Session["clgcodeScheme"]); } set { HttpContext.Current.Session["clgcodeScheme"] = value; } }
+    static string btyrScheme { get { return Convert.ToString(HttpContext.Current.Session["btyrScheme"]); } set { HttpContext.Current.Session["btyrScheme"] = value; } }
     string collegecode1Scheme = string.Empty;
     ReuasableMethods reuse = new ReuasableMethods();
     #endregion

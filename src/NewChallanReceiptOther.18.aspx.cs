@@ -468,35 +468,35 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
 
     #region page methods
 
-    [System.Web.Services.WebMethod]
+    [System.Web.Services.WebMethod(EnableSession = true)]
     [System.Web.Script.Services.ScriptMethod]
     public static List<string> GetVendorno(string prefixText)
     {
         return getNameList(" select top 100 VendorCode+'-'+VendorName+'-'+convert(varchar(20),VendorPK) from co_vendormaster where VendorType<>-5 and VendorCode like @prefix order by VendorCode asc", prefixText);
     }
 
-    [System.Web.Services.WebMethod]
+    [System.Web.Services.WebMethod(EnableSession = true)]
     [System.Web.Script.Services.ScriptMethod]
     public static List<string> GetVendorName(string prefixText)
     {
         return getNameList(" select top 100 VendorName+'-'+VendorCode+'-'+convert(varchar(20),VendorPK) from co_vendormaster where VendorType<>-5 and VendorName like @prefix order by VendorName asc", prefixText);
     }
 
-    [System.Web.Services.WebMethod]
+    [System.Web.Services.WebMethod(EnableSession = true)]
     [System.Web.Script.Services.ScriptMethod]
     public static List<string> GetVendorno1(string prefixText)
     {
         return getNameList(" select top 100 VendorCode from co_vendormaster where VendorType<>-5 and VendorCode like @prefix order by VendorCode asc", prefixText);
     }
 
-    [System.Web.Services.WebMethod]
+    [System.Web.Services.WebMethod(EnableSession = true)]
     [System.Web.Script.Services.ScriptMethod]
     public static List<string> GetVendorName1(string prefixText)
     {
         return getNameList(" select top 100 VendorName from co_vendormaster where VendorType<>-5 and VendorName like @prefix order by VendorName asc", prefixText);
     }
 
-    [System.Web.Services.WebMethod]
+    [System.Web.Services.WebMethod(EnableSession = true)]
     [System.Web.Script.Services.ScriptMethod]
     public static List<string> GetOthername(string prefixText)
     {

@@ -421,7 +421,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
 
     #region page methods
 
-    [System.Web.Services.WebMethod]
+    [System.Web.Services.WebMethod(EnableSession = true)]
     [System.Web.Script.Services.ScriptMethod]
     public static List<string> Getrno(string prefixText)
     {
@@ -436,21 +436,21 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         return getNameList(query, prefixText);
     }
 
-    [System.Web.Services.WebMethod]
+    [System.Web.Services.WebMethod(EnableSession = true)]
     [System.Web.Script.Services.ScriptMethod]
     public static List<string> GetName(string prefixText)
     {
         return getNameList(" select top 100 r.Stud_Name+'-'+convert(varchar(10),r.Batch_Year)+'-'+c.Course_Name+'-'+dt.Dept_Name+'-'+r.Roll_No from Registration r,Degree d,Department dt,Course c where r.degree_code=d.Degree_Code and d.Dept_Code=dt.Dept_Code and d.Course_Id=c.Course_Id and r.college_code=@collegecode and r.Stud_Name like @prefix order by r.Stud_Name", prefixText);
     }
 
-    [System.Web.Services.WebMethod]
+    [System.Web.Services.WebMethod(EnableSession = true)]
     [System.Web.Script.Services.ScriptMethod]
     public static List<string> GetMblno(string prefixText)
     {
         return getNameList(" select top 100 a.parentF_Mobile+'-'+" + studentNoColumn() + " from applyn a" + (chosedmode == 3 ? " where" : ",Registration r where a.app_no=r.App_No and") + " a.college_code=@collegecode and a.parentF_Mobile like @prefix order by a.parentF_Mobile", prefixText);
     }
 
-    [System.Web.Services.WebMethod]
+    [System.Web.Services.WebMethod(EnableSession = true)]
     [System.Web.Script.Services.ScriptMethod]
     public static List<string> GetLegerName(string prefixText)
     {

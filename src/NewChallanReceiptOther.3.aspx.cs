@@ -450,7 +450,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
 
     #region Auto textBox
 
-    [System.Web.Services.WebMethod]
+    [System.Web.Services.WebMethod(EnableSession = true)]
     [System.Web.Script.Services.ScriptMethod]
     public static List<string> GetGrpHeader(string prefixText)
     {

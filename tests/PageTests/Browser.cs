@@ -59,7 +59,10 @@ namespace PageTests
             if (value != null) fields.Insert(at < 0 ? fields.Count : at, new KeyValuePair<string, string>(name, value));
         }
 
-        Page Send(string method, Uri url, string body)
+        // Calls a page method (JSON in and out) as the page's script does; returns the response body.
+        public string Call(string method, string json) { return Send("POST", new Uri(new Uri(baseUrl), "/FinanceMod/NewChallanReceiptOther.aspx/" + method), json, "application/json; charset=utf-8").Html; }
+
+        Page Send(string method, Uri url, string body, string type = "application/x-www-form-urlencoded")
         {
             for (int hop = 0; ; hop++)
             {
@@ -71,7 +74,7 @@ namespace PageTests
                 if (body != null)
                 {
                     byte[] data = Encoding.UTF8.GetBytes(body);
-                    req.ContentType = "application/x-www-form-urlencoded";
+                    req.ContentType = type;
                     using (var s = req.GetRequestStream()) s.Write(data, 0, data.Length);
                 }
                 HttpWebResponse res;

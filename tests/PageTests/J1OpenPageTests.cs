@@ -17,7 +17,8 @@ namespace PageTests
         [Fact]
         public void SignedInPageShowsWhatTheSeedSays()
         {
-            var page = host.NewBrowser().Get("/");
+            var b = host.NewBrowser();
+            var page = b.Get("/");
             Assert.Equal(200, page.Status);
             Assert.EndsWith("/FinanceMod/NewChallanReceiptOther.aspx", page.Url);
 
@@ -43,6 +44,11 @@ namespace PageTests
             var cards = Seeded("select TextVal from textvaltable where TextCriteria = 'cardT' order by TextCode");
             Assert.Equal(new[] { "Select" }.Concat(cards).Concat(new[] { "Others" }), page.Items("ddlCardType"));
             Assert.Equal("0", page.Text("lblcollect"));
+
+            // another user's header selection mode (Ledger) leaves this user's header search (Header) as it is
+            var other = host.NewBrowser();
+            other.PostBack(other.PostBack(other.Get("/"), "cb_selcthd", "cb_selcthd", "on"), "rbl_headerselect", "rbl_headerselect", "Ledger");
+            Assert.Equal("{\"d\":[\"Tuition Fees\"]}", b.Call("GetGrpHeader", "{\"prefixText\":\"T\"}"));
         }
     }
 }

@@ -22,6 +22,9 @@ namespace PageTests
             page = b.PostBack(page, "txtapplScheme", "txtapplScheme", "APP1004");
             Assert.Equal("Kavya Sri", page.Text("lbstudnameScheme"));
             Assert.Equal("Commerce", page.Text("lbstandScheme"));
+            var other = host.NewBrowser();
+            other.Click(other.Get("/"), "btnclearScheme");
+            Assert.Equal("{\"d\":\"0\"}", b.Call("applicationNo", "{\"applno\":\"26\"}"));
             string scheme = host.Scalar("select TextCode from textvaltable where TextCriteria = 'Schm' and TextVal = @p0", "Sports Quota Scheme");
             page = b.Click(page, "btnadmitScheme", "ddl_reasonScheme", scheme, "txtamountScheme", "5000");
             Assert.Equal("Admitted Successfully. Your Admission No: 26001", page.Text("lbl_alertScheme"));
