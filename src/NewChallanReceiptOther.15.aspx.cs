@@ -418,7 +418,9 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
         string d = Convert.ToString(txt_date.Text);
         string finyear = d2.getCurrentFinanceYear(usercode, collegecode1);
 
-        DateTime mdate = Convert.ToDateTime((d.Split('/')[1]) + '/' + (d.Split('/')[0]) + '/' + (d.Split('/')[2]));
+        DateTime mdate;
+        if (!DateTime.TryParseExact(d, "d/M/yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out mdate))
+            return;
         string sql = "select sum(debit) as debit from FT_FinDailyTransaction f,fm_headermaster h where f.headerfk=h.headerpk and hd_miscellaneous='1' and Transdate='" + mdate + "' and isnull(iscanceled,'0')<>'1'  and f.finyearfk='" + finyear + "'  ";
 
         if (UserbasedRights())

@@ -49,6 +49,7 @@ namespace PageTests
             var other = host.NewBrowser();
             other.PostBack(other.PostBack(other.Get("/"), "cb_selcthd", "cb_selcthd", "on"), "rbl_headerselect", "rbl_headerselect", "Ledger");
             Assert.Equal("{\"d\":[\"Tuition Fees\"]}", b.Call("GetGrpHeader", "{\"prefixText\":\"T\"}"));
+            Assert.Equal(200, b.PostBack(page, "txt_date", "txt_date", "").Status);
         }
     }
 }
