@@ -614,9 +614,9 @@ namespace ASP
             ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
             ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
             ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender14";
-            // Digits only. A decimal point cannot be typed, so an amount such as 12.50 cannot be
-            // entered here by keyboard.
-            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers;
+            // Digits and a decimal point, so an amount such as 12.50 can be entered.
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers;
+            @__ctrl.ValidChars = ".";
             ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtfine";
             return @__ctrl;
         }

@@ -432,8 +432,8 @@ namespace ASP {
         }
         
         /// <summary>
-        /// Numbers alone lets only digits through. A decimal point or minus sign cannot be typed
-        /// into Txt_amt, even though the placeholder shows 0.00.
+        /// Numbers plus Custom with ValidChars "." lets digits and a decimal point through, for
+        /// amounts such as the placeholder's 0.00; a minus sign cannot be typed into Txt_amt.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -450,7 +450,8 @@ namespace ASP {
             @__ctrl.ID = "FilteredTextBoxExtender15";
             // This ID must stay equal to Txt_amt's ID, or the filter attaches to nothing.
             @__ctrl.TargetControlID = "Txt_amt";
-            @__ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Numbers;
+            @__ctrl.FilterType = global::AjaxControlToolkit.FilterTypes.Custom | global::AjaxControlToolkit.FilterTypes.Numbers;
+            @__ctrl.ValidChars = ".";
             return @__ctrl;
         }
         

@@ -35,6 +35,7 @@ namespace PageTests
             var page = Student(browser, "24CS001", "Tuition Fee", out row);
             string receiptNo = page.Value("txt_rcptno");
             int number = int.Parse(receiptNo.Substring(4));
+            Assert.Contains("ACT.filter(\"" + page.Attr("Txt_amt", "id") + "\",\"0123456789.\")", page.Html);
 
             page = Pay(browser, page, row, "4000");
 
