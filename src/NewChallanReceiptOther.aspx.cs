@@ -109,7 +109,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             txt_rollno.Text = ("");
             txt_rollno_Changed(sender, e);
             txtroll_staff.Text = ("");
-            txtroll_vendor_Changed(sender, e);
+            txtroll_staff_Changed(sender, e);
             txtroll_vendor.Text = ("");
             txtname_vendor.Text = ("");
             txtroll_vendor_Changed(sender, e);
