@@ -36,6 +36,7 @@ namespace PageTests
             var page = Student(browser, "24CS001", "Tuition Fee", out row);
             string receiptNo = page.Value("txt_rcptno");
             int number = int.Parse(receiptNo.Substring(4));
+            Assert.Contains("ACT.filter(\"" + page.Attr("Txt_amt", "id") + "\",\"0123456789.\")", page.Html);
 
             // a college without a left logo still gets its right logo on the receipt
             host.Query("update collinfo set logo1 = null");
