@@ -50,22 +50,13 @@ namespace PageTests
             Assert.Contains("display:block", page.Attr("div_HeaderLed", "style"));
         }
 
-        // The search boxes' autocomplete page methods, as the extender calls them.
-        string Suggest(string method, string prefix)
-        {
-            using (var c = new WebClient())
-            {
-                c.Headers[HttpRequestHeader.ContentType] = "application/json; charset=utf-8";
-                return c.UploadString(host.BaseUrl + "/FinanceMod/NewChallanReceiptOther.aspx/" + method, "{\"prefixText\":\"" + prefix + "\",\"count\":10}");
-            }
-        }
-
         [Fact]
         public void ItemSearchSuggestsWhatStartsWithTheTypedText()
         {
-            Assert.Equal("{\"d\":[\"ITM001\",\"ITM002\"]}", Suggest("GetItemCode", ""));
-            Assert.Equal("{\"d\":[\"ITM002\"]}", Suggest("GetItemCode", "ITM002"));
-            Assert.Equal("{\"d\":[\"Lab Coat\"]}", Suggest("GetItemName", "Lab"));
+            var b = host.NewBrowser();
+            Assert.Equal("{\"d\":[\"ITM001\",\"ITM002\"]}", b.Call("GetItemCode", "{\"prefixText\":\"\",\"count\":10}"));
+            Assert.Equal("{\"d\":[\"ITM002\"]}", b.Call("GetItemCode", "{\"prefixText\":\"ITM002\",\"count\":10}"));
+            Assert.Equal("{\"d\":[\"Lab Coat\"]}", b.Call("GetItemName", "{\"prefixText\":\"Lab\",\"count\":10}"));
         }
     }
 }
