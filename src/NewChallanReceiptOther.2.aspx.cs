@@ -164,10 +164,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                "  and l.LedgerMode=0 and MemType=1  " +
                " and ChlGroupHeader in('" + headeri + "') and T.TextCode in('" + app + "') ";
 
-                    if (rdo_receipt.Checked)
-                    {
-                        selquery += " AND A.App_No = " + degano + " ";
-                    }
+                    selquery += " AND A.App_No = " + degano + " ";
                     if (lbltype.Text != "")
                         selquery += "  and Stream ='" + lbltype.Text.Trim() + "' ";
                 }

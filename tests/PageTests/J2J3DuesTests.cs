@@ -113,6 +113,15 @@ namespace PageTests
         }
 
         [Fact]
+        public void ChallanGroupHeadersListOnlyTheStudentsDues()
+        {
+            var b = host.NewBrowser();
+            var page = b.PostBack(b.Get("/"), "ctl00$MainContent$rdo_challan", "ctl00$MainContent$same", "rdo_challan");
+            page = b.PostBack(b.PostBack(page, "txt_rollno", "txt_rollno", "24CS001"), "cb_selcthd", "cb_selcthd", "on");
+            Assert.Equal(Arun, Dues(b.PostBack(page, "rbl_headerselect", "rbl_headerselect", "Group Header")));
+        }
+
+        [Fact]
         public void AddFeePopupAllotsTheLedgerAndListsItInTheDues()
         {
             var b = host.NewBrowser();
