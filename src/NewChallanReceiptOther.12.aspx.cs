@@ -137,7 +137,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                         {
                             selectedFilter = "";
                             selectedFilter = GetSelectedItemsValueAsString(cbl_grpheader);
-                            qy = " SELECT A.HeaderFK,HeaderName,A.LedgerFK,Priority,LedgerName,isnull(FeeAmount,0) as FeeAmount,isnull(DeductAmout,0)   as DeductAmount ,isnull(TotalAmount,0) as TotalAmount,isnull(ChlTaken,0) as ChlTakAmt,isnull(PaidAmount,0) as PaidAmount,isnull(TotalAmount,0)-isnull(PaidAmount,0)  as BalAmount,ChlGroupHeader FROM FT_FeeAllot A,FM_HeaderMaster H,FS_ChlGroupHeaderSettings S, FM_LedgerMaster L WHERE A.HeaderFK = H.HeaderPK and a.headerfk = s.headerfk and l.headerfk = s.headerfk  AND A.LedgerFK = L.LedgerPK AND H.HeaderPK = L.HeaderFK and h.headerpk = s.headerfk  and l.LedgerMode=0 and MemType=4   and ChlGroupHeader in('" + selectedFilter + "') ";
+                            qy = " SELECT distinct A.HeaderFK,HeaderName,A.LedgerFK,Priority,LedgerName,isnull(FeeAmount,0) as FeeAmount,isnull(DeductAmout,0)   as DeductAmount ,isnull(TotalAmount,0) as TotalAmount,isnull(ChlTaken,0) as ChlTakAmt,isnull(PaidAmount,0) as PaidAmount,isnull(TotalAmount,0)-isnull(PaidAmount,0)  as BalAmount,ChlGroupHeader FROM FT_FeeAllot A,FM_HeaderMaster H,FS_ChlGroupHeaderSettings S, FM_LedgerMaster L WHERE A.HeaderFK = H.HeaderPK and a.headerfk = s.headerfk and l.headerfk = s.headerfk  AND A.LedgerFK = L.LedgerPK AND H.HeaderPK = L.HeaderFK and h.headerpk = s.headerfk  and l.LedgerMode=0 and MemType=4   and ChlGroupHeader in('" + selectedFilter + "') ";
                             qy = qy + " AND A.App_No = " + appPK + " ";
                             if (lbltype.Text != "")
                             {
@@ -152,8 +152,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                         }
                         else
                         {
-                            qy = qy + "  and A.LedgerFK  in (" + selectedFilter + ")  ";
-                            astt = astt + "  and LedgerFK in (" + selectedFilter + ")";
+                            qy = qy.Replace("h.headerpk in('", "fm_ledgermaster.LedgerpK in('").Replace("f.HeaderFK in ('", "f.LedgerFK in ('");
+                            astt = astt + "  and LedgerFK in ('" + selectedFilter + "')";
                         }
                     }
                     ShowBalOnly();

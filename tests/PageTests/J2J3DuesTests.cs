@@ -122,6 +122,20 @@ namespace PageTests
         }
 
         [Fact]
+        public void OtherPayersDuesNarrowByLedgerAndGroupHeader()
+        {
+            var b = host.NewBrowser();
+            var page = b.PostBack(b.PostBack(b.Get("/"), "ctl00$MainContent$rbl_rollnoNew$3", "rbl_rollnoNew", "Others"), "txtroll_other", "txtroll_other", "Ravi");
+            page = b.Click(b.Click(page, "btnGO_other", "txt_otherMobile", "9000011111"), "btn_ledgesearch");
+            page = b.Click(page, "btn_ledgersave", page.Name(page.GridRow("lbl_legerpop", "Mess Fee") + "$txt_NewLedger"), "2500");
+            page = b.PostBack(b.PostBack(page, "cb_selcthd", "cb_selcthd", "on"), "rbl_headerselect", "rbl_headerselect", "Ledger");
+            string first = page.Name("cbl_grpheader$0");
+            Assert.Contains("|Mess Fee|2500|0|2500", Dues(b.PostBack(page, first, first, null)));
+            page = b.PostBack(page, "rbl_headerselect", "rbl_headerselect", "Group Header");
+            Assert.Equal(new[] { "|Mess Fee|2500|0|2500" }, Dues(b.PostBack(page, first, first, null)));
+        }
+
+        [Fact]
         public void AddFeePopupAllotsTheLedgerAndListsItInTheDues()
         {
             var b = host.NewBrowser();
