@@ -511,7 +511,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
 
         if ((number / 100000) > 0)
         {
-            words += ConvertNumbertoWords(number / 100000) + " Lakhs";
+            words += ConvertNumbertoWords(number / 100000) + " Lakhs ";
             number %= 100000;
 
         }
@@ -655,6 +655,9 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                 SolidBrush whiteBrush = new SolidBrush(Color.White);
                 g.FillRectangle(whiteBrush, 0, 0, obm.Width, obm.Height);
                 g.DrawString("*" + barCode + "*", f, blackBrush, pf);
+                f.Dispose();
+                blackBrush.Dispose();
+                whiteBrush.Dispose();
 
             }
 

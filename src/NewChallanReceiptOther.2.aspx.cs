@@ -317,14 +317,14 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                                             newbal1 = NetBala_Sch;
                                             remainbal = remainbal - newbal1;
                                             NetBala_Sch = 0;
-                                            dr["Scholar"] = newbal1;
+                                            dr2["Scholar"] = newbal1;
                                         }
                                         else
                                         {
                                             newbal1 = allotamt - (paidamount + newbal);
                                             NetBala_Sch = NetBala_Sch - newbal1;
                                             remainbal = remainbal - newbal1;
-                                            dr["Scholar"] = newbal1;
+                                            dr2["Scholar"] = newbal1;
                                         }
                                         double newbal2 = 0;
                                         if (allotamt >= (paidamount + newbal + newbal1 + caution_conti))
@@ -332,14 +332,14 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                                             newbal2 = caution_conti;
                                             remainbal = remainbal - newbal2;
                                             caution_conti = 0;
-                                            dr["CautionDep"] = newbal2;
+                                            dr2["CautionDep"] = newbal2;
                                         }
                                         else
                                         {
                                             newbal2 = allotamt - (paidamount + newbal + newbal1);
                                             caution_conti = caution_conti - newbal2;
                                             remainbal = remainbal - newbal2;
-                                            dr["CautionDep"] = newbal2;
+                                            dr2["CautionDep"] = newbal2;
                                         }
                                         dr2["BalAmt"] = remainbal;
                                         dr2["TextVal"] = Convert.ToString(FinePaidDegree.Tables[0].Rows[i]["TextVal"]);
@@ -622,9 +622,9 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                                 string txtfine = string.Empty;
                                 codeval = Convert.ToString(pair.Key + "$" + pair.Value);
                                 ReUser_Amt = pair.Value;
-                                if (dictAllanceReuser.ContainsKey(pair.Key))
+                                if (FineGetTextCode.ContainsKey(pair.Key))
                                 {
-                                    txtfine = Convert.ToString(dictAllanceReuser[pair.Key]);
+                                    txtfine = Convert.ToString(FineGetTextCode[pair.Key]);
                                 }
                                 DataRow dr = SelStudents.NewRow();
                                 dr["Header_ID"] = reuserheadercode;
@@ -719,6 +719,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             btn_print.Visible = false;
             Session["appNo"] = "";
             divgrid.Visible = false;
+            imgAlert.Attributes.Add("Style", "height: 100em; z-index: 100000; width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top:0;left: 0px; display:block;");
+            lbl_alert.Text = "No Records Found";
         }
     }
 }
