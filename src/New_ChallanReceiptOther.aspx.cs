@@ -629,6 +629,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             }
             else
             {
+                headerSlecetionChanged();
                 cb_selectHeadAll.Visible = false;
                 cb_selectHeadAll.Checked = false;
                 div_grphdr.Visible = false;

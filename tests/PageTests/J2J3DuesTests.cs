@@ -110,6 +110,8 @@ namespace PageTests
             page = b.PostBack(page, tuition, tuition, null);
             Assert.Equal(new[] { "5 Semester|Hostel Rent|12000|0|12000" }, Dues(page));
             Assert.Equal("Header(3)", page.Value("txt_grpheader"));
+            // unticking the header selection lists every due again
+            Assert.Equal(Arun, Dues(b.PostBack(page, "cb_selcthd", "cb_selcthd", null)));
         }
 
         [Fact]

@@ -52,6 +52,15 @@ namespace PageTests
         }
 
         [Fact]
+        public void StaffDuesByGroupHeaderListEachLedgerOnce()
+        {
+            var b = host.NewBrowser();
+            var page = b.PostBack(b.PostBack(Payer(b, "Staff"), "cb_selcthd", "cb_selcthd", "on"), "rbl_headerselect", "rbl_headerselect", "Group Header");
+            page = b.PostBack(page, "txtroll_staff", "txtroll_staff", "STF001");
+            Assert.Equal(1, page.Rows("grid_Details").Count(r => r.Any(c => c.Contains("Hostel Rent"))));
+        }
+
+        [Fact]
         public void J7VendorFoundByNamePaysALedger()
         {
             var b = host.NewBrowser();
