@@ -276,13 +276,15 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
         foreach (GridViewRow gr in gridMultimode.Rows)
         {
             TextBox txt_amount = (TextBox)gr.FindControl("txt_mdAmtpop");
-            if (txt_amount.Text != "" && Convert.ToDouble(txt_amount.Text) > 0)
+            double amount = 0;
+            if (double.TryParse(txt_amount.Text, out amount) && amount > 0)
             {
-                Total = Total + Convert.ToDouble(txt_amount.Text);
+                Total = Total + amount;
             }
         }
 
-        if (Convert.ToDouble(Txt_amt.Text) == Total)
+        double totalAmt = 0;
+        if (double.TryParse(Txt_amt.Text, out totalAmt) && Math.Round(totalAmt, 2) == Math.Round(Total, 2))
         {
             divRecptRpt.Attributes.Add("Style", "display:none;");
             imgAlert.Attributes.Add("Style", " display:none;");

@@ -51,6 +51,25 @@ namespace PageTests
             Assert.Equal((number + 1).ToString(), host.Scalar("select RcptStNo from FM_FinCodeSettings"));
         }
 
+        // Multi-mode: the split rows must add up to the amount (paise included) before the confirm shows.
+        [Fact]
+        public void MultiModeSplitInPaiseIsChecked()
+        {
+            var browser = host.NewBrowser();
+            string row;
+            var page = Student(browser, "24CS001", "Tuition Fee", out row);
+            string receiptNo = page.Value("txt_rcptno");
+            page = browser.Click(page, "btn_save", "chk_rcptMulmode", "on", page.Name(row + "$cb_selectLedger"), "on", page.Name(row + "$txt_tobepaid_amt"), "1000.10", "Txt_amt", "1000.10");
+            foreach (string amount in new[] { "100.05", "900.05" })
+                page = browser.Click(page, "btnAddNewRow", "txt_mdAddAmtpop", amount);
+            Assert.Equal("Please Provide Valid Amount", browser.Click(page, "btnyesrcpt", "Txt_amt", "").Text("lbl_alert"));
+
+            page = browser.Click(page, "btnyesrcpt");
+            Assert.True(page.Has("Div4"));
+            browser.Click(page, "Button1");
+            Assert.Equal("100.05;900.05", host.Scalar("select group_concat(Debit, ';') from FT_FinDailyTransaction where TransCode = @p0", receiptNo));
+        }
+
         [Fact]
         public void ChequeNeedsItsNumberAndIsSavedWithBankAndNumber()
         {
