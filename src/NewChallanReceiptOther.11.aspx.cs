@@ -547,7 +547,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
             {
                 try
                 {
-                    regno = regno.Split('-')[1];
+                    regno = regno.Split('-')[Math.Max(1, regno.Split('-').Length - 1)];
                 }
                 catch
                 {

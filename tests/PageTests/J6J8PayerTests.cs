@@ -40,6 +40,16 @@ namespace PageTests
         }
 
         [Fact]
+        public void J6StaffWithAHyphenInTheNameIsFoundByName()
+        {
+            var b = host.NewBrowser();
+            var page = Payer(b, "Staff");
+            host.Query("update staffmaster set staff_name = 'Meena-Raj' where staff_code = 'STF002'");
+            page = b.PostBack(page, "txtname_staff", "txtname_staff", "Meena-Raj-STF002");
+            Assert.Equal("STF002|Meena-Raj|Administration", page.Value("txtroll_staff") + "|" + page.Value("txtname_staff") + "|" + page.Value("txtDept_staff"));
+        }
+
+        [Fact]
         public void J7VendorFoundByNamePaysALedger()
         {
             var b = host.NewBrowser();
