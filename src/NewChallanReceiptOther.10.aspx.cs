@@ -34,7 +34,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
                 int val = d2.update_method_wo_parameter(str, "Text");
                 if (val > 0)
                 {
-                    string executp = d2.GetFunction("select ExcessDetPK from FT_ExcessDet where App_No ='" + sqlAppno + "' and ExcessType ='1'  and Ex_JournalEntry='1'");
+                    string executp = d2.GetFunction("select ExcessDetPK from FT_ExcessDet where App_No ='" + sqlAppno + "' and ExcessType ='1'  and FeeCategory='" + sqlFeecat + "'  and Ex_JournalEntry='1'");
                     if (executp != "0")
                     {
                         string sqlExecutp = escapeQuote(executp);
