@@ -226,6 +226,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         }
         catch
         {
+            flag = false;
         }
         return flag;
     }

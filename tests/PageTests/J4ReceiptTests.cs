@@ -49,6 +49,10 @@ namespace PageTests
             Assert.Equal("11000", page.Value(row + "_txt_bal_amt"));
             Assert.Equal("RCPT" + (number + 1).ToString("0000"), page.Value("txt_rcptno"));
             Assert.Equal((number + 1).ToString(), host.Scalar("select RcptStNo from FM_FinCodeSettings"));
+
+            // a line whose allotment can't be moved on is not shown as saved
+            host.Query("update FT_FeeAllot set BalAmount = null where App_No = 1001 and LedgerFK = 2");
+            Assert.Equal("Not Saved", Pay(browser, page, page.GridRow("lbl_feetype", "Lab Fee"), "500").Text("lbl_alert"));
         }
 
         // Multi-mode: the split rows must add up to the amount (paise included) before the confirm shows.
@@ -57,7 +61,7 @@ namespace PageTests
         {
             var browser = host.NewBrowser();
             string row;
-            var page = Student(browser, "24CS001", "Tuition Fee", out row);
+            var page = Student(browser, "25CM001", "Tuition Fee", out row);
             string receiptNo = page.Value("txt_rcptno");
             page = browser.Click(page, "btn_save", "chk_rcptMulmode", "on", page.Name(row + "$cb_selectLedger"), "on", page.Name(row + "$txt_tobepaid_amt"), "1000.10", "Txt_amt", "1000.10");
             foreach (string amount in new[] { "100.05", "900.05" })
