@@ -109,6 +109,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         }
         catch
         {
+            savevalue = false;
         }
         return savevalue;
     }

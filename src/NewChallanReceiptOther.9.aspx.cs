@@ -370,7 +370,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
         }
         catch
         {
-
+            sucess = false;
         }
         return sucess;
     }
