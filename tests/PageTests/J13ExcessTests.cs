@@ -28,16 +28,12 @@ namespace PageTests
             Assert.Equal("3000", host.Scalar("select cast(amount as int) from ft_excessReceiptdet where app_no = 1002 and receiptno = 'RCPT0003'"));
             Assert.Equal("25000", host.Scalar("select cast(BalAmount as int) from FT_FeeAllot where App_No = 1002 and LedgerFK = 1"));
             Assert.Equal("25000", page.Value("grid_Details_ctl02_txt_bal_amt"));
-        }
 
-        [Fact]
-        public void AdvanceOfAnotherTermGoesToThatTermsExcess()
-        {
-            var b = host.NewBrowser();
-            var page = b.PostBack(b.Get("/"), "txt_rollno", "txt_rollno", "24CS001");
+            // advances in two terms: each ledger share goes to its own term's excess
+            page = b.PostBack(b.Get("/"), "txt_rollno", "txt_rollno", "24CS001");
             foreach (string ledger in new[] { "Library Fee", "Lab Fee" })
             {
-                string row = "ctl00$MainContent$grid_Details$" + page.GridRow("lbl_feetype", ledger) + "$";
+                row = "ctl00$MainContent$grid_Details$" + page.GridRow("lbl_feetype", ledger) + "$";
                 page = b.Click(b.Click(page, "btn_save", "cbAdvance", "on", row + "cb_selectLedger", "on", row + "txt_tobepaid_amt", "100", "Txt_amt", "100"), "Button1");
             }
             Assert.Equal("5:2;4:3", host.Scalar("select group_concat(x, ';') from (select d.FeeCategory || ':' || l.LedgerFK as x from FT_ExcessLedgerDet l join FT_ExcessDet d on d.ExcessDetPK = l.ExcessDetFK where d.App_No = 1001 order by l.LedgerFK)"));
