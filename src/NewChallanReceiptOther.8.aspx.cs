@@ -182,7 +182,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
 
     protected void imagebtnpopHistclose_Click(object sender, EventArgs e)
     {
-        div_History.Attributes.Add("onClientClick", "hideDiv()");
+        div_History.Attributes.Add("Style", "display:none;");
     }
 
     protected void btn_sureyes_Click(object sender, EventArgs e)
@@ -446,7 +446,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
         {
             if (txt_mdAddAmtpop.Text != "0" && txt_mdAddAmtpop.Text.Trim() != "" && txt_mdAddAmtpop.Text.Trim() != "0.00")
             {
-                double curAmt = Convert.ToDouble(txt_mdAddAmtpop.Text);
+                double curAmt = 0;
+                double.TryParse(txt_mdAddAmtpop.Text, out curAmt);
                 if (curAmt > 0)
                 {
                     DataTable data = new DataTable();
