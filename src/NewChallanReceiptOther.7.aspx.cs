@@ -433,6 +433,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         catch (Exception ex)
         {
             dataAccess.sendErrorMail(ex, collegecode1, "ChallanReceipt");
+            imgAlert.Attributes.Add("Style", "height: 100em; z-index: 100000; width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top:0;left: 0px; display:block;");
+            lbl_alert.Text = "Not Saved";
         }
     }
 }
