@@ -226,6 +226,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         }
         catch
         {
+            flag = false;
         }
         return flag;
     }
@@ -547,7 +548,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
             {
                 try
                 {
-                    regno = regno.Split('-')[1];
+                    regno = regno.Split('-')[Math.Max(1, regno.Split('-').Length - 1)];
                 }
                 catch
                 {
