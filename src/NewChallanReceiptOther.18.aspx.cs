@@ -36,7 +36,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         long vendorPK = 0;
         try
         {
-            long.TryParse(txtname_vendor.Text.Trim().Split('-')[2], out vendorPK);
+            long.TryParse(txtname_vendor.Text.Trim().Split('-')[Math.Max(2, txtname_vendor.Text.Trim().Split('-').Length - 1)], out vendorPK);
         }
         catch
         {
@@ -201,7 +201,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         string regno = Convert.ToString(txtname_vendor.Text.Trim());
         try
         {
-            regno = regno.Split('-')[1];
+            regno = regno.Split('-')[Math.Max(1, regno.Split('-').Length - 2)];
         }
         catch
         {

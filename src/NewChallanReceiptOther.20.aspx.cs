@@ -174,7 +174,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         createLogo(collegecode1);
         string[] payer = rbl_rollnoNew.SelectedIndex == 0 ? new string[] { txt_name.Text, "Roll No : " + txt_rollno.Text, txt_dept.Text }
             : rbl_rollnoNew.SelectedIndex == 1 ? new string[] { txtname_staff.Text, "Staff Code : " + txtroll_staff.Text, txtDept_staff.Text }
-            : rbl_rollnoNew.SelectedIndex == 2 ? new string[] { txtname_vendor.Text.Split('-')[0], "Vendor : " + txtroll_vendor.Text.Split('-')[0], txtDept_vendor.Text }
+            : rbl_rollnoNew.SelectedIndex == 2 ? new string[] { System.Text.RegularExpressions.Regex.Replace(txtname_vendor.Text, "-[^-]*-[^-]*$", ""), "Vendor : " + txtroll_vendor.Text.Split('-')[0], txtDept_vendor.Text }
             : new string[] { txtroll_other.Text, "Mobile : " + txt_otherMobile.Text, txtname_other.Text };
         return format.challanHtml(Convert.ToString(ddl_college.SelectedItem), ResolveUrl("~/FinanceLogo/Left_Logo" + collegecode1 + ".jpeg"), ResolveUrl("~/FinanceLogo/Right_Logo" + collegecode1 + ".jpeg"), title, number, txt_date.Text, payer, lines, total, DecimalToWords(Convert.ToDecimal(total)), footer);
     }

@@ -214,7 +214,7 @@ protected void btnpopLedgersave_Click(object sender, EventArgs e)
             string EnrollmentNo = txtname_vendor.Text.Trim();
             try
             {
-                EnrollmentNo = EnrollmentNo.Split('-')[2].Replace("'", "''");
+                EnrollmentNo = EnrollmentNo.Split('-')[Math.Max(2, EnrollmentNo.Split('-').Length - 1)].Replace("'", "''");
             }
             catch
             {

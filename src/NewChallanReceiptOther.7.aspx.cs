@@ -240,7 +240,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
 
                     try
                     {
-                        userrnoNew = userrnoNew.Split('-')[2];
+                        userrnoNew = userrnoNew.Split('-')[Math.Max(2, userrnoNew.Split('-').Length - 1)];
                     }
                     catch
                     {

@@ -83,7 +83,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             {
                 try
                 {
-                    appno = txtroll_vendor.Text.Trim().Split('-')[2].Replace("'", "''");
+                    appno = txtroll_vendor.Text.Trim().Split('-')[Math.Max(2, txtroll_vendor.Text.Trim().Split('-').Length - 1)].Replace("'", "''");
                 }
                 catch
                 {

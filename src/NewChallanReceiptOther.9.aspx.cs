@@ -229,7 +229,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                 rollno = txtname_vendor.Text.Trim();
                 try
                 {
-                    rollno = rollno.Split('-')[2];
+                    rollno = rollno.Split('-')[Math.Max(2, rollno.Split('-').Length - 1)];
                 }
                 catch
                 {

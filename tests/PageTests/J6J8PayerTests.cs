@@ -74,7 +74,9 @@ namespace PageTests
         public void J7VendorFoundByNamePaysALedger()
         {
             var b = host.NewBrowser();
-            var page = b.PostBack(Payer(b, "Vendor"), "txtname_vendor", "txtname_vendor", "Sri Ganesh Stationers-VEN0001-1");
+            var page = Payer(b, "Vendor");
+            host.Query("update co_vendormaster set VendorName = 'Sri-Ganesh Stationers' where VendorPK = 1");
+            page = b.PostBack(page, "txtname_vendor", "txtname_vendor", "Sri-Ganesh Stationers-VEN0001-1");
             LastYearMess(3, 1);
             page = AddFee(b, page, "Mess Fee", "600");
             Assert.Equal("600", page.Value(page.GridRow("lbl_feetype", "Mess Fee") + "_txt_bal_amt"));
@@ -82,7 +84,7 @@ namespace PageTests
 
             page = Pay(b, page, "Stationery Sales", "1000");
 
-            Assert.Contains("Name : Sri Ganesh Stationers Vendor : VEN0001", page.Text("contentDiv"));
+            Assert.Contains("Name : Sri-Ganesh Stationers Vendor : VEN0001", page.Text("contentDiv"));
             Assert.Equal("3|1|4|9|0|1000", Line(receiptNo));
             Assert.Equal("1000|1000|0", Allot(3, 1, 9));
         }
