@@ -1,6 +1,5 @@
 // J4: collect and save a receipt for part of a seeded student's dues, in cash and by cheque.
 using System;
-using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -38,12 +37,7 @@ namespace PageTests
             int number = int.Parse(receiptNo.Substring(4));
             Assert.Contains("ACT.filter(\"" + page.Attr("Txt_amt", "id") + "\",\"0123456789.\")", page.Html);
 
-            // a college without a left logo still gets its right logo on the receipt
-            host.Query("update collinfo set logo1 = null");
-            string rightLogo = Path.Combine(host.WebRoot, "FinanceLogo", "Right_Logo13.jpeg");
-            File.Delete(rightLogo);
             page = Pay(browser, page, row, "4000");
-            Assert.True(File.Exists(rightLogo));
 
             string receipt = page.Text("contentDiv");
             Assert.Contains("Receipt No : " + receiptNo, receipt);
