@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Data;
 using System.Linq;
 using System.Web;
 using System.Web.Security;
@@ -76,9 +75,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                                                " where  App_No in (" + AppNoList + ") and FeeCategory in (@feecategory) and LedgerFK in (" + headerfk + ")";
                         }
                     }
-                    DataSet dsTotal = d2.select_method(totalquery, hat, "Text");
-                    if (dsTotal.Tables.Count > 0 && dsTotal.Tables[0].Rows.Count > 0)
-                        double.TryParse(Convert.ToString(dsTotal.Tables[0].Rows[0][0]), out Total);
+                    double.TryParse(d2.GetFunction(totalquery, hat), out Total);
                 }
                 txtMultTotal.Text = Total.ToString();
 
@@ -126,9 +123,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                     totalquery = "select SUM(isnull(TotalAmount,0)-(isnull(paidamount,0)+isnull(chltaken,0))) as Total from FT_FeeAllot f,applyn a,Degree d,course c where f.App_No=a.app_no and a.degree_code=d.degree_code and c.course_id=d.course_id and f.App_No in (" + AppNo + ") and FeeCategory in (@feecategory) and LedgerFK in (" + headerfk + ")";
                 }
             }
-            DataSet dsTotal = d2.select_method(totalquery, hat, "Text");
-            if (dsTotal.Tables.Count > 0 && dsTotal.Tables[0].Rows.Count > 0)
-                double.TryParse(Convert.ToString(dsTotal.Tables[0].Rows[0][0]), out Total);
+            double.TryParse(d2.GetFunction(totalquery, hat), out Total);
         }
         catch
         {

@@ -80,9 +80,9 @@ public class DAccess2
     }
 
     // The first column of the first row: "0" when there is no row, "" when it is null.
-    public string GetFunction(string sqlQuery)
+    public string GetFunction(string sqlQuery, Hashtable parameters = null)
     {
-        return getValue(sqlQuery, null);
+        return getValue(sqlQuery, parameters);
     }
 
     private string getValue(string sqlQuery, Hashtable parameters)
