@@ -1,4 +1,4 @@
-// Data access (issue 3): the page's own SQL forms through DAccess2, in this process, with the connection
+// Data access: the page's own SQL forms through DAccess2, in this process, with the connection
 // and provider that web.config names (it is this assembly's .config file), each test on a fresh database
 // made from copies of web/App_Data's scripts in a new |DataDirectory|.
 using System;
@@ -55,7 +55,7 @@ namespace PageTests
         [Fact]
         public void FinanceYearsReadAsTheYearPopupReadsThem()
         {
-            // src/NewChallanReceiptOther.15.aspx.cs, the finance year list of college 13.
+            // src/NewChallanReceiptOther.FinanceYearsAndRights.aspx.cs, the finance year list of college 13.
             string yrquery = "select distinct convert(nvarchar(15),FinYearStart,103) sdate,convert(nvarchar(15),FinYearEnd,103) edate,FinYearPK from FM_FinYearMaster where CollegeCode='" + "13" + "'  order by FinYearPK desc";
             DataSet ds = d2.select_method_wo_parameter(yrquery, "text");
             Assert.Equal(new[] { "01/04/2026-31/03/2027 2", "01/04/2025-31/03/2026 1" },
@@ -65,7 +65,7 @@ namespace PageTests
         [Fact]
         public void ExcessUpsertInsertsThenAdds()
         {
-            // src/NewChallanReceiptOther.10.aspx.cs allotAdvanceAmt: an advance of 500 for student 1001, term 5.
+            // src/NewChallanReceiptOther.AdvanceAllotment.aspx.cs allotAdvanceAmt: an advance of 500 for student 1001, term 5.
             string sqlAppno = "1001", sqlFeecat = "5", sqlExcessval = "500", sqlFinYearid = "2", sqlTransdate = "06/20/2026", sqlTranscode = "RCPT0003";
             string str = "if exists(select * from FT_ExcessDet where App_No='" + sqlAppno + "' and ExcessType='1' and FeeCategory='" + sqlFeecat + "'  and Ex_JournalEntry='1')update FT_ExcessDet set ExcessAmt=isnull(ExcessAmt,'0')+'" + sqlExcessval + "',BalanceAmt=isnull(BalanceAmt,'0')+'" + sqlExcessval + "' where App_No='" + sqlAppno + "' and ExcessType='1'  and FeeCategory='" + sqlFeecat + "'  and Ex_JournalEntry='1' else insert into FT_ExcessDet (ExcessTransDate,dailytranscode,TransTime,MemType,App_No ,ExcessType,ExcessAmt,BalanceAmt,FinYearFK , FeeCategory,Ex_JournalEntry) values('" + sqlTransdate + "','" + sqlTranscode + "','" + DateTime.Now.ToLongTimeString() + "','1','" + sqlAppno + "','1','" + sqlExcessval + "','" + sqlExcessval + "','" + sqlFinYearid + "','" + sqlFeecat + "','1')";
             string excess = "select date(ExcessTransDate), DailyTransCode, App_No, FeeCategory, ExcessAmt + 0.0, BalanceAmt + 0.0 from FT_ExcessDet";
@@ -79,7 +79,7 @@ namespace PageTests
         [Fact]
         public void ReceiptSaveWritesTheLineReadsAndUpdatesTheAllotment()
         {
-            // The parameters as getPaidDetails (src/NewChallanReceiptOther.11.aspx.cs) builds them for a cash
+            // The parameters as getPaidDetails (src/NewChallanReceiptOther.SaveChallanPrintAndStaff.aspx.cs) builds them for a cash
             // payment of 1000 on receipt RCPT0003 by student 1001 (memtype 1), Tuition header 1, ledger 1,
             // term 5, finance year 2, common receipt numbering (last number 3).
             double paidAmt = 1000, exgridamt = 0, schlamt = 0;

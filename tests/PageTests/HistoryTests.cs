@@ -1,13 +1,13 @@
-// J11: the History popup lists the chosen payer's receipts (date, receipt number, mode, amount).
+// The History popup lists the chosen payer's receipts (date, receipt number, mode, amount).
 using System.Linq;
 using Xunit;
 
 namespace PageTests
 {
-    public class J11HistoryTests : IClassFixture<PageHost>
+    public class HistoryTests : IClassFixture<PageHost>
     {
         readonly PageHost host;
-        public J11HistoryTests(PageHost host) { this.host = host; }
+        public HistoryTests(PageHost host) { this.host = host; }
 
         [Fact]
         public void SeededStudentsReceiptsAreListed()
@@ -26,7 +26,7 @@ namespace PageTests
             var page = b.PostBack(b.Get("/"), "ctl00$MainContent$rbl_rollnoNew$1", "rbl_rollnoNew", "Staff");
             page = b.PostBack(page, "txtroll_staff", "txtroll_staff", "STF001");
             Assert.Empty(page.Rows("gridHist"));
-            J4ReceiptTests.Pay(b, page, "ctl02", "4000");
+            ReceiptTests.Pay(b, page, "ctl02", "4000");
 
             b = host.NewBrowser();
             page = b.PostBack(b.Get("/"), "ctl00$MainContent$rbl_rollnoNew$1", "rbl_rollnoNew", "Staff");

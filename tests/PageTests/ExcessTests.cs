@@ -1,13 +1,13 @@
-// J13: an advance (the Advance box ticked at save) is recorded as excess for the payer: the receipt line
+// An advance (the Advance box ticked at save) is recorded as excess for the payer: the receipt line
 // is written, the excess and its ledger share hold the amount as balance, and the dues keep their balance.
 using Xunit;
 
 namespace PageTests
 {
-    public class J13ExcessTests : IClassFixture<PageHost>
+    public class ExcessTests : IClassFixture<PageHost>
     {
         readonly PageHost host;
-        public J13ExcessTests(PageHost host) { this.host = host; }
+        public ExcessTests(PageHost host) { this.host = host; }
 
         [Fact]
         public void AdvanceIsRecordedAsExcess()

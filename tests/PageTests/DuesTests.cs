@@ -1,4 +1,4 @@
-// J2: find a student (number types, name, mobile, lookup popup) and show the dues; J3: narrow them by
+// Find a student (number types, name, mobile, lookup popup) and show the dues; narrow them by
 // term, finance year and header, and add a ledger through the AddFee popup.
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -6,10 +6,10 @@ using Xunit;
 
 namespace PageTests
 {
-    public class J2J3DuesTests : IClassFixture<PageHost>
+    public class DuesTests : IClassFixture<PageHost>
     {
         readonly PageHost host;
-        public J2J3DuesTests(PageHost host) { this.host = host; }
+        public DuesTests(PageHost host) { this.host = host; }
 
         // The fee grid's rows as "term|ledger|fee|paid|balance".
         static string[] Dues(Page page)

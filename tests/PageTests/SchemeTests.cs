@@ -1,14 +1,14 @@
-// J9: the scheme settings popup admits an applicant under a scheme, and deletes a scheme from its list.
+// The scheme settings popup admits an applicant under a scheme, and deletes a scheme from its list.
 using System;
 using System.Linq;
 using Xunit;
 
 namespace PageTests
 {
-    public class J9SchemeTests : IClassFixture<PageHost>
+    public class SchemeTests : IClassFixture<PageHost>
     {
         readonly PageHost host;
-        public J9SchemeTests(PageHost host) { this.host = host; }
+        public SchemeTests(PageHost host) { this.host = host; }
 
         [Fact]
         public void AdmitsAnApplicantUnderAScheme()

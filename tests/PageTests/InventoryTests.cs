@@ -1,4 +1,4 @@
-// J10: inventory sale: a student's AddFee popup, Inventory, store, ledger, Add, quantity, Save, yes;
+// Inventory sale: a student's AddFee popup, Inventory, store, ledger, Add, quantity, Save, yes;
 // the sale is allotted to the student's fees, recorded as an item issue and listed in the dues.
 using System.Linq;
 using System.Net;
@@ -6,10 +6,10 @@ using Xunit;
 
 namespace PageTests
 {
-    public class J10InventoryTests : IClassFixture<PageHost>
+    public class InventoryTests : IClassFixture<PageHost>
     {
         readonly PageHost host;
-        public J10InventoryTests(PageHost host) { this.host = host; }
+        public InventoryTests(PageHost host) { this.host = host; }
 
         // Sells 3 Record Note Books (item 1, rate 45, store 10) on Stationery Sales (ledger 9, header 4).
         Page Sell(Browser b, string roll)

@@ -1,13 +1,13 @@
-// J5: print a challan for chosen dues of a seeded student in the format of the ChallanPrintFormat
+// Print a challan for chosen dues of a seeded student in the format of the ChallanPrintFormat
 // setting, with a new challan number.
 using Xunit;
 
 namespace PageTests
 {
-    public class J5ChallanTests : IClassFixture<PageHost>
+    public class ChallanTests : IClassFixture<PageHost>
     {
         readonly PageHost host;
-        public J5ChallanTests(PageHost host) { this.host = host; }
+        public ChallanTests(PageHost host) { this.host = host; }
 
         [Fact]
         public void ChallanShowsTheChosenLedgersAndTotalWithANewChallanNumber()

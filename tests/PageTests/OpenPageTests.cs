@@ -1,4 +1,4 @@
-// J1: open the page signed in: college, date, receipt number, modes, terms, banks and card types
+// Open the page signed in: college, date, receipt number, modes, terms, banks and card types
 // load as the seed says.
 using System;
 using System.Data;
@@ -7,10 +7,10 @@ using Xunit;
 
 namespace PageTests
 {
-    public class J1OpenPageTests : IClassFixture<PageHost>
+    public class OpenPageTests : IClassFixture<PageHost>
     {
         readonly PageHost host;
-        public J1OpenPageTests(PageHost host) { this.host = host; }
+        public OpenPageTests(PageHost host) { this.host = host; }
 
         string[] Seeded(string sql) { return host.Query(sql).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).ToArray(); }
 

@@ -1,19 +1,19 @@
-// J6-J8: staff, vendor and other payers: find or enter the payer, choose a ledger and amount, save;
+// Staff, vendor and other payers: find or enter the payer, choose a ledger and amount, save;
 // the receipt and the rows written carry the payer's member type (2 staff, 3 vendor, 4 other).
 using System.Linq;
 using Xunit;
 
 namespace PageTests
 {
-    public class J6J8PayerTests : IClassFixture<PageHost>
+    public class PayerTests : IClassFixture<PageHost>
     {
         readonly PageHost host;
-        public J6J8PayerTests(PageHost host) { this.host = host; }
+        public PayerTests(PageHost host) { this.host = host; }
 
         static Page Payer(Browser b, string kind) { return b.PostBack(b.Get("/"), "ctl00$MainContent$rbl_rollnoNew$" + "Student,Staff,Vendor,Others".Split(',').ToList().IndexOf(kind), "rbl_rollnoNew", kind); }
 
-        // Pays the amount on the ledger as J4 does (choose, save, confirm).
-        static Page Pay(Browser b, Page page, string ledger, string amount) { return J4ReceiptTests.Pay(b, page, page.GridRow("lbl_feetype", ledger), amount); }
+        // Pays the amount on the ledger as a student receipt is paid (choose, save, confirm).
+        static Page Pay(Browser b, Page page, string ledger, string amount) { return ReceiptTests.Pay(b, page, page.GridRow("lbl_feetype", ledger), amount); }
 
         string Line(string receiptNo) { return host.Scalar("select group_concat(MemType || '|' || App_No || '|' || HeaderFK || '|' || LedgerFK || '|' || FeeCategory || '|' || Debit, ';') from FT_FinDailyTransaction where TransCode = @p0", receiptNo); }
 
@@ -29,7 +29,7 @@ namespace PageTests
         }
 
         [Fact]
-        public void J6StaffFoundInTheLookupPaysPartOfALedger()
+        public void StaffFoundInTheLookupPaysPartOfALedger()
         {
             var b = host.NewBrowser();
             var page = b.Click(Payer(b, "Staff"), "btn_staffLook");
@@ -61,7 +61,7 @@ namespace PageTests
         }
 
         [Fact]
-        public void J6StaffWithAHyphenInTheNameIsFoundByName()
+        public void StaffWithAHyphenInTheNameIsFoundByName()
         {
             var b = host.NewBrowser();
             var page = Payer(b, "Staff");
@@ -71,7 +71,7 @@ namespace PageTests
         }
 
         [Fact]
-        public void J7VendorFoundByNamePaysALedger()
+        public void VendorFoundByNamePaysALedger()
         {
             var b = host.NewBrowser();
             var page = Payer(b, "Vendor");
@@ -90,7 +90,7 @@ namespace PageTests
         }
 
         [Fact]
-        public void J8OtherPayerIsKeptAllottedAndPays()
+        public void OtherPayerIsKeptAllottedAndPays()
         {
             var b = host.NewBrowser();
             var page = b.PostBack(Payer(b, "Others"), "txtroll_other", "txtroll_other", "Ravi Shankar");

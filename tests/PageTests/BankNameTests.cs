@@ -1,13 +1,13 @@
-// J12: in the multi-mode payment popup a bank name is added (+, Add) and removed (-) from the
+// In the multi-mode payment popup a bank name is added (+, Add) and removed (-) from the
 // college's bank list (textvaltable BName).
 using Xunit;
 
 namespace PageTests
 {
-    public class J12BankNameTests : IClassFixture<PageHost>
+    public class BankNameTests : IClassFixture<PageHost>
     {
         readonly PageHost host;
-        public J12BankNameTests(PageHost host) { this.host = host; }
+        public BankNameTests(PageHost host) { this.host = host; }
 
         [Fact]
         public void BankNameIsAddedAndRemoved()

@@ -1,14 +1,14 @@
-// J4: collect and save a receipt for part of a seeded student's dues, in cash and by cheque.
+// Collect and save a receipt for part of a seeded student's dues, in cash and by cheque.
 using System;
 using System.Linq;
 using Xunit;
 
 namespace PageTests
 {
-    public class J4ReceiptTests : IClassFixture<PageHost>
+    public class ReceiptTests : IClassFixture<PageHost>
     {
         readonly PageHost host;
-        public J4ReceiptTests(PageHost host) { this.host = host; }
+        public ReceiptTests(PageHost host) { this.host = host; }
 
         // The student's page with the fee grid, and the grid row (ctlNN) of the ledger.
         Page Student(Browser browser, string rollNo, string ledger, out string row)
