@@ -17,8 +17,8 @@ namespace ASP
             // The page field is assigned before the children are built, so page code and event
             // handlers reach this exact instance.
             this.pnlInventLedger = control;
-            ((Control)control).ApplyStyleSheetSkin((Page)this);
-            ((Control)control).ID = "pnlInventLedger";
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "pnlInventLedger";
             // Visible=false means the panel and its children are not rendered at all. This differs
             // from the display:none popups, so client script cannot reveal it. Server code must
             // set Visible to true before the inventory picker can appear.
@@ -27,88 +27,49 @@ namespace ASP
             // Children render in the order they are added. The literal fragments open and close
             // table cells around each control, so moving or dropping one add breaks the table
             // markup.
-            LiteralControl literalControl1 = this.CreateResourceBasedLiteralControl(11093, 345, true);
-            parserAccessor.AddParsedSubObject((object)literalControl1);
-            DropDownList subObject1 = this.__BuildControlddlLedgerInv();
-            parserAccessor.AddParsedSubObject((object)subObject1);
-            LiteralControl literalControl2 = this.CreateResourceBasedLiteralControl(11438, 371, true);
-            parserAccessor.AddParsedSubObject((object)literalControl2);
-            UpdatePanel subObject2 = this.__BuildControlupdStoreInv();
-            parserAccessor.AddParsedSubObject((object)subObject2);
+            parserAccessor.AddParsedSubObject(this.CreateResourceBasedLiteralControl(11093, 345, true));
+            parserAccessor.AddParsedSubObject(this.__BuildControlddlLedgerInv());
+            parserAccessor.AddParsedSubObject(this.CreateResourceBasedLiteralControl(11438, 371, true));
+            parserAccessor.AddParsedSubObject(this.__BuildControlupdStoreInv());
             // Closes the previous cell and opens the next one. Each of the following lookup update
             // panels sits in its own cell.
-            LiteralControl literalControl3 = new LiteralControl("\r\n                            </td>\r\n                            <td>\r\n                                ");
-            parserAccessor.AddParsedSubObject((object)literalControl3);
-            UpdatePanel subObject3 = this.__BuildControlupItemHcInv();
-            parserAccessor.AddParsedSubObject((object)subObject3);
-            LiteralControl literalControl4 = new LiteralControl("\r\n                            </td>\r\n                            <td>\r\n                                ");
-            parserAccessor.AddParsedSubObject((object)literalControl4);
-            UpdatePanel subObject4 = this.__BuildControlupItemSHcInv();
-            parserAccessor.AddParsedSubObject((object)subObject4);
-            LiteralControl literalControl5 = new LiteralControl("\r\n                            </td>\r\n                            <td>\r\n                                ");
-            parserAccessor.AddParsedSubObject((object)literalControl5);
-            UpdatePanel subObject5 = this.__BuildControlupdItemCdInv();
-            parserAccessor.AddParsedSubObject((object)subObject5);
-            LiteralControl literalControl6 = new LiteralControl("\r\n                            </td>\r\n                            <td>\r\n                                ");
-            parserAccessor.AddParsedSubObject((object)literalControl6);
-            UpdatePanel subObject6 = this.__BuildControlupItemNmInv();
-            parserAccessor.AddParsedSubObject((object)subObject6);
-            LiteralControl literalControl7 = new LiteralControl("\r\n                            </td>\r\n                            <td>\r\n                                ");
-            parserAccessor.AddParsedSubObject((object)literalControl7);
-            System.Web.UI.WebControls.Button subObject7 = this.__BuildControlbtnItemInvSearch();
-            parserAccessor.AddParsedSubObject((object)subObject7);
-            LiteralControl literalControl8 = this.CreateResourceBasedLiteralControl(11809, 374, true);
-            parserAccessor.AddParsedSubObject((object)literalControl8);
-            DropDownList subObject8 = this.__BuildControlddlInvSearchHdr();
-            parserAccessor.AddParsedSubObject((object)subObject8);
-            LiteralControl literalControl9 = new LiteralControl("\r\n                                ");
-            parserAccessor.AddParsedSubObject((object)literalControl9);
-            TextBox subObject9 = this.__BuildControltxtInvSrchCode();
-            parserAccessor.AddParsedSubObject((object)subObject9);
-            LiteralControl literalControl10 = new LiteralControl("\r\n                                ");
-            parserAccessor.AddParsedSubObject((object)literalControl10);
-            AutoCompleteExtender subObject10 = this.__BuildControlAutoCompleteExtenderSrcCode();
-            parserAccessor.AddParsedSubObject((object)subObject10);
-            LiteralControl literalControl11 = new LiteralControl("\r\n                                ");
-            parserAccessor.AddParsedSubObject((object)literalControl11);
-            FilteredTextBoxExtender subObject11 = this.__BuildControlFilteredTextBoxExtender5();
-            parserAccessor.AddParsedSubObject((object)subObject11);
-            LiteralControl literalControl12 = new LiteralControl("\r\n                                ");
-            parserAccessor.AddParsedSubObject((object)literalControl12);
-            TextBox subObject12 = this.__BuildControltxtInvSrchName();
-            parserAccessor.AddParsedSubObject((object)subObject12);
-            LiteralControl literalControl13 = new LiteralControl("\r\n                                ");
-            parserAccessor.AddParsedSubObject((object)literalControl13);
-            AutoCompleteExtender subObject13 = this.__BuildControlAutoCompleteExtenderSrcName();
-            parserAccessor.AddParsedSubObject((object)subObject13);
-            LiteralControl literalControl14 = new LiteralControl("\r\n                                ");
-            parserAccessor.AddParsedSubObject((object)literalControl14);
-            FilteredTextBoxExtender subObject14 = this.__BuildControlFilteredTextBoxExtender7();
-            parserAccessor.AddParsedSubObject((object)subObject14);
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                            </td>\r\n                            <td>\r\n                                "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlupItemHcInv());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                            </td>\r\n                            <td>\r\n                                "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlupItemSHcInv());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                            </td>\r\n                            <td>\r\n                                "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlupdItemCdInv());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                            </td>\r\n                            <td>\r\n                                "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlupItemNmInv());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                            </td>\r\n                            <td>\r\n                                "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlbtnItemInvSearch());
+            parserAccessor.AddParsedSubObject(this.CreateResourceBasedLiteralControl(11809, 374, true));
+            parserAccessor.AddParsedSubObject(this.__BuildControlddlInvSearchHdr());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                                "));
+            parserAccessor.AddParsedSubObject(this.__BuildControltxtInvSrchCode());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                                "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlAutoCompleteExtenderSrcCode());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                                "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender5());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                                "));
+            parserAccessor.AddParsedSubObject(this.__BuildControltxtInvSrchName());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                                "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlAutoCompleteExtenderSrcName());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                                "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender7());
             // Closes the search table. The grid, the total label and the Save, Delete and Exit
             // buttons render below it in that order.
-            LiteralControl literalControl15 = new LiteralControl("\r\n                            </td>\r\n                        </tr>\r\n                    </table>\r\n                    <center>\r\n                        <br />\r\n                        ");
-            parserAccessor.AddParsedSubObject((object)literalControl15);
-            HtmlGenericControl subObject15 = this.__BuildControldivGridInv();
-            parserAccessor.AddParsedSubObject((object)subObject15);
-            LiteralControl literalControl16 = new LiteralControl("\r\n                        <span style=\"width: 100%; text-align: right; padding-right: 25px; padding-left: 700px;\">\r\n                            ");
-            parserAccessor.AddParsedSubObject((object)literalControl16);
-            Label subObject16 = this.__BuildControllblInvTotAmount();
-            parserAccessor.AddParsedSubObject((object)subObject16);
-            LiteralControl literalControl17 = new LiteralControl("</span>\r\n                        <div style=\"padding-top: 5px; text-align: center;\">\r\n                            ");
-            parserAccessor.AddParsedSubObject((object)literalControl17);
-            System.Web.UI.WebControls.Button subObject17 = this.__BuildControlbtnInvSave();
-            parserAccessor.AddParsedSubObject((object)subObject17);
-            LiteralControl literalControl18 = new LiteralControl("\r\n                            ");
-            parserAccessor.AddParsedSubObject((object)literalControl18);
-            System.Web.UI.WebControls.Button subObject18 = this.__BuildControlbtnInvDelete();
-            parserAccessor.AddParsedSubObject((object)subObject18);
-            LiteralControl literalControl19 = new LiteralControl("\r\n                            ");
-            parserAccessor.AddParsedSubObject((object)literalControl19);
-            System.Web.UI.WebControls.Button subObject19 = this.__BuildControlbtnInvExit();
-            parserAccessor.AddParsedSubObject((object)subObject19);
-            LiteralControl literalControl20 = new LiteralControl("\r\n                        </div>\r\n                    </center>\r\n                ");
-            parserAccessor.AddParsedSubObject((object)literalControl20);
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                            </td>\r\n                        </tr>\r\n                    </table>\r\n                    <center>\r\n                        <br />\r\n                        "));
+            parserAccessor.AddParsedSubObject(this.__BuildControldivGridInv());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                        <span style=\"width: 100%; text-align: right; padding-right: 25px; padding-left: 700px;\">\r\n                            "));
+            parserAccessor.AddParsedSubObject(this.__BuildControllblInvTotAmount());
+            parserAccessor.AddParsedSubObject(new LiteralControl("</span>\r\n                        <div style=\"padding-top: 5px; text-align: center;\">\r\n                            "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlbtnInvSave());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                            "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlbtnInvDelete());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                            "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlbtnInvExit());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                        </div>\r\n                    </center>\r\n                "));
             return control;
         }
 
@@ -119,33 +80,24 @@ namespace ASP
             // through the sub-objects added below.
             HtmlGenericControl control = new HtmlGenericControl("div");
             this.div_HeaderLed = control;
-            ((Control)control).TemplateControl = (TemplateControl)this;
-            ((Control)control).ID = "div_HeaderLed";
+            control.TemplateControl = this;
+            control.ID = "div_HeaderLed";
             ((IAttributeAccessor)control).SetAttribute("style", "display: none;");
             ((IAttributeAccessor)control).SetAttribute("class", "popupstyle popupheight1 ");
             IParserAccessor parserAccessor = (IParserAccessor)control;
-            LiteralControl literalControl1 = new LiteralControl("\r\n            ");
-            parserAccessor.AddParsedSubObject((object)literalControl1);
-            ImageButton subObject1 = this.__BuildControlImageButton2();
-            parserAccessor.AddParsedSubObject((object)subObject1);
-            LiteralControl literalControl2 = this.CreateResourceBasedLiteralControl(12183, 592, true);
-            parserAccessor.AddParsedSubObject((object)literalControl2);
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n            "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlImageButton2());
+            parserAccessor.AddParsedSubObject(this.CreateResourceBasedLiteralControl(12183, 592, true));
             // The radio list comes before both ledger panels, so it renders above whichever panel
             // is showing.
-            RadioButtonList subObject2 = this.__BuildControlrblCommInv();
-            parserAccessor.AddParsedSubObject((object)subObject2);
-            LiteralControl literalControl3 = new LiteralControl("\r\n                        </td>\r\n                    </tr>\r\n                </table>\r\n                ");
-            parserAccessor.AddParsedSubObject((object)literalControl3);
-            Panel subObject3 = this.__BuildControlpnlCommonLedger();
-            parserAccessor.AddParsedSubObject((object)subObject3);
-            LiteralControl literalControl4 = new LiteralControl("\r\n                ");
-            parserAccessor.AddParsedSubObject((object)literalControl4);
+            parserAccessor.AddParsedSubObject(this.__BuildControlrblCommInv());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                        </td>\r\n                    </tr>\r\n                </table>\r\n                "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlpnlCommonLedger());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                "));
             // The common panel and the inventory panel live in the same popup. Only the inventory
             // one starts with Visible=false.
-            Panel subObject4 = this.__BuildControlpnlInventLedger();
-            parserAccessor.AddParsedSubObject((object)subObject4);
-            LiteralControl literalControl5 = new LiteralControl("\r\n            </div>\r\n        ");
-            parserAccessor.AddParsedSubObject((object)literalControl5);
+            parserAccessor.AddParsedSubObject(this.__BuildControlpnlInventLedger());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n            </div>\r\n        "));
             return control;
         }
 
@@ -154,12 +106,12 @@ namespace ASP
         {
             ImageButton control = new ImageButton();
             this.ImageButton4 = control;
-            ((Control)control).ApplyStyleSheetSkin((Page)this);
-            ((Control)control).ID = "ImageButton4";
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "ImageButton4";
             // The 40px width and height set here sit alongside the separate inline style on the
             // next line. Check both when resizing the close image.
-            control.Width = new Unit(40.0, UnitType.Pixel);
-            control.Height = new Unit(40.0, UnitType.Pixel);
+            control.Width = Unit.Pixel(40);
+            control.Height = Unit.Pixel(40);
             control.ImageUrl = "~/images/close.png";
             ((IAttributeAccessor)control).SetAttribute("Style", "height: 30px; width: 30px; position: absolute; margin-top: 75px; margin-left: 440px;");
             // The close button posts back only when hideDiv returns true. A false return keeps the
@@ -174,13 +126,13 @@ namespace ASP
         {
             GridView control = new GridView();
             this.gridHist = control;
-            ((Control)control).ApplyStyleSheetSkin((Page)this);
-            ((Control)control).ID = "gridHist";
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "gridHist";
             // Columns are taken from the bound data. Renaming or reordering columns in the data
             // source changes the header text and column order directly.
             control.AutoGenerateColumns = true;
             control.GridLines = GridLines.Both;
-            control.Width = new Unit(830.0, UnitType.Pixel);
+            control.Width = Unit.Pixel(830);
             control.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             control.HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
             // This grid uses grid_HeaderLedger_OnDataBound. Any header or cell changes made in
@@ -194,15 +146,12 @@ namespace ASP
         {
             HtmlGenericControl control = new HtmlGenericControl("div");
             this.div3 = control;
-            ((Control)control).ID = "div3";
+            control.ID = "div3";
             ((IAttributeAccessor)control).SetAttribute("style", "width: 900px; height: 320px; overflow: auto;");
             IParserAccessor parserAccessor = (IParserAccessor)control;
-            LiteralControl literalControl = new LiteralControl("\r\n                        ");
-            parserAccessor.AddParsedSubObject((object)literalControl);
-            GridView subObject = this.__BuildControlgridHist();
-            parserAccessor.AddParsedSubObject((object)subObject);
-            LiteralControl literalControl1 = new LiteralControl("\r\n                    ");
-            parserAccessor.AddParsedSubObject((object)literalControl1);
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                        "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlgridHist());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                    "));
             return control;
         }
 
@@ -211,22 +160,17 @@ namespace ASP
         {
             HtmlGenericControl control = new HtmlGenericControl("div");
             this.div_History = control;
-            ((Control)control).TemplateControl = (TemplateControl)this;
-            ((Control)control).ID = "div_History";
+            control.TemplateControl = this;
+            control.ID = "div_History";
             ((IAttributeAccessor)control).SetAttribute("class", "popupstyle popupheight1 ");
             ((IAttributeAccessor)control).SetAttribute("style", "display: none;");
             IParserAccessor parserAccessor = (IParserAccessor)control;
-            LiteralControl literalControl1 = new LiteralControl("\r\n            ");
-            parserAccessor.AddParsedSubObject((object)literalControl1);
-            ImageButton subObject1 = this.__BuildControlImageButton4();
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n            "));
             // The history popup's close button comes first so it renders at the top of the popup.
-            parserAccessor.AddParsedSubObject((object)subObject1);
-            LiteralControl literalControl2 = this.CreateResourceBasedLiteralControl(12775, 560, true);
-            parserAccessor.AddParsedSubObject((object)literalControl2);
-            HtmlGenericControl subObject2 = this.__BuildControldiv3();
-            parserAccessor.AddParsedSubObject((object)subObject2);
-            LiteralControl literalControl3 = new LiteralControl("\r\n                    <div style=\"padding-top: 5px; text-align: center;\">\r\n                        \r\n                    </div>\r\n                </center>\r\n            </div>\r\n        ");
-            parserAccessor.AddParsedSubObject((object)literalControl3);
+            parserAccessor.AddParsedSubObject(this.__BuildControlImageButton4());
+            parserAccessor.AddParsedSubObject(this.CreateResourceBasedLiteralControl(12775, 560, true));
+            parserAccessor.AddParsedSubObject(this.__BuildControldiv3());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                    <div style=\"padding-top: 5px; text-align: center;\">\r\n                        \r\n                    </div>\r\n                </center>\r\n            </div>\r\n        "));
             return control;
         }
 
@@ -235,8 +179,8 @@ namespace ASP
         {
             Label control = new Label();
             this.lbl_mdamt = control;
-            ((Control)control).ApplyStyleSheetSkin((Page)this);
-            ((Control)control).ID = "lbl_mdamt";
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "lbl_mdamt";
             control.ForeColor = System.Drawing.Color.Red;
             control.Font.Bold = true;
             control.Font.Size = FontUnit.Medium;
@@ -307,13 +251,13 @@ namespace ASP
         {
             RadioButtonList control = new RadioButtonList();
             this.rblCashChkDd = control;
-            ((Control)control).ApplyStyleSheetSkin((Page)this);
-            ((Control)control).ID = "rblCashChkDd";
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "rblCashChkDd";
             control.RepeatDirection = RepeatDirection.Horizontal;
             ((IAttributeAccessor)control).SetAttribute("onchange", "return ModeChanged();");
             // The payment-mode items are filled in before the list is returned, so they exist from
             // the first render.
-            this.__BuildControl__control252((ListItemCollection)control.Items);
+            this.__BuildControl__control252(control.Items);
             return control;
         }
 
@@ -322,14 +266,14 @@ namespace ASP
         {
             TextBox control = new TextBox();
             this.txt_mdAddAmtpop = control;
-            ((Control)control).ApplyStyleSheetSkin((Page)this);
-            ((Control)control).ID = "txt_mdAddAmtpop";
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "txt_mdAddAmtpop";
             // Starts at "0.00" so that an untouched field parses as zero rather than as an empty
             // string.
             control.Text = "0.00";
             ((IAttributeAccessor)control).SetAttribute("onblur", "checkFloatValue(this);");
             control.CssClass = "  textbox txtheight";
-            control.Height = new Unit(15.0, UnitType.Pixel);
+            control.Height = Unit.Pixel(15);
             ((IAttributeAccessor)control).SetAttribute("Style", "text-align: right;");
             ((IAttributeAccessor)control).SetAttribute("onfocus", "myFunction(this)");
             return control;
@@ -340,8 +284,8 @@ namespace ASP
         {
             System.Web.UI.WebControls.Button control = new System.Web.UI.WebControls.Button();
             this.btnAddNewRow = control;
-            ((Control)control).ApplyStyleSheetSkin((Page)this);
-            ((Control)control).ID = "btnAddNewRow";
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "btnAddNewRow";
             control.CssClass = "textbox textbox1 btn2";
             control.Text = "Add";
             // The click reaches btnAddNewRow_onClick only when validateMultiMode returns true.
@@ -355,8 +299,8 @@ namespace ASP
         {
             System.Web.UI.WebControls.Button control = new System.Web.UI.WebControls.Button();
             this.btnplus1 = control;
-            ((Control)control).ApplyStyleSheetSkin((Page)this);
-            ((Control)control).ID = "btnplus1";
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "btnplus1";
             control.Text = "+";
             control.CssClass = "textbox btn textbox1";
             control.Font.Bold = true;
@@ -371,8 +315,8 @@ namespace ASP
         {
             DropDownList control = new DropDownList();
             this.ddlmdBankAdd = control;
-            ((Control)control).ApplyStyleSheetSkin((Page)this);
-            ((Control)control).ID = "ddlmdBankAdd";
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "ddlmdBankAdd";
             control.CssClass = "  textbox  ddlheight1";
             return control;
         }
@@ -382,8 +326,8 @@ namespace ASP
         {
             System.Web.UI.WebControls.Button control = new System.Web.UI.WebControls.Button();
             this.btnminus1 = control;
-            ((Control)control).ApplyStyleSheetSkin((Page)this);
-            ((Control)control).ID = "btnminus1";
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "btnminus1";
             control.Text = "-";
             control.CssClass = "textbox btn textbox1";
             control.Font.Bold = true;
@@ -396,8 +340,8 @@ namespace ASP
         {
             TextBox control = new TextBox();
             this.txt_datemd = control;
-            ((Control)control).ApplyStyleSheetSkin((Page)this);
-            ((Control)control).ID = "txt_datemd";
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "txt_datemd";
             control.CssClass = "textbox txtheight";
             return control;
         }
@@ -407,9 +351,9 @@ namespace ASP
         {
             CalendarExtender control = new CalendarExtender();
             this.CalendarExtender3 = control;
-            control.ApplyStyleSheetSkin((Page)this);
-            ((Control)control).ID = "CalendarExtender3";
-            ((ExtenderControl)control).TargetControlID = "txt_datemd";
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "CalendarExtender3";
+            control.TargetControlID = "txt_datemd";
             control.CssClass = "cal_Theme1 ajax__calendar_active";
             // Picked dates are written day first, as a two-digit day, a two-digit month and a
             // four-digit year. Server parsing must use the same dd/MM/yyyy pattern, or day and
@@ -423,10 +367,10 @@ namespace ASP
         {
             TextBox control = new TextBox();
             this.txt_mdBranchAdd = control;
-            ((Control)control).ApplyStyleSheetSkin((Page)this);
-            ((Control)control).ID = "txt_mdBranchAdd";
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "txt_mdBranchAdd";
             control.CssClass = "  textbox txtheight";
-            control.Height = new Unit(15.0, UnitType.Pixel);
+            control.Height = Unit.Pixel(15);
             ((IAttributeAccessor)control).SetAttribute("Placeholder", "Branch");
             ((IAttributeAccessor)control).SetAttribute("onfocus", "myFunction(this)");
             return control;
@@ -437,10 +381,10 @@ namespace ASP
         {
             TextBox control = new TextBox();
             this.txt_mdChequeNoAdd = control;
-            ((Control)control).ApplyStyleSheetSkin((Page)this);
-            ((Control)control).ID = "txt_mdChequeNoAdd";
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "txt_mdChequeNoAdd";
             control.CssClass = "  textbox txtheight1";
-            control.Height = new Unit(15.0, UnitType.Pixel);
+            control.Height = Unit.Pixel(15);
             ((IAttributeAccessor)control).SetAttribute("Placeholder", "Cheque/DD No");
             ((IAttributeAccessor)control).SetAttribute("onfocus", "myFunction(this)");
             return control;
@@ -454,46 +398,30 @@ namespace ASP
             // bank, date, branch and cheque number.
             htmlTableCell.ColSpan = 4;
             IParserAccessor parserAccessor = (IParserAccessor)htmlTableCell;
-            LiteralControl literalControl1 = new LiteralControl("\r\n                                <table>\r\n                                    <tr>\r\n                                        <td>\r\n                                            Bank Details\r\n                                            ");
-            parserAccessor.AddParsedSubObject((object)literalControl1);
-            System.Web.UI.WebControls.Button subObject1 = this.__BuildControlbtnplus1();
-            parserAccessor.AddParsedSubObject((object)subObject1);
-            LiteralControl literalControl2 = new LiteralControl("\r\n                                            ");
-            parserAccessor.AddParsedSubObject((object)literalControl2);
-            DropDownList subObject2 = this.__BuildControlddlmdBankAdd();
-            parserAccessor.AddParsedSubObject((object)subObject2);
-            LiteralControl literalControl3 = new LiteralControl("\r\n                                            ");
-            parserAccessor.AddParsedSubObject((object)literalControl3);
-            System.Web.UI.WebControls.Button subObject3 = this.__BuildControlbtnminus1();
-            parserAccessor.AddParsedSubObject((object)subObject3);
-            LiteralControl literalControl4 = new LiteralControl("\r\n                                            ");
-            parserAccessor.AddParsedSubObject((object)literalControl4);
-            TextBox subObject4 = this.__BuildControltxt_datemd();
-            parserAccessor.AddParsedSubObject((object)subObject4);
-            LiteralControl literalControl5 = new LiteralControl("\r\n                                        </td>\r\n                                        <td>\r\n                                            ");
-            parserAccessor.AddParsedSubObject((object)literalControl5);
-            CalendarExtender subObject5 = this.__BuildControlCalendarExtender3();
-            parserAccessor.AddParsedSubObject((object)subObject5);
-            LiteralControl literalControl6 = new LiteralControl("\r\n                                        </td>\r\n                                        <td>\r\n                                            ");
-            parserAccessor.AddParsedSubObject((object)literalControl6);
-            TextBox subObject6 = this.__BuildControltxt_mdBranchAdd();
-            parserAccessor.AddParsedSubObject((object)subObject6);
-            LiteralControl literalControl7 = new LiteralControl("\r\n                                        </td>\r\n                                        <td>\r\n                                            ");
-            parserAccessor.AddParsedSubObject((object)literalControl7);
-            TextBox subObject7 = this.__BuildControltxt_mdChequeNoAdd();
-            parserAccessor.AddParsedSubObject((object)subObject7);
-            LiteralControl literalControl8 = new LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                </table>\r\n                            ");
-            parserAccessor.AddParsedSubObject((object)literalControl8);
-            return (HtmlTableCell)htmlTableCell;
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                                <table>\r\n                                    <tr>\r\n                                        <td>\r\n                                            Bank Details\r\n                                            "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlbtnplus1());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                                            "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlddlmdBankAdd());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                                            "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlbtnminus1());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                                            "));
+            parserAccessor.AddParsedSubObject(this.__BuildControltxt_datemd());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlCalendarExtender3());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
+            parserAccessor.AddParsedSubObject(this.__BuildControltxt_mdBranchAdd());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
+            parserAccessor.AddParsedSubObject(this.__BuildControltxt_mdChequeNoAdd());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                </table>\r\n                            "));
+            return htmlTableCell;
         }
 
         [DebuggerNonUserCode]
         private void __BuildControl__control257(HtmlTableCellCollection __ctrl)
         {
-            HtmlTableCell htmlTableCell = this.__BuildControl__control258();
             // The single cell is added to the row's cell collection. The row itself is not touched
             // here.
-            __ctrl.Add(htmlTableCell);
+            __ctrl.Add(this.__BuildControl__control258());
         }
 
         [DebuggerNonUserCode]
@@ -501,7 +429,7 @@ namespace ASP
         {
             HtmlTableRow htmlTableRow = new HtmlTableRow();
             this.trBankDetailsmd = htmlTableRow;
-            ((Control)htmlTableRow).ID = "trBankDetailsmd";
+            htmlTableRow.ID = "trBankDetailsmd";
             ((IAttributeAccessor)htmlTableRow).SetAttribute("style", "display: none;");
             // The row's cells are added here, before the row is returned to its parent.
             this.__BuildControl__control257(htmlTableRow.Cells);
@@ -513,8 +441,8 @@ namespace ASP
         {
             DropDownList control = new DropDownList();
             this.ddlCardTypeMd = control;
-            ((Control)control).ApplyStyleSheetSkin((Page)this);
-            ((Control)control).ID = "ddlCardTypeMd";
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "ddlCardTypeMd";
             control.CssClass = "textbox ddlheight2";
             ((IAttributeAccessor)control).SetAttribute("onchange", "return otherCardTypeMd(this);");
             ((IAttributeAccessor)control).SetAttribute("Style", "float: left;");
@@ -526,8 +454,8 @@ namespace ASP
         {
             TextBox control = new TextBox();
             this.txtCardTypeMd = control;
-            ((Control)control).ApplyStyleSheetSkin((Page)this);
-            ((Control)control).ID = "txtCardTypeMd";
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "txtCardTypeMd";
             // The other-card text is capped at 40 characters. The box starts with display:none, so
             // it appears only if client script reveals it.
             control.MaxLength = 40;
@@ -543,14 +471,14 @@ namespace ASP
         {
             FilteredTextBoxExtender control = new FilteredTextBoxExtender();
             this.FilteredTextBoxExtender11 = control;
-            ((Control)control).ApplyStyleSheetSkin((Page)this);
-            ((Control)control).ID = "FilteredTextBoxExtender11";
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "FilteredTextBoxExtender11";
             control.FilterType = FilterTypes.Custom | FilterTypes.Numbers | FilterTypes.UppercaseLetters | FilterTypes.LowercaseLetters;
             // Space is the one extra character allowed beyond letters and digits. "Gift Card 2"
             // can be typed, but a hyphen or a full stop is blocked. Like the other filter, this
             // acts only in the browser.
             control.ValidChars = " ";
-            ((ExtenderControl)control).TargetControlID = "txtCardTypeMd";
+            control.TargetControlID = "txtCardTypeMd";
             return control;
         }
 
@@ -559,13 +487,13 @@ namespace ASP
         {
             TextBox control = new TextBox();
             this.txtLast4NoMd = control;
-            ((Control)control).ApplyStyleSheetSkin((Page)this);
-            ((Control)control).ID = "txtLast4NoMd";
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "txtLast4NoMd";
             ((IAttributeAccessor)control).SetAttribute("Placeholder", "XXXX");
             control.CssClass = "textbox txtheight";
             control.MaxLength = 4;
             ((IAttributeAccessor)control).SetAttribute("onblur", "if(this.value.length!=4)this.value='';");
-            control.Width = new Unit(35.0, UnitType.Pixel);
+            control.Width = Unit.Pixel(35);
             ((IAttributeAccessor)control).SetAttribute("Style", "float: left;");
             ((IAttributeAccessor)control).SetAttribute("onfocus", "myFunction(this)");
             return control;
@@ -576,12 +504,12 @@ namespace ASP
         {
             FilteredTextBoxExtender control = new FilteredTextBoxExtender();
             this.FilteredTextBoxExtender12 = control;
-            ((Control)control).ApplyStyleSheetSkin((Page)this);
-            ((Control)control).ID = "FilteredTextBoxExtender12";
+            control.ApplyStyleSheetSkin(this);
+            control.ID = "FilteredTextBoxExtender12";
             // Only digits can be typed. This filter acts in the browser only, so server code still
             // receives whatever text is posted.
             control.FilterType = FilterTypes.Numbers;
-            ((ExtenderControl)control).TargetControlID = "txtLast4NoMd";
+            control.TargetControlID = "txtLast4NoMd";
             return control;
         }
 
@@ -595,36 +523,24 @@ namespace ASP
             IParserAccessor parserAccessor = (IParserAccessor)htmlTableCell;
             // The opening markup of the card table comes from the page's resource block rather
             // than an inline string. Its closing tags are in the last literal of this cell.
-            LiteralControl literalControl1 = this.CreateResourceBasedLiteralControl(13335, 567, true);
-            parserAccessor.AddParsedSubObject((object)literalControl1);
-            DropDownList subObject1 = this.__BuildControlddlCardTypeMd();
-            parserAccessor.AddParsedSubObject((object)subObject1);
-            LiteralControl literalControl2 = new LiteralControl("\r\n                                            ");
-            parserAccessor.AddParsedSubObject((object)literalControl2);
-            TextBox subObject2 = this.__BuildControltxtCardTypeMd();
-            parserAccessor.AddParsedSubObject((object)subObject2);
-            LiteralControl literalControl3 = new LiteralControl("\r\n                                            ");
-            parserAccessor.AddParsedSubObject((object)literalControl3);
-            FilteredTextBoxExtender subObject3 = this.__BuildControlFilteredTextBoxExtender11();
-            parserAccessor.AddParsedSubObject((object)subObject3);
-            LiteralControl literalControl4 = this.CreateResourceBasedLiteralControl(13902, 545, true);
-            parserAccessor.AddParsedSubObject((object)literalControl4);
-            TextBox subObject4 = this.__BuildControltxtLast4NoMd();
-            parserAccessor.AddParsedSubObject((object)subObject4);
-            LiteralControl literalControl5 = new LiteralControl("\r\n                                            ");
-            parserAccessor.AddParsedSubObject((object)literalControl5);
-            FilteredTextBoxExtender subObject5 = this.__BuildControlFilteredTextBoxExtender12();
-            parserAccessor.AddParsedSubObject((object)subObject5);
-            LiteralControl literalControl6 = new LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                </table>\r\n                            ");
-            parserAccessor.AddParsedSubObject((object)literalControl6);
-            return (HtmlTableCell)htmlTableCell;
+            parserAccessor.AddParsedSubObject(this.CreateResourceBasedLiteralControl(13335, 567, true));
+            parserAccessor.AddParsedSubObject(this.__BuildControlddlCardTypeMd());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                                            "));
+            parserAccessor.AddParsedSubObject(this.__BuildControltxtCardTypeMd());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                                            "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender11());
+            parserAccessor.AddParsedSubObject(this.CreateResourceBasedLiteralControl(13902, 545, true));
+            parserAccessor.AddParsedSubObject(this.__BuildControltxtLast4NoMd());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                                            "));
+            parserAccessor.AddParsedSubObject(this.__BuildControlFilteredTextBoxExtender12());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                </table>\r\n                            "));
+            return htmlTableCell;
         }
 
         [DebuggerNonUserCode]
         private void __BuildControl__control259(HtmlTableCellCollection __ctrl)
         {
-            HtmlTableCell htmlTableCell = this.__BuildControl__control260();
-            __ctrl.Add(htmlTableCell);
+            __ctrl.Add(this.__BuildControl__control260());
         }
 
         [DebuggerNonUserCode]
@@ -632,7 +548,7 @@ namespace ASP
         {
             HtmlTableRow htmlTableRow = new HtmlTableRow();
             this.trCardDetailsmd = htmlTableRow;
-            ((Control)htmlTableRow).ID = "trCardDetailsmd";
+            htmlTableRow.ID = "trCardDetailsmd";
             ((IAttributeAccessor)htmlTableRow).SetAttribute("style", "display: none;");
             this.__BuildControl__control259(htmlTableRow.Cells);
             return htmlTableRow;
@@ -642,8 +558,8 @@ namespace ASP
         private Label __BuildControl__control264()
         {
             Label label = new Label();
-            label.TemplateControl = (TemplateControl)this;
-            label.ApplyStyleSheetSkin((Page)this);
+            label.TemplateControl = this;
+            label.ApplyStyleSheetSkin(this);
             // Every row gets a label with this same ID. Each row's naming container keeps the
             // rendered IDs distinct, so look the label up with FindControl on the row, not on the
             // page.
@@ -664,7 +580,7 @@ namespace ASP
             // The cast assumes this label sits inside a data row of a bound list. Anywhere else
             // the binding container is not an IDataItemContainer, so the cast throws or
             // DisplayIndex is read through null.
-            IDataItemContainer bindingContainer = (IDataItemContainer)((Control)label).BindingContainer;
+            IDataItemContainer bindingContainer = (IDataItemContainer)label.BindingContainer;
             // DisplayIndex counts from zero, so the first displayed row shows "1" and the tenth
             // shows "10". The number comes from the row's position, not from any field of the data
             // item.
@@ -675,14 +591,11 @@ namespace ASP
         private void __BuildControl__control263(Control __ctrl)
         {
             IParserAccessor parserAccessor = (IParserAccessor)__ctrl;
-            LiteralControl literalControl1 = new LiteralControl("\r\n                                                        ");
-            parserAccessor.AddParsedSubObject((object)literalControl1);
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                                                        "));
             // The serial label is the only control in this template. The literals around it are
             // just whitespace.
-            Label subObject = this.__BuildControl__control264();
-            parserAccessor.AddParsedSubObject((object)subObject);
-            LiteralControl literalControl2 = new LiteralControl("\r\n                                                    ");
-            parserAccessor.AddParsedSubObject((object)literalControl2);
+            parserAccessor.AddParsedSubObject(this.__BuildControl__control264());
+            parserAccessor.AddParsedSubObject(new LiteralControl("\r\n                                                    "));
         }
     }
 }
