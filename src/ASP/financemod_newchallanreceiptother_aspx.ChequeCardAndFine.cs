@@ -79,11 +79,11 @@ namespace ASP
             global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
             this.FilteredTextBoxExtender9 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender9";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender9";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " ";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_other";
+            @__ctrl.TargetControlID = "txt_other";
             return @__ctrl;
         }
         
@@ -264,10 +264,10 @@ namespace ASP
             global::AjaxControlToolkit.CalendarExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.CalendarExtender();
             this.CalendarExtender2 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "CalendarExtender2";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_date1";
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "CalendarExtender2";
+            @__ctrl.TargetControlID = "txt_date1";
             @__ctrl.CssClass = "cal_Theme1 ajax__calendar_active";
             // Day before month. For example, "08/05/2026" means 8 May, and parsing it with a
             // month-first culture would read August 5 or fail for days above 12.
@@ -443,12 +443,12 @@ namespace ASP
             global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
             this.FilteredTextBoxExtender8 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender8";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender8";
             // Same filter as for txt_other: letters, digits and spaces only.
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " ";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtCardType";
+            @__ctrl.TargetControlID = "txtCardType";
             return @__ctrl;
         }
         
@@ -488,11 +488,11 @@ namespace ASP
             global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
             this.fceCardTxt = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "fceCardTxt";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "fceCardTxt";
             // Digits only. A pasted value with spaces, such as "12 34", is filtered out.
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers;
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtLast4No";
+            @__ctrl.TargetControlID = "txtLast4No";
             return @__ctrl;
         }
         
@@ -611,13 +611,13 @@ namespace ASP
             global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
             this.FilteredTextBoxExtender14 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender14";
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender14";
             // Digits and a decimal point, so an amount such as 12.50 can be entered.
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers;
             @__ctrl.ValidChars = ".";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtfine";
+            @__ctrl.TargetControlID = "txtfine";
             return @__ctrl;
         }
         

@@ -66,15 +66,15 @@ namespace ASP {
         /// its BindingContainer is the row itself, which supplies DisplayIndex.
         /// </summary>
         public void __DataBinding__control74(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label Label1;
+            System.Web.UI.WebControls.Label target;
             System.Web.UI.IDataItemContainer Container;
-            Label1 = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Label1.BindingContainer));
+            target = ((System.Web.UI.WebControls.Label)(sender));
+            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // The serial number is one-based: DisplayIndex counts from zero, so the third row
             // shown gets "3". DisplayIndex is the row's position among the rows currently
             // displayed, not a value from the data. Sorting or filtering renumbers the rows, and
             // paging makes the count start again on each page.
-            Label1.Text = System.Convert.ToString((Container.DisplayIndex + 1), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString((Container.DisplayIndex + 1), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [DebuggerNonUserCodeAttribute()]
@@ -219,15 +219,15 @@ namespace ASP {
         }
         
         public void __DataBinding__control86(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label Label2;
+            System.Web.UI.WebControls.Label target;
             System.Web.UI.IDataItemContainer Container;
-            Label2 = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Label2.BindingContainer));
+            target = ((System.Web.UI.WebControls.Label)(sender));
+            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Eval reads the Roll_No field of the row that is being bound. It works only while
             // binding is in progress. Outside binding there is no current data item and the call
             // throws. If the field is missing from the bound data, binding fails instead of
             // leaving the cell blank.
-            Label2.Text = System.Convert.ToString(this.Eval("Roll_No"), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString(this.Eval("Roll_No"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [DebuggerNonUserCodeAttribute()]
@@ -246,13 +246,13 @@ namespace ASP {
         }
         
         public void __DataBinding__control87(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label Label1;
+            System.Web.UI.WebControls.Label target;
             System.Web.UI.IDataItemContainer Container;
-            Label1 = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Label1.BindingContainer));
+            target = ((System.Web.UI.WebControls.Label)(sender));
+            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Convert.ToString gives an empty string for both null and DBNull. A student without a
             // Reg_No therefore shows an empty label, and nothing throws here.
-            Label1.Text = System.Convert.ToString(this.Eval("Reg_No"), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString(this.Eval("Reg_No"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [DebuggerNonUserCodeAttribute()]
@@ -310,11 +310,11 @@ namespace ASP {
         }
         
         public void __DataBinding__control91(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label Label2;
+            System.Web.UI.WebControls.Label target;
             System.Web.UI.IDataItemContainer Container;
-            Label2 = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Label2.BindingContainer));
-            Label2.Text = System.Convert.ToString(this.Eval("Stud_Name"), System.Globalization.CultureInfo.CurrentCulture);
+            target = ((System.Web.UI.WebControls.Label)(sender));
+            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(this.Eval("Stud_Name"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [DebuggerNonUserCodeAttribute()]
@@ -363,11 +363,11 @@ namespace ASP {
         }
         
         public void __DataBinding__control95(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label Label2;
+            System.Web.UI.WebControls.Label target;
             System.Web.UI.IDataItemContainer Container;
-            Label2 = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Label2.BindingContainer));
-            Label2.Text = System.Convert.ToString(this.Eval("Degree"), System.Globalization.CultureInfo.CurrentCulture);
+            target = ((System.Web.UI.WebControls.Label)(sender));
+            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(this.Eval("Degree"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [DebuggerNonUserCodeAttribute()]
@@ -412,13 +412,13 @@ namespace ASP {
         }
         
         public void __DataBinding__control99(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label Label6;
+            System.Web.UI.WebControls.Label target;
             System.Web.UI.IDataItemContainer Container;
-            Label6 = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Label6.BindingContainer));
+            target = ((System.Web.UI.WebControls.Label)(sender));
+            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // TextCode is bound into a hidden label next to the displayed Textval, so each row
             // keeps both the code and the visible term text.
-            Label6.Text = System.Convert.ToString(this.Eval("TextCode"), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString(this.Eval("TextCode"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [DebuggerNonUserCodeAttribute()]
@@ -436,11 +436,11 @@ namespace ASP {
         }
         
         public void __DataBinding__control100(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label Label7;
+            System.Web.UI.WebControls.Label target;
             System.Web.UI.IDataItemContainer Container;
-            Label7 = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Label7.BindingContainer));
-            Label7.Text = System.Convert.ToString(this.Eval("Textval"), System.Globalization.CultureInfo.CurrentCulture);
+            target = ((System.Web.UI.WebControls.Label)(sender));
+            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(this.Eval("Textval"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [DebuggerNonUserCodeAttribute()]
@@ -489,13 +489,13 @@ namespace ASP {
         }
         
         public void __DataBinding__control103(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label Label6;
+            System.Web.UI.WebControls.Label target;
             System.Web.UI.IDataItemContainer Container;
-            Label6 = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Label6.BindingContainer));
+            target = ((System.Web.UI.WebControls.Label)(sender));
+            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // The visible header name. Its Header_Id is bound into the hidden label that follows,
             // so both values stay together in the same row.
-            Label6.Text = System.Convert.ToString(this.Eval("Header_Name"), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString(this.Eval("Header_Name"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [DebuggerNonUserCodeAttribute()]
@@ -511,13 +511,13 @@ namespace ASP {
         }
         
         public void __DataBinding__control104(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label Label8;
+            System.Web.UI.WebControls.Label target;
             System.Web.UI.IDataItemContainer Container;
-            Label8 = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Label8.BindingContainer));
+            target = ((System.Web.UI.WebControls.Label)(sender));
+            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Header_Id is kept hidden but bound per row, so the server can tie a selected row
             // back to its fee header.
-            Label8.Text = System.Convert.ToString(this.Eval("Header_Id"), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString(this.Eval("Header_Id"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [DebuggerNonUserCodeAttribute()]
@@ -569,13 +569,13 @@ namespace ASP {
         }
         
         public void __DataBinding__control108(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label Label2;
+            System.Web.UI.WebControls.Label target;
             System.Web.UI.IDataItemContainer Container;
-            Label2 = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Label2.BindingContainer));
+            target = ((System.Web.UI.WebControls.Label)(sender));
+            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // Fee_Type is the only visible label in this cell. The five labels that follow are
             // hidden but bound from the same data item.
-            Label2.Text = System.Convert.ToString(this.Eval("Fee_Type"), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString(this.Eval("Fee_Type"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [DebuggerNonUserCodeAttribute()]
@@ -591,11 +591,11 @@ namespace ASP {
         }
         
         public void __DataBinding__control109(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label Label3;
+            System.Web.UI.WebControls.Label target;
             System.Web.UI.IDataItemContainer Container;
-            Label3 = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Label3.BindingContainer));
-            Label3.Text = System.Convert.ToString(this.Eval("Fee_Code"), System.Globalization.CultureInfo.CurrentCulture);
+            target = ((System.Web.UI.WebControls.Label)(sender));
+            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(this.Eval("Fee_Code"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [DebuggerNonUserCodeAttribute()]
@@ -611,13 +611,13 @@ namespace ASP {
         }
         
         public void __DataBinding__control110(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label Label5;
+            System.Web.UI.WebControls.Label target;
             System.Web.UI.IDataItemContainer Container;
-            Label5 = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Label5.BindingContainer));
+            target = ((System.Web.UI.WebControls.Label)(sender));
+            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // ChlTaken is held per row in a hidden label. As with the others, a null value becomes
             // an empty string rather than an error.
-            Label5.Text = System.Convert.ToString(this.Eval("ChlTaken"), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString(this.Eval("ChlTaken"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [DebuggerNonUserCodeAttribute()]
@@ -633,13 +633,13 @@ namespace ASP {
         }
         
         public void __DataBinding__control111(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label Label4;
+            System.Web.UI.WebControls.Label target;
             System.Web.UI.IDataItemContainer Container;
-            Label4 = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Label4.BindingContainer));
+            target = ((System.Web.UI.WebControls.Label)(sender));
+            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // MonwiseMon and MonwiseYear are bound into separate hidden labels. Any code that
             // reads them has to take both from the same row.
-            Label4.Text = System.Convert.ToString(this.Eval("MonwiseMon"), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString(this.Eval("MonwiseMon"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [DebuggerNonUserCodeAttribute()]
@@ -655,11 +655,11 @@ namespace ASP {
         }
         
         public void __DataBinding__control112(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label Label5;
+            System.Web.UI.WebControls.Label target;
             System.Web.UI.IDataItemContainer Container;
-            Label5 = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Label5.BindingContainer));
-            Label5.Text = System.Convert.ToString(this.Eval("MonwiseYear"), System.Globalization.CultureInfo.CurrentCulture);
+            target = ((System.Web.UI.WebControls.Label)(sender));
+            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
+            target.Text = System.Convert.ToString(this.Eval("MonwiseYear"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [DebuggerNonUserCodeAttribute()]
@@ -675,13 +675,13 @@ namespace ASP {
         }
         
         public void __DataBinding__control113(object sender, System.EventArgs e) {
-            System.Web.UI.WebControls.Label Label3;
+            System.Web.UI.WebControls.Label target;
             System.Web.UI.IDataItemContainer Container;
-            Label3 = ((System.Web.UI.WebControls.Label)(sender));
-            Container = ((System.Web.UI.IDataItemContainer)(Label3.BindingContainer));
+            target = ((System.Web.UI.WebControls.Label)(sender));
+            Container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
             // FeeallotPk is bound per row into a hidden label, so the row can be matched to its
             // record on the server.
-            Label3.Text = System.Convert.ToString(this.Eval("FeeallotPk"), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = System.Convert.ToString(this.Eval("FeeallotPk"), System.Globalization.CultureInfo.CurrentCulture);
         }
         
         [DebuggerNonUserCodeAttribute()]

@@ -331,7 +331,7 @@ namespace ASP {
             TemplateField @__ctrl = new TemplateField();
             @__ctrl.ItemTemplate = new CompiledBindableTemplateBuilder(itemTemplate, null);
             @__ctrl.HeaderText = headerText;
-            @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
+            @__ctrl.HeaderStyle.BackColor = GridHeaderColor;
             @__ctrl.HeaderStyle.HorizontalAlign = HorizontalAlign.Center;
             return @__ctrl;
         }

@@ -239,7 +239,7 @@ namespace ASP {
 
             __w.Write(grid_Details.ClientID);
 
-    // This chunk and the one at 224 are about the same size (3426 and 3451) and are followed by
+    // This chunk and the one at 35802 are about the same size (3426 and 3451) and are followed by
     // the same sequence of control ids. Logic changed in one of the two row-total handlers usually
     // has to be repeated in the other.
     this.WriteUTF8ResourceString(__w, 32376, 3426, true);

@@ -695,7 +695,7 @@ namespace ASP
             #line hidden
             
             #line 381 "financemod/newchallanreceiptother.aspx"
-            @__ctrl.ItemTemplate = ((global::System.Web.UI.ITemplate)(new global::System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control154), null)));
+            @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control154), null);
             
             #line default
             #line hidden
@@ -813,7 +813,7 @@ namespace ASP
             #line hidden
             
             #line 391 "financemod/newchallanreceiptother.aspx"
-            @__ctrl.ItemTemplate = ((global::System.Web.UI.ITemplate)(new global::System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control158), null)));
+            @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control158), null);
             
             #line default
             #line hidden
@@ -884,7 +884,7 @@ namespace ASP
             #line hidden
             
             #line 409 "financemod/newchallanreceiptother.aspx"
-            @__ctrl.ItemTemplate = ((global::System.Web.UI.ITemplate)(new global::System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control162), null)));
+            @__ctrl.ItemTemplate = new global::System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control162), null);
             
             #line default
             #line hidden
