@@ -103,11 +103,10 @@ protected void btnpopLedgersave_Click(object sender, EventArgs e)
                                                 string saveDetails = " if exists ( " + feechk + " ) " + insquery + " else " + settingInsert + " ";
                                                 d2.update_method_wo_parameter(saveDetails, "Text");
                                                 savestudent = true;
-                                                double totrow = Convert.ToDouble(alloteamt);
 
 
 
-                                                totalfeeamount = totalfeeamount + totrow;
+                                                totalfeeamount = totalfeeamount + Convert.ToDouble(alloteamt);
 
                                             }
 
@@ -196,8 +195,7 @@ protected void btnpopLedgersave_Click(object sender, EventArgs e)
                                 string saveDetails = " if exists ( " + feechk + " ) " + insquery + " else " + settingInsert + " ";
                                 d2.update_method_wo_parameter(saveDetails, "Text");
                                 savestudent = true;
-                                double totrow = Convert.ToDouble(alloteamt);
-                                totalfeeamount = totalfeeamount + totrow;
+                                totalfeeamount = totalfeeamount + Convert.ToDouble(alloteamt);
                             }
                         }
                     }
@@ -283,8 +281,7 @@ protected void btnpopLedgersave_Click(object sender, EventArgs e)
                                 string saveDetails = " if exists ( " + feechk + " ) " + insquery + " else " + settingInsert + " ";
                                 d2.update_method_wo_parameter(saveDetails, "Text");
                                 savestudent = true;
-                                double totrow = Convert.ToDouble(alloteamt);
-                                totalfeeamount = totalfeeamount + totrow;
+                                totalfeeamount = totalfeeamount + Convert.ToDouble(alloteamt);
                             }
                         }
                     }
@@ -377,8 +374,7 @@ protected void btnpopLedgersave_Click(object sender, EventArgs e)
                                     string saveDetails = " if exists ( " + feechk + " ) " + insquery + " else " + settingInsert + " ";
                                     d2.update_method_wo_parameter(saveDetails, "Text");
                                     savestudent = true;
-                                    double totrow = Convert.ToDouble(alloteamt);
-                                    totalfeeamount = totalfeeamount + totrow;
+                                    totalfeeamount = totalfeeamount + Convert.ToDouble(alloteamt);
                                 }
                             }
                         }

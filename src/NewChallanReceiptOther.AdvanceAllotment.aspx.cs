@@ -34,10 +34,10 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
                 int val = d2.update_method_wo_parameter(str, "Text");
                 if (val > 0)
                 {
-                    string executp = d2.GetFunction("select ExcessDetPK from FT_ExcessDet where App_No ='" + sqlAppno + "' and ExcessType ='1'  and FeeCategory='" + sqlFeecat + "'  and Ex_JournalEntry='1'");
-                    if (executp != "0")
+                    string excessDetPk = d2.GetFunction("select ExcessDetPK from FT_ExcessDet where App_No ='" + sqlAppno + "' and ExcessType ='1'  and FeeCategory='" + sqlFeecat + "'  and Ex_JournalEntry='1'");
+                    if (excessDetPk != "0")
                     {
-                        string sqlExecutp = escapeQuote(executp);
+                        string sqlExcessDetPk = escapeQuote(excessDetPk);
                         #region
 
                         foreach (GridViewRow row in grid_Details.Rows)
@@ -73,12 +73,12 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
                                         string sqlHeadcode = escapeQuote(lbl_ledgerheadcode.Text);
                                         string sqlFeecode = escapeQuote(lbl_feecode.Text);
                                         string excessupdate = "select * from FT_ExcessLedgerDet if " +
-                                                              " exists(select * from FT_ExcessLedgerDet where  ExcessDetFK='" + sqlExecutp + "' and HeaderFK='" + sqlHeadcode + "' and LedgerFK='" + sqlFeecode + "'  and FeeCategory in('" + sqlFeecat + "') )" +
+                                                              " exists(select * from FT_ExcessLedgerDet where  ExcessDetFK='" + sqlExcessDetPk + "' and HeaderFK='" + sqlHeadcode + "' and LedgerFK='" + sqlFeecode + "'  and FeeCategory in('" + sqlFeecat + "') )" +
                                                                                                     "update FT_ExcessLedgerDet set ExcessAmt=isnull(ExcessAmt,'0')+'" + totalamout + "',BalanceAmt=isnull(BalanceAmt,'0')+'" + totalamout + "' where " +
-                                                                                                    " ExcessDetFK='" + sqlExecutp + "' and HeaderFK ='" + sqlHeadcode + "' and LedgerFK='" + sqlFeecode + "' and FeeCategory in('" + sqlFeecat + "') " +
+                                                                                                    " ExcessDetFK='" + sqlExcessDetPk + "' and HeaderFK ='" + sqlHeadcode + "' and LedgerFK='" + sqlFeecode + "' and FeeCategory in('" + sqlFeecat + "') " +
                                                                                                                                                                                                         " else " +
                                                                                                                                                                                                         "insert into FT_ExcessLedgerDet (HeaderFK,LedgerFK,ExcessAmt,BalanceAmt,ExcessDetFK,FinYearFK,FeeCategory) values" +
-                                                              " ('" + sqlHeadcode + "','" + sqlFeecode + "','" + totalamout + "','" + totalamout + "','" + sqlExecutp + "','" + sqlFinYearid + "','" + sqlFeecat + "')";
+                                                              " ('" + sqlHeadcode + "','" + sqlFeecode + "','" + totalamout + "','" + totalamout + "','" + sqlExcessDetPk + "','" + sqlFinYearid + "','" + sqlFeecat + "')";
                                         int excessvalueupdate = d2.update_method_wo_parameter(excessupdate, "Text");
                                         #region excess Transactions
 

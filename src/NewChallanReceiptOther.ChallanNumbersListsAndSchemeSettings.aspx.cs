@@ -24,9 +24,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
 
         lblaccid.Text = "";
         lstrcpt.Text = "";
-        string value = "";
 
-        lblaccid.Text = value;
+        lblaccid.Text = "";
         try
         {
             i_rcptno = 0;
@@ -47,8 +46,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                         selRcptSPos = Convert.ToString(headerwisecodeset.Tables[0].Rows[0]["RcptStNo"]);
                         if (selRcptSPos != "")
                         {
-                            int sno = Convert.ToInt32(selRcptSPos);
-                            i_rcptno = sno;
+                            i_rcptno = Convert.ToInt32(selRcptSPos);
                         }
                         rcpt_perfix = Convert.ToString(headerwisecodeset.Tables[0].Rows[0]["RcptAcr"]);
                         int rcpt_perfix_size = Convert.ToInt32(headerwisecodeset.Tables[0].Rows[0]["Rcptsize"]);
@@ -109,8 +107,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                 Chl_sno = Convert.ToString(dssetins.Tables[0].Rows[0][0]);
                 if (Chl_sno != "")
                 {
-                    int sno1 = Convert.ToInt32(Chl_sno);
-                    ChlNo = sno1;
+                    ChlNo = Convert.ToInt32(Chl_sno);
                 }
 
                 Chl_perfix = dataAccess.GetFunction("SELECT ChallanAcr from FM_FinCodeSettings where IsHeader=0 and FinYearFK=" + finYearId + " and CollegeCode=" + collegecode1 + " and FromDate = (select MAX(FromDate) from FM_FinCodeSettings where IsHeader=0 and FinYearFK=" + finYearId + " and CollegeCode=" + collegecode1 + ")");
@@ -192,23 +189,21 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                     }
                     else
                     {
-                        string Len = Convert.ToString(VenStNo);
-                        int le = Len.Length;
-                        string strVenSize = Convert.ToString(VenSize);
-                        int VSize = Convert.ToInt32(strVenSize);
+                        int le = VenStNo.Length;
+                        int VSize = Convert.ToInt32(VenSize);
 
-                        int Vze = VSize - le;
-                        if (Vze == 2)
+                        int zeroCount = VSize - le;
+                        if (zeroCount == 2)
                             retval = "00" + VenStNo;
-                        else if (Vze == 1)
+                        else if (zeroCount == 1)
                             retval = "0" + VenStNo;
-                        else if (Vze == 3)
+                        else if (zeroCount == 3)
                             retval = "000" + VenStNo;
-                        else if (Vze == 4)
+                        else if (zeroCount == 4)
                             retval = "0000" + VenStNo;
-                        else if (Vze == 5)
+                        else if (zeroCount == 5)
                             retval = "00000" + VenStNo;
-                        else if (Vze == 6)
+                        else if (zeroCount == 6)
                             retval = "000000" + VenStNo;
                         else
                             retval = Convert.ToString(VenStNo);
@@ -499,10 +494,10 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
     #region getappno for app_formno
     string getAppNoFromApplyn(string app_formno)
     {
-        string admissionNo = "0";
+        string appNo = "0";
         
-        admissionNo = dataAccess.GetFunction("select app_no from applyn where app_formno='" + (app_formno ?? string.Empty).Replace("'", "''") + "'  and college_code='" + collegecode1 + "' ").Trim();
-        return admissionNo;
+        appNo = dataAccess.GetFunction("select app_no from applyn where app_formno='" + (app_formno ?? string.Empty).Replace("'", "''") + "'  and college_code='" + collegecode1 + "' ").Trim();
+        return appNo;
     }
     #endregion
 

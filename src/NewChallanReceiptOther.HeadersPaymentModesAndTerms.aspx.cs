@@ -605,15 +605,13 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
 
     protected void cb_sem_CheckedChanged(object sender, EventArgs e)
     {
-        string headercodeval = Convert.ToString(this.ViewState["name"]);
-        CallCheckBoxChangedEvent(cbl_sem, cb_sem, txt_sem, headercodeval);
+        CallCheckBoxChangedEvent(cbl_sem, cb_sem, txt_sem, Convert.ToString(this.ViewState["name"]));
         loadGridStudent();
     }
 
     protected void cbl_sem_SelectedIndexChanged(object sender, EventArgs e)
     {
-        string headercodeval = Convert.ToString(this.ViewState["name"]);
-        CallCheckBoxListChangedEvent(cbl_sem, cb_sem, txt_sem, headercodeval);
+        CallCheckBoxListChangedEvent(cbl_sem, cb_sem, txt_sem, Convert.ToString(this.ViewState["name"]));
         loadGridStudent();
     }
     protected void ddl_sem_OnSelectedIndexChanged(object sender, EventArgs e)

@@ -118,9 +118,9 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             if (appno != "" && appno != "0")
             {
                 DataTable feecat = new DataTable();
-                string mmgname = " select headername,ledgername,sum(totalamount) allot,sum(BalAmount) bal,a.FeeCategory,a.HeaderFK,l.LedgerPK from FT_FeeAllot a, FM_HeaderMaster h, FM_LedgerMaster l where a.HeaderFK = h.HeaderPK  and a.LedgerFK = l.LedgerPK  and h.HeaderPK = l.HeaderFK  and l.LedgerMode=0 and h.hd_miscellaneous='1'  and a.App_No='" + appno + "' and h.collegecode='" + collegecode1 + "'  group by a.App_No,HeaderName,LedgerName,a.FeeCategory,a.HeaderFK,l.LedgerPK   ";
+                string query = " select headername,ledgername,sum(totalamount) allot,sum(BalAmount) bal,a.FeeCategory,a.HeaderFK,l.LedgerPK from FT_FeeAllot a, FM_HeaderMaster h, FM_LedgerMaster l where a.HeaderFK = h.HeaderPK  and a.LedgerFK = l.LedgerPK  and h.HeaderPK = l.HeaderFK  and l.LedgerMode=0 and h.hd_miscellaneous='1'  and a.App_No='" + appno + "' and h.collegecode='" + collegecode1 + "'  group by a.App_No,HeaderName,LedgerName,a.FeeCategory,a.HeaderFK,l.LedgerPK   ";
                 ds.Clear();
-                ds = d2.select_method_wo_parameter(mmgname, "Text");
+                ds = d2.select_method_wo_parameter(query, "Text");
 
 
                 int cou = 1;
@@ -131,9 +131,9 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                         string headerfk = Convert.ToString(ds.Tables[0].Rows[i]["HeaderFK"]);
                         string ledgerfk = Convert.ToString(ds.Tables[0].Rows[i]["LedgerPK"]);
                         string feec = Convert.ToString(ds.Tables[0].Rows[i]["FeeCategory"]);
-                        mmgname = " select Convert(varchar(10),TransDate,103) as TransDate,TransCode,case when D.PayMode = 1 THEN 'Cash' WHEN D.PayMode = 2 THEN 'Cheque' when D.PayMode = 3 then 'DD' when D.PayMode = 4 then 'Challan'  when D.PayMode = 5 then 'Online' when D.PayMode = 6 then 'Card' end paymode,SUM(debit) paid,DDNo from FT_FinDailyTransaction d,FM_HeaderMaster h,FM_LedgerMaster l where d.HeaderFK = h.HeaderPK and d.LedgerFK = l.LedgerPK and h.HeaderPK = L.HeaderFK   and l.LedgerMode=0 and  d.App_No='" + appno + "' and h.HeaderPK in (" + headerfk + ") and d.LedgerFK =" + ledgerfk + " and d.FeeCategory =" + feec + " and h.collegecode='" + collegecode1 + "' and isnull(iscanceled,'0')='0' and h.hd_miscellaneous='1' group by TransDate,TransCode,D.App_No,HeaderName,LedgerName,D.PayMode,DDNo ";
+                        query = " select Convert(varchar(10),TransDate,103) as TransDate,TransCode,case when D.PayMode = 1 THEN 'Cash' WHEN D.PayMode = 2 THEN 'Cheque' when D.PayMode = 3 then 'DD' when D.PayMode = 4 then 'Challan'  when D.PayMode = 5 then 'Online' when D.PayMode = 6 then 'Card' end paymode,SUM(debit) paid,DDNo from FT_FinDailyTransaction d,FM_HeaderMaster h,FM_LedgerMaster l where d.HeaderFK = h.HeaderPK and d.LedgerFK = l.LedgerPK and h.HeaderPK = L.HeaderFK   and l.LedgerMode=0 and  d.App_No='" + appno + "' and h.HeaderPK in (" + headerfk + ") and d.LedgerFK =" + ledgerfk + " and d.FeeCategory =" + feec + " and h.collegecode='" + collegecode1 + "' and isnull(iscanceled,'0')='0' and h.hd_miscellaneous='1' group by TransDate,TransCode,D.App_No,HeaderName,LedgerName,D.PayMode,DDNo ";
                         DataSet dscat = new DataSet();
-                        dscat = d2.select_method_wo_parameter(mmgname, "Text");
+                        dscat = d2.select_method_wo_parameter(query, "Text");
                         if (dscat.Tables.Count > 0 && dscat.Tables[0].Rows.Count > 0)
                         {
                             feec = d2.GetFunction("select textval from TextValTable where TextCode=" + feec + " and college_code=" + collegecode1);
@@ -312,14 +312,14 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
         {
             string bankmd = "select TextCode,TextVal  from textvaltable where TextCriteria = 'BName'";
             DataSet dsmd = d2.select_method_wo_parameter(bankmd, "Text");
-            DropDownList txt_bankmd = (DropDownList)e.Row.FindControl("ddlmdBank");
+            DropDownList ddl_bankmd = (DropDownList)e.Row.FindControl("ddlmdBank");
             if (dsmd.Tables.Count > 0 && dsmd.Tables[0].Rows.Count > 0)
             {
-                txt_bankmd.DataSource = dsmd;
-                txt_bankmd.DataTextField = "TextVal";
-                txt_bankmd.DataValueField = "TextCode";
+                ddl_bankmd.DataSource = dsmd;
+                ddl_bankmd.DataTextField = "TextVal";
+                ddl_bankmd.DataValueField = "TextCode";
 
-                txt_bankmd.DataBind();
+                ddl_bankmd.DataBind();
             }
         }
     }
@@ -341,7 +341,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                 ddlCardTypeMd.SelectedIndex = 0;
             }
         }
-        catch (Exception mble)
+        catch (Exception ex)
         {
         }
     }
@@ -372,7 +372,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
 
         }
 
-        catch (Exception mble)
+        catch (Exception ex)
         {
             imgAlert.Attributes.Add("Style", "height: 100em; z-index: 100000; width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top:0;left: 0px; display:block;");
             lbl_alert.Text = "Not Deleted";
@@ -430,9 +430,9 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                 ddlmdBankAdd.DataBind();
             }
         }
-        catch (Exception mble)
+        catch (Exception ex)
         {
-            d2.sendErrorMail(mble, collegecode1, "ChallanReceipt");
+            d2.sendErrorMail(ex, collegecode1, "ChallanReceipt");
         }
     }
     protected void btndescpopexit_Click(object sender, EventArgs e)
@@ -626,7 +626,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                 lbl_alert.Text = "Please Provide Amount";
             }
         }
-        catch (Exception mble)
+        catch (Exception ex)
         {
         }
     }

@@ -462,8 +462,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
     }
     private string getHeaderFk(string ledgerfk)
     {
-        string headerfk = dataAccess.GetFunction("select headerfk from fm_ledgermaster where ledgerpk=" + ledgerfk + " ").Trim();
-        return headerfk;
+        return dataAccess.GetFunction("select headerfk from fm_ledgermaster where ledgerpk=" + ledgerfk + " ").Trim();
 
     }
     protected void btnInvSave_Click(object sender, EventArgs e)

@@ -19,7 +19,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         divInvConfirm.Visible = false;
         try
         {
-            bool boolValue = false;
+            bool saved = false;
             imgAlert.Attributes.Add("Style", " display:none;");
             if (gridInv.Rows.Count > 0 && ddlLedgerInv.Items.Count > 0)
             {
@@ -147,7 +147,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
 
                                             insq = "if exists (select App_No from Indivitual_student_ItemIssue  where MemType=1 and  App_no=" + app_no + " and LedgerFK='" + ledgerid + "' and  ItemFK='" + lbl_itemid.Text + "' and DeptFK='" + lbl_deptid.Text + "' and feecategory='" + feecatid + "' )  update Indivitual_student_ItemIssue set Quantity=Quantity+" + qty + " ,Rpu=+" + rpu + " where MemType=1 and  App_no=" + app_no + " and LedgerFK='" + ledgerid + "' and  ItemFK='" + lbl_itemid.Text + "' and DeptFK='" + lbl_deptid.Text + "'  and feecategory='" + feecatid + "'  else insert into Indivitual_student_ItemIssue(AllotDate ,MemType ,App_no ,LedgerFK ,ItemFK ,DeptFK ,Quantity ,Rpu , feecategory) values('" + DateTime.Now.Date + "' ,1 ," + app_no + " ,'" + ledgerid + "','" + lbl_itemid.Text + "' ,'" + lbl_deptid.Text + "' ," + qty + " ," + rpu + ",'" + feecatid + "')";
                                             dataAccess.update_method_wo_parameter(insq, "Text");
-                                            boolValue = true;
+                                            saved = true;
                                         }
                                     }
                                 }
@@ -192,9 +192,9 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
 
                             if (amt > 0)
                             {
-                                string other = dataAccess.GetFunction("select  a.appl_id from staffmaster s,staff_appl_master a where s.appl_no=a.appl_no and  s.staff_code='" + userrnoNew + "' and s.college_code=" + collegecode1 + " ");
+                                string staffApplId = dataAccess.GetFunction("select  a.appl_id from staffmaster s,staff_appl_master a where s.appl_no=a.appl_no and  s.staff_code='" + userrnoNew + "' and s.college_code=" + collegecode1 + " ");
 
-                                if (other != "" && other != "0")
+                                if (staffApplId != "" && staffApplId != "0")
                                 {
                                     seatty = sem;
                                     string memType = "1";
@@ -217,17 +217,17 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
                                     string slect = "";
                                     string Update = "";
                                     string query5 = " INSERT INTO FT_FeeAllot(AllotDate,MemType,PayMode,App_No,LedgerFK,HeaderFK,FeeAmount,TotalAmount,FeeCategory,BalAmount,FinYearFK,FromGovtAmt, DeductReason) " +
-                                         " VALUES('" + DateTime.Now.ToString("MM/dd/yyyy") + "'," + memType + ",1," + other + "," + ledgerid + "," + hid + "," + amt + "," + amt + "," + seatty + "," + amt + "," + finyearid + ",0,0) ";
+                                         " VALUES('" + DateTime.Now.ToString("MM/dd/yyyy") + "'," + memType + ",1," + staffApplId + "," + ledgerid + "," + hid + "," + amt + "," + amt + "," + seatty + "," + amt + "," + finyearid + ",0,0) ";
 
-                                    slect = " select * from FT_FeeAllot where LedgerFK in('" + ledgerid + "') and HeaderFK in('" + hid + "') and FeeCategory in('" + seatty + "') and  FinYearFK='" + finyearid + "' and App_No in('" + other + "') ";
-                                    Update = "  update FT_FeeAllot set AllotDate='" + DateTime.Now.ToString("MM/dd/yyyy") + "', MemType=" + memType + ",FeeAmount=isnull(FeeAmount,0)+" + amt + ",BalAmount=isnull(BalAmount,0)+" + amt + ",TotalAmount=isnull(TotalAmount,0)+" + amt + " where LedgerFK in('" + ledgerid + "') and HeaderFK in('" + hid + "') and FeeCategory in('" + seatty + "') and  FinYearFK='" + finyearid + "' and App_No in('" + other + "') ";
+                                    slect = " select * from FT_FeeAllot where LedgerFK in('" + ledgerid + "') and HeaderFK in('" + hid + "') and FeeCategory in('" + seatty + "') and  FinYearFK='" + finyearid + "' and App_No in('" + staffApplId + "') ";
+                                    Update = "  update FT_FeeAllot set AllotDate='" + DateTime.Now.ToString("MM/dd/yyyy") + "', MemType=" + memType + ",FeeAmount=isnull(FeeAmount,0)+" + amt + ",BalAmount=isnull(BalAmount,0)+" + amt + ",TotalAmount=isnull(TotalAmount,0)+" + amt + " where LedgerFK in('" + ledgerid + "') and HeaderFK in('" + hid + "') and FeeCategory in('" + seatty + "') and  FinYearFK='" + finyearid + "' and App_No in('" + staffApplId + "') ";
 
                                     string insq = " if exists ( " + slect + " ) " + Update + " else " + query5 + " ";
                                     dataAccess.update_method_wo_parameter(insq, "Text");
 
-                                    insq = "if exists (select App_No from Indivitual_student_ItemIssue  where MemType=" + memType + " and  App_no=" + other + " and LedgerFK='" + ledgerid + "' and  ItemFK='" + lbl_itemid.Text + "' and DeptFK='" + lbl_deptid.Text + "'  and feecategory='" + seatty + "' )  update Indivitual_student_ItemIssue set Quantity=Quantity+" + qty + " ,Rpu=+" + rpu + " where MemType=" + memType + " and  App_no=" + other + " and LedgerFK='" + ledgerid + "' and  ItemFK='" + lbl_itemid.Text + "' and DeptFK='" + lbl_deptid.Text + "'  and feecategory='" + seatty + "'  else insert into Indivitual_student_ItemIssue(AllotDate ,MemType ,App_no ,LedgerFK ,ItemFK ,DeptFK ,Quantity ,Rpu , feecategory) values('" + DateTime.Now.Date + "' ," + memType + " ," + other + " ,'" + ledgerid + "','" + lbl_itemid.Text + "' ,'" + lbl_deptid.Text + "' ," + qty + " ," + rpu + ",'" + seatty + "')";
+                                    insq = "if exists (select App_No from Indivitual_student_ItemIssue  where MemType=" + memType + " and  App_no=" + staffApplId + " and LedgerFK='" + ledgerid + "' and  ItemFK='" + lbl_itemid.Text + "' and DeptFK='" + lbl_deptid.Text + "'  and feecategory='" + seatty + "' )  update Indivitual_student_ItemIssue set Quantity=Quantity+" + qty + " ,Rpu=+" + rpu + " where MemType=" + memType + " and  App_no=" + staffApplId + " and LedgerFK='" + ledgerid + "' and  ItemFK='" + lbl_itemid.Text + "' and DeptFK='" + lbl_deptid.Text + "'  and feecategory='" + seatty + "'  else insert into Indivitual_student_ItemIssue(AllotDate ,MemType ,App_no ,LedgerFK ,ItemFK ,DeptFK ,Quantity ,Rpu , feecategory) values('" + DateTime.Now.Date + "' ," + memType + " ," + staffApplId + " ,'" + ledgerid + "','" + lbl_itemid.Text + "' ,'" + lbl_deptid.Text + "' ," + qty + " ," + rpu + ",'" + seatty + "')";
                                     dataAccess.update_method_wo_parameter(insq, "Text");
-                                    boolValue = true;
+                                    saved = true;
                                 }
                             }
                         }
@@ -317,7 +317,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
 
                                     insq = "if exists (select App_No from Indivitual_student_ItemIssue  where MemType=" + memType + " and  App_no=" + vendor + " and LedgerFK='" + ledgerid + "' and  ItemFK='" + lbl_itemid.Text + "' and DeptFK='" + lbl_deptid.Text + "'  and feecategory='" + seatty + "')  update Indivitual_student_ItemIssue set Quantity=Quantity+" + qty + " ,Rpu=+" + rpu + " where MemType=" + memType + " and  App_no=" + vendor + " and LedgerFK='" + ledgerid + "' and  ItemFK='" + lbl_itemid.Text + "' and DeptFK='" + lbl_deptid.Text + "' and feecategory='" + seatty + "'  else insert into Indivitual_student_ItemIssue(AllotDate ,MemType ,App_no ,LedgerFK ,ItemFK ,DeptFK ,Quantity ,Rpu , feecategory) values('" + DateTime.Now.Date + "' ," + memType + " ," + vendor + " ,'" + ledgerid + "','" + lbl_itemid.Text + "' ,'" + lbl_deptid.Text + "' ," + qty + " ," + rpu + ",'" + seatty + "')";
                                     dataAccess.update_method_wo_parameter(insq, "Text");
-                                    boolValue = true;
+                                    saved = true;
                                 }
                             }
                         }
@@ -413,7 +413,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
 
                                         insq = "if exists (select App_No from Indivitual_student_ItemIssue  where MemType=" + memType + " and  App_no=" + vendor + " and LedgerFK='" + ledgerid + "' and  ItemFK='" + lbl_itemid.Text + "' and DeptFK='" + lbl_deptid.Text + "' and feecategory='" + seatty + "' )  update Indivitual_student_ItemIssue set Quantity=Quantity+" + qty + " ,Rpu=+" + rpu + " where MemType=" + memType + " and  App_no=" + vendor + " and LedgerFK='" + ledgerid + "' and  ItemFK='" + lbl_itemid.Text + "' and DeptFK='" + lbl_deptid.Text + "' and feecategory='" + seatty + "'  else insert into Indivitual_student_ItemIssue(AllotDate ,MemType ,App_no ,LedgerFK ,ItemFK ,DeptFK ,Quantity ,Rpu , feecategory) values('" + DateTime.Now.Date + "' ," + memType + " ," + vendor + " ,'" + ledgerid + "','" + lbl_itemid.Text + "' ,'" + lbl_deptid.Text + "' ," + qty + " ," + rpu + ",'" + seatty + "')";
                                         dataAccess.update_method_wo_parameter(insq, "Text");
-                                        boolValue = true;
+                                        saved = true;
                                     }
                                 }
                             }
@@ -424,7 +424,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
 
             }
             imgAlert.Attributes.Add("Style", "height: 100em; z-index: 100000; width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top:0;left: 0px; display:block;");
-            if (boolValue == true)
+            if (saved == true)
                 lbl_alert.Text = "Saved Sucessfully";
             else
                 lbl_alert.Text = "Not Saved";

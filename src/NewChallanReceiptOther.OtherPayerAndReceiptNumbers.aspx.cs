@@ -384,16 +384,16 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             d2.sendErrorMail(ex, collegecode1, "ChallanReceipt");
         }
     }
-    protected void otherCreation(string staffId, string staffMob, string newVenCode)
+    protected void otherCreation(string otherName, string otherMobile, string newVenCode)
     {
         try
         {
-            staffId = staffId.Replace("'", "''");
-            staffMob = staffMob.Replace("'", "''");
+            otherName = otherName.Replace("'", "''");
+            otherMobile = otherMobile.Replace("'", "''");
             string address1 = txtAdd1_Other.Text.Trim().Replace("'", "''");
             string address2 = txtAdd2_Other.Text.Trim().Replace("'", "''");
             string companyName = txtname_other.Text.Trim().Replace("'", "''");
-            d2.update_method_wo_parameter("if not exists (select VendorCode from co_vendormaster where vendorname='" + staffId + "' and VendorMobileNo='" + staffMob + "'  and VendorType=-5) insert into co_vendormaster  (VendorCode,vendorname,VendorMobileNo,VendorAddress,VendorCity,VendorCompName,VendorType) values ('" + newVenCode + "','" + staffId + "','" + staffMob + "','" + address1 + "','" + address2 + "','" + companyName + "',-5) else update co_vendormaster set VendorAddress='" + address1 + "',VendorCity='" + address2 + "',VendorCompName='" + companyName + "'  where vendorname='" + staffId + "' and VendorMobileNo='" + staffMob + "'  and VendorType=-5 ", "Text");
+            d2.update_method_wo_parameter("if not exists (select VendorCode from co_vendormaster where vendorname='" + otherName + "' and VendorMobileNo='" + otherMobile + "'  and VendorType=-5) insert into co_vendormaster  (VendorCode,vendorname,VendorMobileNo,VendorAddress,VendorCity,VendorCompName,VendorType) values ('" + newVenCode + "','" + otherName + "','" + otherMobile + "','" + address1 + "','" + address2 + "','" + companyName + "',-5) else update co_vendormaster set VendorAddress='" + address1 + "',VendorCity='" + address2 + "',VendorCompName='" + companyName + "'  where vendorname='" + otherName + "' and VendorMobileNo='" + otherMobile + "'  and VendorType=-5 ", "Text");
         }
         catch
         {
@@ -409,9 +409,9 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
     {
         string returnStr = value.ToString();
 
-        string[] ok = returnStr.Split('.');
-        if (ok.Length > 0)
-            returnStr = ok[0];
+        string[] parts = returnStr.Split('.');
+        if (parts.Length > 0)
+            returnStr = parts[0];
 
         return returnStr;
     }
@@ -419,10 +419,10 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
     public string returnDecimalPart(double value)
     {
         string returnStr = value.ToString();
-        string[] ok = returnStr.Split('.');
-        if (ok.Length > 1)
+        string[] parts = returnStr.Split('.');
+        if (parts.Length > 1)
         {
-            returnStr = ok[1];
+            returnStr = parts[1];
 
             if (returnStr.Length >= 2)
                 returnStr = returnStr.Substring(0, 2);
@@ -737,8 +737,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                     num =Convert.ToInt32(RcptStNo);
                 }
                
-                string accidAcr = d2.GetFunction("SELECT RcptAcr from FM_FinCodeSettings where IsHeader=0 and FinYearFK=" + curFinYearFK + " and CollegeCode=" + collegecode1+" and FromDate = (select MAX(FromDate) from FM_FinCodeSettings where IsHeader=0 and FinYearFK=" + curFinYearFK + " and CollegeCode=" +collegecode1+")");
-                acronym = accidAcr;
+                acronym = d2.GetFunction("SELECT RcptAcr from FM_FinCodeSettings where IsHeader=0 and FinYearFK=" + curFinYearFK + " and CollegeCode=" + collegecode1+" and FromDate = (select MAX(FromDate) from FM_FinCodeSettings where IsHeader=0 and FinYearFK=" + curFinYearFK + " and CollegeCode=" +collegecode1+")");
                 int getRcptSize = Convert.ToInt32(d2.GetFunction("SELECT  RcptSize from FM_FinCodeSettings where IsHeader=0 and FinYearFK=" + curFinYearFK + " and CollegeCode=" + collegecode1 + " and FromDate = (select MAX(FromDate) from FM_FinCodeSettings where IsHeader=0 and FinYearFK=" + curFinYearFK + " and CollegeCode=" + collegecode1 + ")"));
                 strnum1 = num.ToString();
                 if (getRcptSize != strnum1.Length && getRcptSize > strnum1.Length)

@@ -221,11 +221,11 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
 
             foreach (KeyValuePair<string, string> dr in dtfeecat)
             {
-                string catVal = dr.Key;
-                string cate = dr.Value;
+                string catcode = dr.Key;
+                string catVal = dr.Value;
 
-                cbl_sem.Items.Add(new ListItem(cate, catVal));
-                ddlfinefee.Items.Add(new ListItem(cate, catVal));
+                cbl_sem.Items.Add(new ListItem(catVal, catcode));
+                ddlfinefee.Items.Add(new ListItem(catVal, catcode));
 
             }
 
@@ -420,9 +420,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
         btn_History.Visible = false;
         lbl_remark.Visible = false;
         txt_remark.Visible = false;
-
-        string batch = string.Empty;
-        LoadYearSemester(batch);
+        LoadYearSemester(string.Empty);
         bank();
         cardType();
 
@@ -499,11 +497,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
         txt_SeatType.Text = "";
         txt_FatherName.Text = "";
         txt_name.Text = "";
-
-
-
-        string batch = string.Empty;
-        LoadYearSemester(batch);
+        LoadYearSemester(string.Empty);
 
     }
     protected void rdo_multi_CheckedChanged(object sender, EventArgs e)
@@ -534,9 +528,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
         txt_SeatType.Text = "";
         txt_FatherName.Text = "";
         txt_name.Text = "";
-
-        string batch = string.Empty;
-        LoadYearSemester(batch);
+        LoadYearSemester(string.Empty);
     }
 
     protected void chl_MulRcpt_OnCheckedChanged(object sender, EventArgs e)
@@ -566,8 +558,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             txt_SeatType.Text = "";
             txt_FatherName.Text = "";
             txt_name.Text = "";
-            string batch = string.Empty;
-            LoadYearSemester(batch);
+            LoadYearSemester(string.Empty);
             balRow.Visible = false;
             lbltxtamt.Visible = false;
             Txt_amt.Visible = false;
@@ -687,67 +678,60 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                     cbstud.Checked = false;
                 }
 
-                //tobepaidrice
-                TextBox tobepaidrice = (TextBox)grid_Details.Rows[i].Cells[1].FindControl("txt_tobepaid_amt");
-                //balrice
-                TextBox balrice = (TextBox)grid_Details.Rows[i].Cells[1].FindControl("txt_bal_amt");
-                //totalrice
-                TextBox totalrice = (TextBox)grid_Details.Rows[i].Cells[1].FindControl("txt_tot_amt");
-                //paidricemoney
-                TextBox paidrice = (TextBox)grid_Details.Rows[i].Cells[1].FindControl("txt_paid_amt");
-                //excessricemoney
-                TextBox excessrice = (TextBox)grid_Details.Rows[i].Cells[1].FindControl("txt_gridexcess_amt");
-                //scholarshipricemoney
-                TextBox scholarrice = (TextBox)grid_Details.Rows[i].Cells[1].FindControl("txt_scholar_amt");
-                //depositricemoney
-                TextBox depositrice = (TextBox)grid_Details.Rows[i].Cells[1].FindControl("txt_deposit_amt");
+                TextBox tobepaid = (TextBox)grid_Details.Rows[i].Cells[1].FindControl("txt_tobepaid_amt");
+                TextBox led_balamt = (TextBox)grid_Details.Rows[i].Cells[1].FindControl("txt_bal_amt");
+                TextBox led_amt = (TextBox)grid_Details.Rows[i].Cells[1].FindControl("txt_tot_amt");
+                TextBox paid = (TextBox)grid_Details.Rows[i].Cells[1].FindControl("txt_paid_amt");
+                TextBox gridexcess_amt = (TextBox)grid_Details.Rows[i].Cells[1].FindControl("txt_gridexcess_amt");
+                TextBox scholar_amt = (TextBox)grid_Details.Rows[i].Cells[1].FindControl("txt_scholar_amt");
+                TextBox deposit_amt = (TextBox)grid_Details.Rows[i].Cells[1].FindControl("txt_deposit_amt");
 
 
-                tobepaidrice.Text = "0.00";
+                tobepaid.Text = "0.00";
 
-                totrcptamt += Convert.ToDouble(totalrice.Text);
-                totpaidamt += Convert.ToDouble(paidrice.Text);
+                totrcptamt += Convert.ToDouble(led_amt.Text);
+                totpaidamt += Convert.ToDouble(paid.Text);
 
 
                 double excess = 0, schol = 0, dep = 0;
 
-                if ((tobepaidrice != null) && (balrice != null) && (totalrice != null) && (paidrice != null))
+                if ((tobepaid != null) && (led_balamt != null) && (led_amt != null) && (paid != null))
                 {
                     if (cbstud.Checked == false)
                     {
-                        tobepaidrice.Text = "0.00";
+                        tobepaid.Text = "0.00";
                     }
-                    else if (Convert.ToDouble(totalrice.Text) - (Convert.ToDouble(paidrice.Text) + excess + schol + dep) > 0)
+                    else if (Convert.ToDouble(led_amt.Text) - (Convert.ToDouble(paid.Text) + excess + schol + dep) > 0)
                     {
-                        tobepaidrice.Text = (Convert.ToDouble(totalrice.Text) - (Convert.ToDouble(paidrice.Text) + excess + schol + dep)).ToString();
+                        tobepaid.Text = (Convert.ToDouble(led_amt.Text) - (Convert.ToDouble(paid.Text) + excess + schol + dep)).ToString();
                     }
 
-                    if ((Convert.ToDouble(tobepaidrice.Text)) <= (Convert.ToDouble(totalrice.Text) - (Convert.ToDouble(paidrice.Text) + excess + schol + dep)))
+                    if ((Convert.ToDouble(tobepaid.Text)) <= (Convert.ToDouble(led_amt.Text) - (Convert.ToDouble(paid.Text) + excess + schol + dep)))
                     {
                         //tobe paid amt
-                        totcurrpay += Convert.ToDouble(tobepaidrice.Text);
+                        totcurrpay += Convert.ToDouble(tobepaid.Text);
                         //balance amt
-                        totbalamt += (Convert.ToDouble(totalrice.Text) - (Convert.ToDouble(paidrice.Text) + excess + schol + dep)) - Convert.ToDouble(tobepaidrice.Text);
+                        totbalamt += (Convert.ToDouble(led_amt.Text) - (Convert.ToDouble(paid.Text) + excess + schol + dep)) - Convert.ToDouble(tobepaid.Text);
 
                         Txt_amt.Text = totcurrpay.ToString();
                         txt_balamt.Text = totbalamt.ToString();
 
-                        balrice.Text = ((Convert.ToDouble(totalrice.Text) - (Convert.ToDouble(paidrice.Text) + excess + schol + dep)) - Convert.ToDouble(tobepaidrice.Text)).ToString();
+                        led_balamt.Text = ((Convert.ToDouble(led_amt.Text) - (Convert.ToDouble(paid.Text) + excess + schol + dep)) - Convert.ToDouble(tobepaid.Text)).ToString();
                     }
                     else
                     {
-                        totbalamt += Convert.ToDouble(totalrice.Text) - (Convert.ToDouble(paidrice.Text) + excess + schol + dep);
+                        totbalamt += Convert.ToDouble(led_amt.Text) - (Convert.ToDouble(paid.Text) + excess + schol + dep);
 
                         Txt_amt.Text = totcurrpay.ToString();
                         txt_balamt.Text = totbalamt.ToString();
-                        tobepaidrice.Text = "0.00";
+                        tobepaid.Text = "0.00";
 
                     }
                 }
 
                 if (rdo_receipt.Checked == true)
                 {
-                    totCurPayAmt += Convert.ToDouble(tobepaidrice.Text) + excess + schol + dep;
+                    totCurPayAmt += Convert.ToDouble(tobepaid.Text) + excess + schol + dep;
                 }
 
 
@@ -756,7 +740,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
 
                 if (rdo_receipt.Checked == true)
                 {
-                    if ((Convert.ToDouble(tobepaidrice.Text) + excess + schol + dep) > 0)
+                    if ((Convert.ToDouble(tobepaid.Text) + excess + schol + dep) > 0)
                     {
                         cbstud.Checked = true;
                     }

@@ -20,25 +20,25 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             imgAlert.Attributes.Add("Style", " display:none;");
             string formatchoose = "select LinkValue from New_InsSettings where LinkName='ChallanPrintFormat' and user_code ='" + usercode + "' and college_code ='" + collegecode1 + "'";
 
-            int have = Convert.ToInt32(d2.GetFunction(formatchoose));
-            if (have == 0)
+            int challanFormat = Convert.ToInt32(d2.GetFunction(formatchoose));
+            if (challanFormat == 0)
             {
                 imgAlert.Attributes.Add("Style", "height: 100em; z-index: 100000; width: 100%; background-color: rgba(54, 25, 25, .2); position: absolute; top:0;left: 0px; display:block;");
                 lbl_alert.Text = "Please Add Challan Format Setting";
             }
-            else if (have == 1)
+            else if (challanFormat == 1)
             {
                 challanPrint();
             }
-            else if (have == 2)
+            else if (challanFormat == 2)
             {
                 challanPrintNew();
             }
-            else if (have == 3)
+            else if (challanFormat == 3)
             {
                 challanPrintUIT();
             }
-            else if (have == 4)
+            else if (challanFormat == 4)
             {
                 challanPrintNewCollege();
             }

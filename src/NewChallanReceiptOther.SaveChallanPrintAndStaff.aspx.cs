@@ -199,17 +199,17 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
             {
                 hsparam.Remove("@queryAction");
                 hsparam.Add("@queryAction", "2");
-                DataSet dsUDbj = d2.select_method("USP_RECEIPT_SAVE", hsparam, "sp");
-                if (dsUDbj.Tables.Count > 0 && dsUDbj.Tables[0].Rows.Count > 0)
+                DataSet dsAllotAmt = d2.select_method("USP_RECEIPT_SAVE", hsparam, "sp");
+                if (dsAllotAmt.Tables.Count > 0 && dsAllotAmt.Tables[0].Rows.Count > 0)
                 {
                     double TotalAmt = 0;
                     double PaidAmt = 0;
                     double BalAmt = 0;
-                    TotalAmt = Convert.ToDouble(dsUDbj.Tables[0].Rows[0]["TotalAmount"]);
+                    TotalAmt = Convert.ToDouble(dsAllotAmt.Tables[0].Rows[0]["TotalAmount"]);
                     if (TotalAmt > 0)
                     {
-                        PaidAmt = Convert.ToDouble(dsUDbj.Tables[0].Rows[0]["PaidAmount"]);
-                        BalAmt = Convert.ToDouble(dsUDbj.Tables[0].Rows[0]["BalAmount"]);
+                        PaidAmt = Convert.ToDouble(dsAllotAmt.Tables[0].Rows[0]["PaidAmount"]);
+                        BalAmt = Convert.ToDouble(dsAllotAmt.Tables[0].Rows[0]["BalAmount"]);
                         BalAmt = TotalAmt - PaidAmt;
                         hsparam.Remove("@queryAction");
                         hsparam.Add("@queryAction", "3");
@@ -405,8 +405,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         bool isPrint = false;
         bool savebool = false;
         contentDiv.InnerHtml = string.Empty;
-        GeneralAndNECChallan GeneralAndMCCChal = new GeneralAndNECChallan();
-        savebool = challanSave(GeneralAndMCCChal);
+        GeneralAndNECChallan GeneralAndNECChal = new GeneralAndNECChallan();
+        savebool = challanSave(GeneralAndNECChal);
 
         imgAlert.Visible = isPrint;
         #region for new pdf
@@ -430,8 +430,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page
         bool isPrint = false;
         bool savebool = false;
         contentDiv.InnerHtml = string.Empty;
-        NewCollegeChallan GeneralAndMCCChal = new NewCollegeChallan();
-        savebool = challanSave(GeneralAndMCCChal);
+        NewCollegeChallan NewCollegeChal = new NewCollegeChallan();
+        savebool = challanSave(NewCollegeChal);
 
         imgAlert.Visible = isPrint;
         #region for new pdf

@@ -36,9 +36,9 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             txt_balamt.Text = "0";
             txt_rcptno.Text = generateReceiptNo();
             string rno = string.Empty;
-            string app = "";
+            string feecat = "";
             string batch_year = string.Empty;
-            string degano = string.Empty;
+            string appNo = string.Empty;
             string degreecode = string.Empty;
             rno = txt_rollno.Text.Trim();
             string batch = string.Empty;
@@ -49,7 +49,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             }
             string finYearPkk = d2.getCurrentFinanceYear(usercode, collegecode1);
             string finyear = Convert.ToString(d2.GetFunction(" select (convert(varchar(10),datepart(year,finyearstart))+'-'+convert(varchar(10),datepart(year,finyearend))) as finyearfk from fm_finyearmaster where collegecode='" + collegecode1 + "' and finyearpk='" + finYearPkk + "'"));
-            app = GetSelectedItemsValueAsString(cbl_sem);
+            feecat = GetSelectedItemsValueAsString(cbl_sem);
             string semtertext = getCblSelectedText(cbl_sem);
 
             DataTable SelStudents = new DataTable();
@@ -113,7 +113,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                 {
                     rno = Convert.ToString(dset.Tables[0].Rows[0]["app_formno"]);
                 }
-                degano = Convert.ToString(dset.Tables[0].Rows[0]["app_no"]);
+                appNo = Convert.ToString(dset.Tables[0].Rows[0]["app_no"]);
                 degreecode = Convert.ToString(dset.Tables[0].Rows[0]["degree_code"]);
                 batch_year = Convert.ToString(dset.Tables[0].Rows[0]["batch_year"]);
                 lblstaticrollno.Text = rno;
@@ -123,7 +123,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             else
             {
                 rno = "";
-                degano = "";
+                appNo = "";
                 lblstaticrollno.Text = "";
                 img_stud.Visible = false;
             }
@@ -150,9 +150,9 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                 selquery = selquery + "   and f.LedgerFK  in ('" + headeri + "')";
             }
 
-            selquery = selquery + "   AND f.App_No = " + degano + " and f.finyearfk in('" + batch + "') and f.feecategory in('" + app + "') and isnull(BalAmount,0)>0";
+            selquery = selquery + "   AND f.App_No = " + appNo + " and f.finyearfk in('" + batch + "') and f.feecategory in('" + feecat + "') and isnull(BalAmount,0)>0";
 
-            string getfine_Fee = " select Count(distinct(ChallanNo)) from FT_ChallanDet where App_No=" + degano + " and FeeCategory in ('" + app + "')";
+            string getfine_Fee = " select Count(distinct(ChallanNo)) from FT_ChallanDet where App_No=" + appNo + " and FeeCategory in ('" + feecat + "')";
 
             if (cb_selcthd.Checked)
             {
@@ -162,9 +162,9 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                     selquery = " SELECT A.HeaderFK,HeaderName,A.LedgerFK,LedgerName,priority,isnull(FeeAmount,0) as FeeAmount,isnull(DeductAmout,0)   as DeductAmount ,isnull(TotalAmount,0) as TotalAmount,isnull(ChlTaken,0) as ChlTakAmt,isnull(PaidAmount,0) as PaidAmount,isnull(TotalAmount,0)-isnull(PaidAmount,0)  as BalAmount,TextVal,TextCode,ChlGroupHeader,isnull(FromGovtAmt,0) as Govt,feeallotpk" +
                "  FROM FT_FeeAllot A,FM_HeaderMaster H,FS_ChlGroupHeaderSettings S, FM_LedgerMaster L,TextValTable T WHERE A.HeaderFK = H.HeaderPK and a.headerfk = s.headerfk and l.headerfk = s.headerfk  AND A.LedgerFK = L.LedgerPK AND H.HeaderPK = L.HeaderFK AND A.FeeCategory = T.TextCode and h.headerpk = s.headerfk" +
                "  and l.LedgerMode=0 and MemType=1  " +
-               " and ChlGroupHeader in('" + headeri + "') and T.TextCode in('" + app + "') ";
+               " and ChlGroupHeader in('" + headeri + "') and T.TextCode in('" + feecat + "') ";
 
-                    selquery += " AND A.App_No = " + degano + " ";
+                    selquery += " AND A.App_No = " + appNo + " ";
                     if (lbltype.Text != "")
                         selquery += "  and Stream ='" + lbltype.Text.Trim() + "' ";
                 }
@@ -176,12 +176,12 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             }
             selquery = selquery + "   order by case when priority is null then 1 else 0 end, priority,TotalAmount desc";
             double ChlTakenAmt = 0;
-            DataSet FinePaidDegree = new DataSet();
-            FinePaidDegree.Clear();
+            DataSet dsFeeAllot = new DataSet();
+            dsFeeAllot.Clear();
             try
             {
-                FinePaidDegree = d2.select_method_wo_parameter(selquery, "Text");
-                DataColumnCollection grpColumns = FinePaidDegree.Tables[0].Columns;
+                dsFeeAllot = d2.select_method_wo_parameter(selquery, "Text");
+                DataColumnCollection grpColumns = dsFeeAllot.Tables[0].Columns;
                 if (!grpColumns.Contains("LedgerpK"))
                 {
                     grpColumns["HeaderFK"].ColumnName = "HeaderPK";
@@ -194,22 +194,22 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             {
 
             }
-            if (FinePaidDegree.Tables.Count > 0 && FinePaidDegree.Tables[0].Rows.Count > 0)
+            if (dsFeeAllot.Tables.Count > 0 && dsFeeAllot.Tables[0].Rows.Count > 0)
             {
                 int findueindcacatin = 0;
                 int.TryParse(d2.GetFunction("select LinkValue from New_InsSettings where LinkName='FineFeesType' and college_code=" + collegecode1), out findueindcacatin);
                 bool finedtpaid = false;
                 bool gotofinepaid = false;
-                string excessbalamountamount = d2.GetFunction("select sum(isnull(ExcessAmt,0)-isnull(AdjAmt,0)) as BalanceAmt from FT_ExcessDet WHERE  App_No=" + degano + " ");
+                string excessbalamountamount = d2.GetFunction("select sum(isnull(ExcessAmt,0)-isnull(AdjAmt,0)) as BalanceAmt from FT_ExcessDet WHERE  App_No=" + appNo + " ");
                 double ExcessBalAmt = 0;
                 double.TryParse(excessbalamountamount, out ExcessBalAmt);
 
-                double RefundAmt = getRefundAmount(degano);
-                string excessorrefundocclunms = "select LinkValue from New_InsSettings where LinkName='MultipleCollegeUserRights' and user_code ='" + usercode + "' and college_code ='" + collegecode1 + "' ";
-                string collegecodeexsrefund = Convert.ToString(d2.GetFunction(excessorrefundocclunms)).Trim();
-                if (collegecodeexsrefund == "" || collegecodeexsrefund == "0")
+                double RefundAmt = getRefundAmount(appNo);
+                string query = "select LinkValue from New_InsSettings where LinkName='MultipleCollegeUserRights' and user_code ='" + usercode + "' and college_code ='" + collegecode1 + "' ";
+                string UserCollgNew = Convert.ToString(d2.GetFunction(query)).Trim();
+                if (UserCollgNew == "" || UserCollgNew == "0")
                 {
-                    collegecodeexsrefund = collegecode1;
+                    UserCollgNew = collegecode1;
                 }
                 string exchargevalue = "select LinkValue from New_InsSettings where LinkName='ExcessFeesType' and user_code ='" + usercode + "' and college_code in (" + collegecode1 + ") ";
                 byte feesexecesstypr = 0;
@@ -229,39 +229,39 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                 {
                     if (cbl_sem.Items[cek].Selected)
                     {
-                        for (i = 0; i < FinePaidDegree.Tables[0].Rows.Count; i++)
+                        for (i = 0; i < dsFeeAllot.Tables[0].Rows.Count; i++)
                         {
                             semtertext = Convert.ToString(cbl_sem.Items[cek].Text);
-                            app = Convert.ToString(cbl_sem.Items[cek].Value);
-                            if (Convert.ToString(FinePaidDegree.Tables[0].Rows[i]["TextCode"]) != app)
+                            feecat = Convert.ToString(cbl_sem.Items[cek].Value);
+                            if (Convert.ToString(dsFeeAllot.Tables[0].Rows[i]["TextCode"]) != feecat)
                                 continue;
                             DataRow dr = SelStudents.NewRow();
                             long feeallotpk = 0;
-                            long.TryParse(Convert.ToString(FinePaidDegree.Tables[0].Rows[i]["feeallotpk"]), out feeallotpk);
-                            string txtcode = app;
-                            string ledgerpk = Convert.ToString(FinePaidDegree.Tables[0].Rows[i]["LedgerpK"]);
-                            string headerpk = Convert.ToString(FinePaidDegree.Tables[0].Rows[i]["HeaderpK"]);
-                            string finyearpk = Convert.ToString(FinePaidDegree.Tables[0].Rows[i]["finyearfk"]);
+                            long.TryParse(Convert.ToString(dsFeeAllot.Tables[0].Rows[i]["feeallotpk"]), out feeallotpk);
+                            string txtcode = feecat;
+                            string ledgerpk = Convert.ToString(dsFeeAllot.Tables[0].Rows[i]["LedgerpK"]);
+                            string headerpk = Convert.ToString(dsFeeAllot.Tables[0].Rows[i]["HeaderpK"]);
+                            string finyearpk = Convert.ToString(dsFeeAllot.Tables[0].Rows[i]["finyearfk"]);
                             finyearpk = finyearpk == "" ? finYearPkk : finyearpk;
-                            string finyeartext = Convert.ToString(FinePaidDegree.Tables[0].Rows[i]["finyear"]);
+                            string finyeartext = Convert.ToString(dsFeeAllot.Tables[0].Rows[i]["finyear"]);
                             dr["TextVal"] = semtertext;
-                            dr["TextCode"] = app;
+                            dr["TextCode"] = feecat;
                             dr["Header_ID"] = headerpk;
-                            dr["Header_Name"] = Convert.ToString(FinePaidDegree.Tables[0].Rows[i]["HeaderName"]);
+                            dr["Header_Name"] = Convert.ToString(dsFeeAllot.Tables[0].Rows[i]["HeaderName"]);
                             dr["Fee_Code"] = ledgerpk;
                             dr["feeallotpk"] = feeallotpk;
-                            dr["Fee_Type"] = Convert.ToString(FinePaidDegree.Tables[0].Rows[i]["LedgerName"]) + retQuantity(degano, ledgerpk, "1", app);
-                            dr["ChlTaken"] = Convert.ToString(FinePaidDegree.Tables[0].Rows[i]["ChlTakAmt"]);
-                            string chltkenamtt = Convert.ToString(FinePaidDegree.Tables[0].Rows[i]["ChlTakAmt"]);
+                            dr["Fee_Type"] = Convert.ToString(dsFeeAllot.Tables[0].Rows[i]["LedgerName"]) + retQuantity(appNo, ledgerpk, "1", feecat);
+                            dr["ChlTaken"] = Convert.ToString(dsFeeAllot.Tables[0].Rows[i]["ChlTakAmt"]);
+                            string chltkenamtt = Convert.ToString(dsFeeAllot.Tables[0].Rows[i]["ChlTakAmt"]);
                             if (chltkenamtt.Trim() != "")
                             {
                                 ChlTakenAmt = ChlTakenAmt + Convert.ToDouble(chltkenamtt);
                             }
-                            double feeamount = Convert.ToDouble(FinePaidDegree.Tables[0].Rows[i]["FeeAmount"]);
-                            double deductamt = Convert.ToDouble(FinePaidDegree.Tables[0].Rows[i]["DeductAmount"]);
-                            double totalamt = Convert.ToDouble(FinePaidDegree.Tables[0].Rows[i]["TotalAmount"]);
-                            double paidamt = Convert.ToDouble(FinePaidDegree.Tables[0].Rows[i]["PaidAmount"]);
-                            double balamt = Convert.ToDouble(FinePaidDegree.Tables[0].Rows[i]["BalAmount"]);
+                            double feeamount = Convert.ToDouble(dsFeeAllot.Tables[0].Rows[i]["FeeAmount"]);
+                            double deductamt = Convert.ToDouble(dsFeeAllot.Tables[0].Rows[i]["DeductAmount"]);
+                            double totalamt = Convert.ToDouble(dsFeeAllot.Tables[0].Rows[i]["TotalAmount"]);
+                            double paidamt = Convert.ToDouble(dsFeeAllot.Tables[0].Rows[i]["PaidAmount"]);
+                            double balamt = Convert.ToDouble(dsFeeAllot.Tables[0].Rows[i]["BalAmount"]);
                             double monthlyamt = 0;
                             double scolarAmt = 0;
                             double cauionAmt = 0;
@@ -342,12 +342,12 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                                             dr2["CautionDep"] = newbal2;
                                         }
                                         dr2["BalAmt"] = remainbal;
-                                        dr2["TextVal"] = Convert.ToString(FinePaidDegree.Tables[0].Rows[i]["TextVal"]);
+                                        dr2["TextVal"] = Convert.ToString(dsFeeAllot.Tables[0].Rows[i]["TextVal"]);
                                         dr2["TextCode"] = txtcode;
                                         dr2["Header_ID"] = headerpk;
-                                        dr2["Header_Name"] = Convert.ToString(FinePaidDegree.Tables[0].Rows[i]["HeaderName"]);
+                                        dr2["Header_Name"] = Convert.ToString(dsFeeAllot.Tables[0].Rows[i]["HeaderName"]);
                                         dr2["Fee_Code"] = ledgerpk;
-                                        dr2["Fee_Type"] = Convert.ToString(FinePaidDegree.Tables[0].Rows[i]["LedgerName"]) + "-" + reUse.returnMonthName(Convert.ToInt32(Convert.ToString(ds12.Tables[0].Rows[mon]["AllotMonth"]))) + "-" + Convert.ToString(ds12.Tables[0].Rows[mon]["AllotYear"]);
+                                        dr2["Fee_Type"] = Convert.ToString(dsFeeAllot.Tables[0].Rows[i]["LedgerName"]) + "-" + reUse.returnMonthName(Convert.ToInt32(Convert.ToString(ds12.Tables[0].Rows[mon]["AllotMonth"]))) + "-" + Convert.ToString(ds12.Tables[0].Rows[mon]["AllotYear"]);
                                         dr2["MonwiseMon"] = Convert.ToString(ds12.Tables[0].Rows[mon]["AllotMonth"]);
                                         dr2["MonwiseYear"] = Convert.ToString(ds12.Tables[0].Rows[mon]["AllotYear"]);
                                         dr2["Feeallotpk"] = feeallotpk;
@@ -394,7 +394,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                                                 DateTime givendate = Convert.ToDateTime(givendat);
 
                                                 DateTime duenewDate = givendate3;
-                                                string getextduedate = "select  max(ExtDueDate) as DueDate from FeesDueExt where App_No='" + degano + "' and  FeeCategory='" + txtcode + "' and HeaderFK='" + headerpk + "' and LedgerFK='" + ledgerpk + "'";
+                                                string getextduedate = "select  max(ExtDueDate) as DueDate from FeesDueExt where App_No='" + appNo + "' and  FeeCategory='" + txtcode + "' and HeaderFK='" + headerpk + "' and LedgerFK='" + ledgerpk + "'";
                                                 try
                                                 {
                                                     duenewDate = Convert.ToDateTime(d2.GetFunction(getextduedate).Trim());
@@ -486,7 +486,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                                                 DateTime givendate = Convert.ToDateTime(givendat);
 
                                                 DateTime duenewDate = givendate3;
-                                                string getextduedate = "select  max(ExtDueDate) as DueDate from FeesDueExt where App_No='" + degano + "' and  FeeCategory='" + txtcode + "' and HeaderFK='" + headerpk + "' and LedgerFK='" + ledgerpk + "'";
+                                                string getextduedate = "select  max(ExtDueDate) as DueDate from FeesDueExt where App_No='" + appNo + "' and  FeeCategory='" + txtcode + "' and HeaderFK='" + headerpk + "' and LedgerFK='" + ledgerpk + "'";
                                                 try
                                                 {
                                                     duenewDate = Convert.ToDateTime(d2.GetFunction(getextduedate).Trim());
@@ -709,7 +709,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                 btn_print.Visible = false;
                 divgrid.Visible = false;
             }
-            Session["appNo"] = degano;
+            Session["appNo"] = appNo;
         }
         catch (Exception ex)
         {

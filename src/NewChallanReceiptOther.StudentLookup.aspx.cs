@@ -168,12 +168,12 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
             string mulcolUsercode = "select LinkValue from New_InsSettings where LinkName='MultipleCollegeUserRights' and user_code ='"+usercode+"' and college_code ='"+collegecode1+"' ";
             string libVal = Convert.ToString(d2.GetFunction(mulcolUsercode)).Trim();
             if (libVal == "" || libVal == "0") { libVal = collegecode1; }
-            int sno = Convert.ToInt32(d2.GetFunction("select LinkValue from New_InsSettings where LinkName='DisplayNumberForSmartCd' and user_code ='" + usercode + "' and college_code  in (" + collegecode1 + ")").Trim());
+            int DisSmartCard = Convert.ToInt32(d2.GetFunction("select LinkValue from New_InsSettings where LinkName='DisplayNumberForSmartCd' and user_code ='" + usercode + "' and college_code  in (" + collegecode1 + ")").Trim());
             if (Fpspread1.Sheets[0].RowCount > 0)
             {
                 Fpspread1.SaveChanges();
                 string rollno = "";
-                string regno = "";
+                string admitNo = "";
                 string studname = "";
                 string AppNumber = string.Empty;
                 string smartcode = string.Empty;
@@ -219,38 +219,38 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                         btn_save.Visible = true;
 
                         rollno = Convert.ToString(Fpspread1.Sheets[0].Cells[Convert.ToInt32(actrow), 3].Text);
-                        regno = Convert.ToString(Fpspread1.Sheets[0].Cells[Convert.ToInt32(actrow), 2].Text);
-                        string roomNum = Convert.ToString(Fpspread1.Sheets[0].Cells[Convert.ToInt32(actrow), 7].Text);
+                        admitNo = Convert.ToString(Fpspread1.Sheets[0].Cells[Convert.ToInt32(actrow), 2].Text);
+                        string degree = Convert.ToString(Fpspread1.Sheets[0].Cells[Convert.ToInt32(actrow), 7].Text);
                         AppNumber = Convert.ToString(Fpspread1.Sheets[0].Cells[Convert.ToInt32(actrow), 7].Tag);
                         studname = Convert.ToString(Fpspread1.Sheets[0].Cells[Convert.ToInt32(actrow), 6].Text);
-                        string SmartNum = Convert.ToString(Fpspread1.Sheets[0].Cells[Convert.ToInt32(actrow), 4].Text);
+                        string regno = Convert.ToString(Fpspread1.Sheets[0].Cells[Convert.ToInt32(actrow), 4].Text);
                         smartcode = Convert.ToString(Fpspread1.Sheets[0].Cells[Convert.ToInt32(actrow), 5].Text);
                         if (Convert.ToUInt32(rbl_rollno.SelectedItem.Value) != 0)
                         {
                             if (Convert.ToUInt32(rbl_rollno.SelectedItem.Value) == 1)
-                                rollno = SmartNum;
-                            else if (Convert.ToUInt32(rbl_rollno.SelectedItem.Value) == 2)
                                 rollno = regno;
+                            else if (Convert.ToUInt32(rbl_rollno.SelectedItem.Value) == 2)
+                                rollno = admitNo;
                             else if (Convert.ToUInt32(rbl_rollno.SelectedItem.Value) == 4)
                             {
                                 txt_Smartno.Text = smartcode;
-                                switch (sno)
+                                switch (DisSmartCard)
                                 {
                                     case 0:
                                         rollno = rollno;
                                         break;
                                     case 1:
-                                        rollno = SmartNum;
+                                        rollno = regno;
                                         break;
                                     case 2:
                                     case 3:
-                                        rollno = regno;
+                                        rollno = admitNo;
                                         break;
                                 }
 
                             }
                             else
-                                rollno = regno;
+                                rollno = admitNo;
                         }
                     }
                     Fpspread1.Sheets[0].ActiveRow = -1;

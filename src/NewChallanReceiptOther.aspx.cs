@@ -301,7 +301,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
 
     private void textRoll()
     {
-        string CurrentSem = "-1";
+        string appNo = "-1";
         try
         {
             div_HeaderLed.Attributes.Add("Style", "display:none;");
@@ -386,7 +386,7 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                         stype = Convert.ToString(ds.Tables[0].Rows[stud]["stType"]);
                         fname = Convert.ToString(ds.Tables[0].Rows[stud]["fname"]);
                         lbltype.Text = Convert.ToString(ds.Tables[0].Rows[stud]["type"]);
-                        CurrentSem = Convert.ToString(ds.Tables[0].Rows[stud]["app_no"]);
+                        appNo = Convert.ToString(ds.Tables[0].Rows[stud]["app_no"]);
                         if (Convert.ToUInt32(rbl_rollno.SelectedItem.Value) != 3)
                         {
                             current_sem = Convert.ToString(ds.Tables[0].Rows[stud]["Current_Semester"]);
@@ -394,8 +394,8 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
                         schemeadmission = Convert.ToString(ds.Tables[0].Rows[stud]["IsSchemeAdmission"]);
                         sec = Convert.ToString(ds.Tables[0].Rows[stud]["sections"]);
                     }
-                    mobnos = getFatherMblNo(CurrentSem, collegecode1);
-                    getCurrentSemester(CurrentSem, collegecode1, current_sem);
+                    mobnos = getFatherMblNo(appNo, collegecode1);
+                    getCurrentSemester(appNo, collegecode1, current_sem);
                 }
                 lblstaticrollno.Text = "";
                 txt_name.Text = sname;
