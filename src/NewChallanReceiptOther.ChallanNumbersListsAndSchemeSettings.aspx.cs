@@ -24,8 +24,6 @@ public partial class NewChallanReceiptOther : System.Web.UI.Page, System.Web.Ses
 
         lblaccid.Text = "";
         lstrcpt.Text = "";
-
-        lblaccid.Text = "";
         try
         {
             i_rcptno = 0;
